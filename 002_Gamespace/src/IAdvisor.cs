@@ -1,0 +1,9 @@
+/// <summary>
+/// Advisor with a lifecycle: Start, then repeated UpdateAdvisor calls, then Stop.
+/// </summary>
+public interface IAdvisor
+{
+    void Start();
+    void UpdateAdvisor();
+    void Stop();
+}

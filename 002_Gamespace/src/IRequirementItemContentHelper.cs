@@ -1,0 +1,7 @@
+/// <summary>
+/// Adds the upper spacing of a requirement item.
+/// </summary>
+public interface IRequirementItemContentHelper
+{
+    void AddUpSpacing(DynamicControl bg);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Tutorial screen that can be shown.
+/// </summary>
+public interface ITutorialScreen
+{
+    void Show();
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// Kind of on-screen keyboard to open, with or without masked input.
+/// </summary>
+public enum KeyboardType
+{
+    Text,
+    Numbers,
+    TextPassword,
+    NumbersPassword
+}

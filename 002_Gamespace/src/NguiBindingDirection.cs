@@ -1,0 +1,9 @@
+/// <summary>
+/// Which way values flow between a model and an NGUI view.
+/// </summary>
+public enum NguiBindingDirection
+{
+    TwoWay,
+    ModelToViewOnly,
+    ViewToModelOnly
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Life cycle of a quest: active, then completed, then closed.
+/// </summary>
+public enum QuestStatus
+{
+    Active,
+    Completed,
+    Closed
+}

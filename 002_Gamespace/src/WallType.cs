@@ -1,0 +1,11 @@
+/// <summary>
+/// Shape of a wall segment.
+/// </summary>
+public enum WallType
+{
+    Line,
+    Corner,
+    CornerIn,
+    DoubleCorner,
+    DoubleCornerIn
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+
+/// <summary>
+/// Battle result captions; each property reads the active language table on every access, so no
+/// text here goes stale.
+/// </summary>
+public class XAlliance_PlayerIn_BattlesOfClanParticipants_Screen {
+	public string AttackHasBeenUnsuccessful{
+		get { return (string)Language.listId["id2100"];}
+	}
+
+	public string AttackHasBeenSuccessful{
+		get { return (string)Language.listId["id2099"];}
+	}
+
+	public string DefenceOfCityHasBeenUnsuccessful{
+		get { return (string)Language.listId["id2102"];}
+	}
+
+	public string DefenceOfCityHasBeenSuccessful{
+		get { return (string)Language.listId["id2101"];}
+	}
+
+	public string Win_Name{
+		get { return (string)Language.listId["id2098"];}
+	}
+}

@@ -1,0 +1,27 @@
+using Monaco.UI.Style;
+using UnityEngine;
+
+/// <summary>
+/// Enlistment rule texts. The properties hold no state and look the key up again on every read.
+/// </summary>
+public class XAlliance_PlayerIn_EnlistmentToClan_Screen {
+	public string OpenedEnlistment{
+		get { return (string)Language.listId["id2141"];}
+	}
+
+	public string DoYouWantToChangeEnlistmentRules{
+		get { return (string)Language.listId["id2138"];}
+	}
+
+	public string ClosedEnlistment{
+		get { return (string)Language.listId["id2140"];}
+	}
+
+	public string Win_Name{
+		get { return (string)Language.listId["id2137"];}
+	}
+
+	public string WithOpenEnlistmentPlayersWhoAppliedToJoinClanWillBeAcceptedAutomatically{
+		get { return (string)Language.listId["id2139"];}
+	}
+}

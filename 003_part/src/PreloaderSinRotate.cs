@@ -1,0 +1,37 @@
+[System.Serializable]
+public partial class PreloaderSinRotate : UnityEngine.MonoBehaviour
+{
+    public PreloaderSinRotate()
+    {
+        // Distance defaults to zero, so nothing moves until it is set. Speed 1 gives one radian of
+        // phase per second.
+        Speed_XYZ = new UnityEngine.Vector3(1, 1, 1);
+        Distance_XYZ = new UnityEngine.Vector3(0, 0, 0);
+        Offset_XYZ = new UnityEngine.Vector3(0, 0, 0);
+    }
+    public virtual void Start()
+    {
+        // Base Euler angles are captured once, and each frame rebuilds the rotation from them.
+        Rotation_cX = transform.localEulerAngles.x;
+        Rotation_cY = transform.localEulerAngles.y;
+        Rotation_cZ = transform.localEulerAngles.z;
+    }
+    public virtual void Update()
+    {
+        // Uses absolute Time.time, so objects with equal settings stay in phase. Offset shifts the
+        // centre by a constant amount.
+        UnityEngine.Vector3 tmpVect3_1 = new UnityEngine.Vector3(Rotation_cX +
+                 Offset_XYZ.x + UnityEngine.Mathf.Sin(UnityEngine.Time.time *
+                 Speed_XYZ.x) * Distance_XYZ.x, Rotation_cY + Offset_XYZ.y +
+                 UnityEngine.Mathf.Sin(UnityEngine.Time.time * Speed_XYZ.y) *
+                 Distance_XYZ.y, Rotation_cZ + Offset_XYZ.z + UnityEngine.Mathf.Sin(
+                     UnityEngine.Time.time * Speed_XYZ.z) * Distance_XYZ.z);
+        UnityEngine.Quaternion tmpQ_1 = transform.localRotation;
+        // Replaces the whole rotation from the three Euler angles.
+        tmpQ_1.eulerAngles = tmpVect3_1;
+        transform.localRotation = tmpQ_1;
+    }
+    public virtual void Main()
+    {
+    }
+}
