@@ -1,4 +1,3 @@
-using Monaco.UI.Style;
 using UnityEngine;
 
 public class XAlliance_PlayerIn_ChangeDescription_Screen {

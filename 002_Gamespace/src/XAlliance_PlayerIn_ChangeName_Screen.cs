@@ -1,5 +1,3 @@
-using Monaco.UI.Layout;
-using Monaco.UI.Style;
 using UnityEngine;
 
 /// <summary>

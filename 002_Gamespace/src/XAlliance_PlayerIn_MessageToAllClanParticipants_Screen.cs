@@ -1,5 +1,3 @@
-using Monaco.UI.Style;
-using Monaco.UI.Components;
 using UnityEngine;
 
 /// <summary>

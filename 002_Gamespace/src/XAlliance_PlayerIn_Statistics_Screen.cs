@@ -1,4 +1,3 @@
-using Monaco.UI.Style;
 using UnityEngine;
 using SimpleJson;
 

@@ -1,4 +1,3 @@
-using Monaco.UI.Components;
 using UnityEngine;
 
 /// <summary>

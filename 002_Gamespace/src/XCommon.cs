@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using Braredex.Storyline.Json;
 
 /// <summary>
 /// Read-only view over the loaded language table. Every string property looks up its key again on

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Braredex.Vikings.Server.API;
-using Vikings;
 
 /// <summary>
 /// Each string property reads its text from Language.listId on every access and keeps no copy, so a

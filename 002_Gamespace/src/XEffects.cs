@@ -1,5 +1,4 @@
 using Braredex.Vikings.Server.API;
-using Vikings;
 
 /// <summary>
 /// Eight effect labels whose keys run from id4494 through id4501, in the order they are declared.

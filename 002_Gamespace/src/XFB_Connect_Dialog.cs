@@ -1,5 +1,4 @@
 using Braredex.Vikings.Server.API;
-using Vikings;
 
 /// <summary>
 /// Every property reads Language.listId on each access; nothing is stored.

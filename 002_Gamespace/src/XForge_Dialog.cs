@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Braredex.Vikings.Server.API;
-using Vikings;
 
 /// <summary>
 /// String properties read Language.listId on every access. The two array properties build their

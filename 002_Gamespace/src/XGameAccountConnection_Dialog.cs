@@ -1,5 +1,4 @@
 using Braredex.Vikings.Server.API;
-using Vikings;
 
 /// <summary>
 /// Every property does a fresh lookup in Language.listId; the class holds no state and caches

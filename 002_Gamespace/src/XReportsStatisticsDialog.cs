@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 
 using UnityEngine;
-using UnityEngine.UI;
 using SimpleJson;
 
-using Constants;
 
 /// <summary>
 /// Captions for the battle report statistics window. Each list property builds its array on first

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 
 using UnityEngine;
-using UnityEngine.UI;
 using SimpleJson;
 
-using Constants;
 
 /// <summary>
 /// Research names and descriptions. Each list is built once on first read and cached for the life

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 
 using UnityEngine;
-using UnityEngine.UI;
 using SimpleJson;
 
-using Constants;
 
 /// <summary>
 /// Captions for the research window. The three lists are cached on first read, and every string

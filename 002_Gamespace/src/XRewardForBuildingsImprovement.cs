@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using SimpleJson;
 
-using Constants;
 
 /// <summary>
 /// Captions for building upgrade rewards. No property caches its text, so a reloaded language table

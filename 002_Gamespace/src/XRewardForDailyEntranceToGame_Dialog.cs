@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using SimpleJson;
 
-using Constants;
 
 /// <summary>
 /// Captions for the daily login reward window, read from the language table on every access.

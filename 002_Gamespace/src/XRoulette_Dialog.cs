@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using SimpleJson;
 
-using Constants;
 
 /// <summary>
 /// Captions for the luck game window, each read from the table on every access. The chip count in

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 
 using UnityEngine;
-using UnityEngine.UI;
 using SimpleJson;
 
-using Constants;
 
 /// <summary>
 /// Captions for the runes window. QuantityBonus, RuneFragmentName and RuneName are built once on

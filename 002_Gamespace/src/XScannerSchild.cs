@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.UI;
 using SimpleJson;
 
-using Constants;
 
 /// <summary>
 /// Captions for scouting and guard bribery results, looked up on every read with no caching. The

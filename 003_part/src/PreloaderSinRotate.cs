@@ -35,3 +35,12 @@ public partial class PreloaderSinRotate : UnityEngine.MonoBehaviour
     {
     }
 }
+public partial class PreloaderSinRotate
+{
+    public UnityEngine.Vector3 Speed_XYZ;
+    public UnityEngine.Vector3 Distance_XYZ;
+    public UnityEngine.Vector3 Offset_XYZ;
+    private float Rotation_cX;
+    private float Rotation_cY;
+    private float Rotation_cZ;
+}

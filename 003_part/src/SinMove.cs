@@ -35,3 +35,12 @@ public partial class SinMove : UnityEngine.MonoBehaviour
     {
     }
 }
+public partial class SinMove
+{
+    public UnityEngine.Vector3 Speed_XYZ;
+    public UnityEngine.Vector3 Distance_XYZ;
+    public UnityEngine.Vector3 Offset_XYZ;
+    private float Transform_cX;
+    private float Transform_cY;
+    private float Transform_cZ;
+}

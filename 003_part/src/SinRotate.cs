@@ -42,3 +42,21 @@ public partial class SinRotate : UnityEngine.MonoBehaviour
     {
     }
 }
+public partial class SinRotate
+{
+    public float rotSpeed_X;
+    public float rotSpeed_Y;
+    public float rotSpeed_Z;
+    public float rotdAngle_X;
+    public float rotdAngle_Y;
+    public float rotdAngle_Z;
+    private float distanceAllX;
+    private float distanceAllY;
+    private float distanceAllZ;
+    private float startAngleX;
+    private float startAngleY;
+    private float startAngleZ;
+    private float fixAngleX;
+    private float fixAngleY;
+    private float fixAngleZ;
+}

@@ -39,3 +39,21 @@ public partial class sinScale : UnityEngine.MonoBehaviour
     {
     }
 }
+public partial class sinScale
+{
+    public float scaleSpeed_X;
+    public float scaleSpeed_Y;
+    public float scaleSpeed_Z;
+    public float scaleDelta_X;
+    public float scaleDelta_Y;
+    public float scaleDelta_Z;
+    private float distanceAllX;
+    private float distanceAllY;
+    private float distanceAllZ;
+    private float startScaleX;
+    private float startScaleY;
+    private float startScaleZ;
+    private float fixvol_X;
+    private float fixvol_Y;
+    private float fixvol_Z;
+}

@@ -1,0 +1,3 @@
+public class XArmorsMoreDetailed_Dialog
+{
+}

@@ -1,0 +1,3 @@
+public class XVIP_Purchase_Dialog
+{
+}

@@ -1,0 +1,3 @@
+public class XVip_Bonuses_Screen
+{
+}

@@ -1,0 +1,3 @@
+public class XVip_GettingNewLevel_Screen
+{
+}

@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+
+// Stand-in for the Unity engine (not rebuilt): the player's paths and its log stream.
+namespace UnityEngine
+{
+    public enum LogType
+    {
+        Error,
+        Assert,
+        Warning,
+        Log,
+        Exception
+    }
+
+    public static class Application
+    {
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        public static event LogCallback logMessageReceived;
+
+        public static string persistentDataPath
+        {
+            get
+            {
+                string path = Path.Combine(Environment.CurrentDirectory, "persistentData");
+                Directory.CreateDirectory(path);
+                return path;
+            }
+        }
+
+        internal static void Write(object message, LogType type)
+        {
+            string text = message == null ? "Null" : message.ToString();
+            Console.WriteLine(type == LogType.Log ? text : type + ": " + text);
+            logMessageReceived?.Invoke(text, "", type);
+        }
+    }
+}
