@@ -52,5 +52,10 @@ namespace UnityEngine
         {
             return name + " (" + GetType().Name + ")";
         }
+
+        public static void DestroyImmediate(Object obj)
+        {
+            Destroy(obj);
+        }
     }
 }

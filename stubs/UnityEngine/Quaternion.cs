@@ -55,5 +55,11 @@ namespace UnityEngine
             double d = radians * 180 / Math.PI % 360;
             return (float)(d < 0 ? d + 360 : d);
         }
+
+        public static Vector3 operator *(Quaternion q, Vector3 v)
+        {
+            var p = q * new Quaternion(v.x, v.y, v.z, 0) * new Quaternion(-q.x, -q.y, -q.z, q.w);
+            return new Vector3(p.x, p.y, p.z);
+        }
     }
 }

@@ -34,5 +34,30 @@ namespace UnityEngine
             if (newParent != null)
                 newParent._children.Add(this);
         }
+
+        public Vector3 lossyScale
+        {
+            get { return parent == null ? localScale : Vector3.Scale(parent.lossyScale, localScale); }
+        }
+
+        public Vector3 position
+        {
+            get { return TransformPoint(Vector3.zero); }
+            set { localPosition = parent == null ? value : parent.InverseTransformPoint(value); }
+        }
+
+        public Vector3 TransformPoint(Vector3 point)
+        {
+            var p = localRotation * Vector3.Scale(localScale, point) + localPosition;
+            return parent == null ? p : parent.TransformPoint(p);
+        }
+
+        public Vector3 InverseTransformPoint(Vector3 point)
+        {
+            var p = parent == null ? point : parent.InverseTransformPoint(point);
+            var q = localRotation;
+            p = new Quaternion(-q.x, -q.y, -q.z, q.w) * (p - localPosition);
+            return new Vector3(p.x / localScale.x, p.y / localScale.y, p.z / localScale.z);
+        }
     }
 }

@@ -1,0 +1,21 @@
+// Stand-in for the Unity engine (not rebuilt): a colour with float channels from 0 to 1.
+namespace UnityEngine
+{
+    public struct Color
+    {
+        public float r, g, b, a;
+
+        public Color(float r, float g, float b, float a)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
+
+        public static Color white
+        {
+            get { return new Color(1, 1, 1, 1); }
+        }
+    }
+}

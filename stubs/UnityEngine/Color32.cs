@@ -1,0 +1,26 @@
+// Stand-in for the Unity engine (not rebuilt): a colour with byte channels, made from a Color.
+namespace UnityEngine
+{
+    public struct Color32
+    {
+        public byte r, g, b, a;
+
+        public Color32(byte r, byte g, byte b, byte a)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
+
+        public static implicit operator Color32(Color c)
+        {
+            return new Color32(ToByte(c.r), ToByte(c.g), ToByte(c.b), ToByte(c.a));
+        }
+
+        private static byte ToByte(float f)
+        {
+            return (byte)Mathf.RoundToInt(Mathf.Clamp01(f) * 255);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for the Unity engine (not rebuilt): one key of an AnimationCurve, with its tangents.
+namespace UnityEngine
+{
+    public struct Keyframe
+    {
+        public Keyframe(float time, float value, float inTangent, float outTangent)
+        {
+            this.time = time;
+            this.value = value;
+            this.inTangent = inTangent;
+            this.outTangent = outTangent;
+        }
+
+        public float time { get; set; }
+
+        public float value { get; set; }
+
+        public float inTangent { get; set; }
+
+        public float outTangent { get; set; }
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for the Unity engine (not rebuilt): an axis-aligned rectangle (position and size).
+namespace UnityEngine
+{
+    public struct Rect
+    {
+        public float x, y, width, height;
+
+        public Rect(float x, float y, float width, float height)
+        {
+            this.x = x;
+            this.y = y;
+            this.width = width;
+            this.height = height;
+        }
+
+        public float xMin
+        {
+            get { return x; }
+        }
+
+        public float yMin
+        {
+            get { return y; }
+        }
+
+        public float xMax
+        {
+            get { return x + width; }
+        }
+
+        public float yMax
+        {
+            get { return y + height; }
+        }
+    }
+}
