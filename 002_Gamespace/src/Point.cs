@@ -1,0 +1,11 @@
+/// <summary>
+/// A map point (X, Y and the kingdom Z, as "[mp=X:Y:Z]" writes it in chat) or a size (X, Y).
+/// </summary>
+public class Point
+{
+    public int X { get; set; }
+
+    public int Y { get; set; }
+
+    public int Z { get; set; }
+}
