@@ -1,18 +1,18 @@
+using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
 public class StartTests : PlayerLoopFixture
 {
     [Fact]
-    public void CoreShowsThePreloaderTipsOneAfterAnother()
+    public void CoreShowsThePreloaderUntilItHasSignedIn()
     {
-        var core = new GameObject("Core").AddComponent<Core>();
-        Assert.Same(core, CoreBase.Instance);
+        GameServer.StatePath = Path.Combine(AppContext.BaseDirectory, "GameServer", "state.json");
+        new GameObject("Core").AddComponent<Core>();
         PlayerLoop.RunFrame();
         Assert.Equal(new[] { Language.Preloader.WarningDownloadingGameFirstStartCanSlow, (string)Language.Preloader.PhrasesAnDTips[0] }, Logs);
-        PlayerLoop.RunFrames(61);
-        Assert.Equal((string)Language.Preloader.PhrasesAnDTips[1], Logs[2]);
-        PlayerLoop.RunFrames(13 * 60);
-        Assert.Equal(14, Logs.Count);
+        PlayerLoop.RunFrames(200);
+        Assert.Equal(new[] { Language.Preloader.WarningDownloadingGameFirstStartCanSlow, (string)Language.Preloader.PhrasesAnDTips[0], "Signed in as Player" }, Logs);
     }
 }

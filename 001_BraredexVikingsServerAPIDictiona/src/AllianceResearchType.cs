@@ -94,5 +94,11 @@ namespace Braredex.Vikings.Server.API.Dictionary
         /// Codes 0 through 74 are all used without gaps, so a new entry needs 75 or higher.
         /// </summary>
         AttackEnemyDecrease = 74,
+        MaxUnits = 75,
+        InitialMarches = 76,
+        InfantryMovementSpeedTransportation = 77,
+        // The client names Undefined None and NONE: an unset type means "not an alliance research".
+        None = Undefined,
+        NONE = Undefined,
     }
 }

@@ -14,5 +14,10 @@ namespace Braredex.Vikings.Server.API.Dictionary
         MetalExt = 3,
         FoodExt = 4,
         SilverExt = 5,
+        Beer = 6,
+        Coal = 7,
+        Plate = 8,
+        Steel = 9,
+        Hop = 10,
     }
 }

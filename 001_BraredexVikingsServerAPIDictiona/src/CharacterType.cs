@@ -58,5 +58,6 @@ namespace Braredex.Vikings.Server.API.Dictionary
         HealthDuringAttack = 44,
         AssaultCapacity = 45,
         DamageAllUnits = 46,
+        Klemens = 47,
     }
 }

@@ -8,5 +8,6 @@ namespace Braredex.Vikings.Server.API.Dictionary {
     {
         Undefined = 0,
         Castle = 1,
+        Base = 2,
     }
 }

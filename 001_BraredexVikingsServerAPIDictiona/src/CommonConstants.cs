@@ -359,6 +359,10 @@ namespace Braredex.Vikings.Server.API.Dictionary
         ///максимальное количество серебра у игрока, при котором можно использовать телепорт старичка
         ///</summary>
         [Description("максимальное количество серебра у игрока, при котором можно использовать телепорт старичка")]
-        ElderTeleportMaxResourcesSilver
+        ElderTeleportMaxResourcesSilver,
+
+        AtInitialAllianceCityRadius,
+
+        SpendArteSceneHero
     }
 }

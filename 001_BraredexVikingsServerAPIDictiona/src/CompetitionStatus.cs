@@ -13,5 +13,8 @@ namespace Braredex.Vikings.Server.API.Dictionary {
         Started = 3,
         Closing = 4,
         Deleted = 5,
+        Active = 6,
+        PreviewState = 7,
+        Finished = 8,
     }
 }

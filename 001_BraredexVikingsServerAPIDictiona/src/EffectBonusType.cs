@@ -37,5 +37,6 @@ namespace Braredex.Vikings.Server.API.Dictionary
         ResearchCostDecrease = 26,
         DamageIncreaseMonstrAndRuins = 27,
         DefenseDecreaseMonstrAndRuins = 28,
+        ReseachAcceleration = 29,
     }
 }

@@ -9,6 +9,9 @@ namespace Braredex.Vikings.Server.API.Dictionary {
         Undefined = 0,
         Construct = 1,
         Explore = 2,
-        LazaretRecover = 3
+        LazaretRecover = 3,
+        Research = 4,
+        // The client checks research help requests under both names, so they share one code.
+        ResearchHelp = Research,
     }
 }

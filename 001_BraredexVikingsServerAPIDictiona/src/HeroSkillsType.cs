@@ -64,5 +64,6 @@ namespace Braredex.Vikings.Server.API.Dictionary
         AssaultAttack = 50,
         AssaultCapacity = 51,
         MarchMiningGold = 52,
+        ResearchAcceleration = 53,
     }
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// What the whole game reaches through static members: the running core, the object that keeps
-/// coroutines alive across scenes, the data folder and the log.
+/// coroutines alive across scenes, the data folder, the game, the server link and the log.
 /// </summary>
 public abstract class CoreBase : MonoBehaviour
 {
@@ -12,9 +12,19 @@ public abstract class CoreBase : MonoBehaviour
 
 	public static string PersistentDataPath { get; private set; }
 
+	public static Game Game { get; protected set; }
+
+	public static Server Server { get; protected set; }
+
+	/// <summary>
+	/// Whether assets may load in the foreground now; switched off for a while after the city changes.
+	/// </summary>
+	public bool AllowForegroundLoad { get; set; }
+
 	protected virtual void Awake()
 	{
 		Instance = this;
+		AllowForegroundLoad = true;
 		PersistentCoroutines = this;
 		PersistentDataPath = Application.persistentDataPath;
 	}

@@ -3,6 +3,21 @@
 /// </summary>
 public class Point
 {
+    public Point()
+    {
+    }
+
+    public Point(int x, int y, int z)
+    {
+        X = x;
+        Y = y;
+        Z = z;
+    }
+
+    public Point(Point point) : this(point.X, point.Y, point.Z)
+    {
+    }
+
     public int X { get; set; }
 
     public int Y { get; set; }

@@ -1,15 +1,21 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using EZData;
 using UnityEngine;
 
 // The host's part of the Unity stand-in: the short program that stands for the Unity player. It
 // creates the first scene's root object with Core, runs frames on PlayerLoop and reads typed lines
-// that stand for what a player does.
+// that stand for what a player does on screen.
 public static class Program
 {
     private const int FramesAfterCommand = 5;
 
     public static void Main(string[] args)
     {
+        int state = Array.IndexOf(args, "--state");
+        if (state >= 0 && state + 1 < args.Length)
+            GameServer.StatePath = args[state + 1];
         new GameObject("Core").AddComponent<Core>();
         PlayerLoop.RunFrames(FramesAfterCommand);
         string line;
@@ -18,18 +24,94 @@ public static class Program
             string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0)
                 continue;
-            switch (words[0])
+            try
             {
-                case "quit":
-                    return;
-                case "frames":
-                    PlayerLoop.RunFrames(words.Length > 1 && int.TryParse(words[1], out int n) ? n : 1);
-                    break;
-                default:
-                    Console.WriteLine("unknown command: " + line);
-                    break;
+                switch (words[0])
+                {
+                    case "quit":
+                        return;
+                    case "frames":
+                        PlayerLoop.RunFrames(words.Length > 1 && int.TryParse(words[1], out int n) ? n : 1);
+                        break;
+                    case "open":
+                        Open(words[1]);
+                        break;
+                    case "tap":
+                        Tap(words[1], words.Skip(2).ToArray());
+                        break;
+                    case "show":
+                        Show();
+                        break;
+                    default:
+                        Console.WriteLine("unknown command: " + line);
+                        break;
+                }
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.GetBaseException().Message);
             }
             PlayerLoop.RunFrames(FramesAfterCommand);
         }
+    }
+
+    // As a menu or a building tap would: the panel class resolved through IoCSetup, opened by PanelManager.
+    private static void Open(string name)
+    {
+        Type type = typeof(Core).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && typeof(DynamicPanel).IsAssignableFrom(t));
+        if (type == null)
+        {
+            Console.WriteLine("no panel class " + name);
+            return;
+        }
+        var resolved = (Type)typeof(IoCSetup).GetMethod("ResolveType").MakeGenericMethod(type).Invoke(null, null);
+        PanelManager.Instance.OpenPanel(resolved, new PanelData());
+    }
+
+    // What a prefab's command binding delivers: the command found in the control's data context,
+    // called with the typed arguments.
+    private static void Tap(string target, string[] args)
+    {
+        int dot = target.LastIndexOf('.');
+        DynamicControl control = OpenControls().FirstOrDefault(c => c.GetType().Name == target.Substring(0, dot));
+        Delegate command = control == null ? null : control.FindCommand(target.Substring(dot + 1), null);
+        if (command == null)
+        {
+            Console.WriteLine("nothing open to tap: " + target);
+            return;
+        }
+        var parameters = command.Method.GetParameters();
+        command.DynamicInvoke(parameters.Select((p, i) => Convert.ChangeType(args[i], p.ParameterType)).ToArray());
+    }
+
+    private static void Show()
+    {
+        foreach (DynamicControl control in OpenControls())
+        {
+            int depth = 0;
+            for (DynamicControl parent = control.Parent; parent != null; parent = parent.Parent)
+                depth++;
+            var values = control.GetType().GetProperties()
+                .Where(p => typeof(Property).IsAssignableFrom(p.PropertyType) && p.Name.EndsWith("Property"))
+                .Select(p => p.Name.Substring(0, p.Name.Length - 8) + "=" + p.PropertyType.GetMethod("GetValue").Invoke(p.GetValue(control), null));
+            Console.WriteLine(new string(' ', depth * 2) + control.GetType().Name + " " + string.Join(", ", values));
+        }
+    }
+
+    private static IEnumerable<DynamicControl> OpenControls()
+    {
+        var stack = new Stack<Transform>();
+        stack.Push(PanelManager.Instance.PanelsRoot);
+        var found = new List<DynamicControl>();
+        while (stack.Count > 0)
+        {
+            Transform t = stack.Pop();
+            var holder = t.GetComponent<NguiDataContext>();
+            if (holder != null && holder.Context is DynamicControl control && control.WeakVisible)
+                found.Add(control);
+            for (int i = t.childCount - 1; i >= 0; i--)
+                stack.Push(t.GetChild(i));
+        }
+        return found;
     }
 }

@@ -9,13 +9,38 @@ namespace SimpleJson
     {
         public static JSONNode Parse(string text)
         {
-            using (var doc = JsonDocument.Parse(text))
+            using (var doc = JsonDocument.Parse(DoubleQuoted(text), new JsonDocumentOptions { AllowTrailingCommas = true }))
                 return Convert(doc.RootElement);
         }
 
         public static JSONNode Parse(byte[] bytes)
         {
             return Parse(Encoding.UTF8.GetString(bytes));
+        }
+
+        // SimpleJson also reads strings in single quotes (BundleCache writes its index so): they are
+        // turned into double-quoted ones before parsing.
+        private static string DoubleQuoted(string text)
+        {
+            var sb = new StringBuilder(text.Length);
+            char quote = '\0';
+            for (int i = 0; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (quote != '\0' && c == '\\' && i + 1 < text.Length)
+                {
+                    i++;
+                    sb.Append(text[i] == '\'' ? "'" : "\\" + text[i]);
+                }
+                else if (quote == '\0' ? c == '"' || c == '\'' : c == quote)
+                {
+                    quote = quote == '\0' ? c : '\0';
+                    sb.Append('"');
+                }
+                else
+                    sb.Append(quote == '\'' && c == '"' ? "\\\"" : c.ToString());
+            }
+            return sb.ToString();
         }
 
         private static JSONNode Convert(JsonElement e)

@@ -19,6 +19,26 @@ namespace UnityEngine
 
         public static event LogCallback logMessageReceived;
 
+        public static bool isEditor
+        {
+            get { return false; }
+        }
+
+        public static RuntimePlatform platform
+        {
+            get { return RuntimePlatform.Android; }
+        }
+
+        public static string temporaryCachePath
+        {
+            get
+            {
+                string path = Path.Combine(Environment.CurrentDirectory, "temporaryCache");
+                Directory.CreateDirectory(path);
+                return path;
+            }
+        }
+
         public static string persistentDataPath
         {
             get

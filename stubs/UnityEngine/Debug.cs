@@ -1,3 +1,5 @@
+using System;
+
 // Stand-in for the Unity engine (not rebuilt): the console log.
 namespace UnityEngine
 {
@@ -16,6 +18,16 @@ namespace UnityEngine
         public static void LogError(object message)
         {
             Application.Write(message, LogType.Error);
+        }
+
+        public static void LogException(Exception exception)
+        {
+            Application.Write(exception, LogType.Exception);
+        }
+
+        public static void LogWarningFormat(string format, params object[] args)
+        {
+            Application.Write(string.Format(format, args), LogType.Warning);
         }
     }
 }

@@ -83,8 +83,11 @@ namespace UnityEngine
             foreach (var child in transform.Children)
                 child.gameObject.DestroyTree();
             foreach (var c in Components)
+            {
                 if (c is MonoBehaviour mb)
                     PlayerLoop.Remove(mb);
+                c.destroyed = true;
+            }
             transform.SetParent(null);
             destroyed = true;
         }

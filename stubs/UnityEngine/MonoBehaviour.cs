@@ -19,6 +19,11 @@ namespace UnityEngine
                 routine.stopped = true;
         }
 
+        public void StopCoroutine(IEnumerator routine)
+        {
+            PlayerLoop.StopCoroutines(this, routine);
+        }
+
         public void StopAllCoroutines()
         {
             PlayerLoop.StopCoroutines(this);

@@ -105,10 +105,10 @@ namespace UnityEngine
             return co;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner)
+        internal static void StopCoroutines(MonoBehaviour owner, IEnumerator routine = null)
         {
             foreach (var co in _coroutines)
-                if (co.owner == (object)owner)
+                if (co.owner == (object)owner && (routine == null || co.routine == routine))
                     co.stopped = true;
         }
 

@@ -19,7 +19,23 @@ namespace UnityEngine
             set { localRotation = Quaternion.Euler(value); }
         }
 
-        public Transform parent { get; private set; }
+        private Transform _parent;
+
+        public Transform parent
+        {
+            get { return _parent; }
+            set { SetParent(value); }
+        }
+
+        public int childCount
+        {
+            get { return _children.Count; }
+        }
+
+        public Transform GetChild(int index)
+        {
+            return _children[index];
+        }
 
         internal IEnumerable<Transform> Children
         {
@@ -28,9 +44,9 @@ namespace UnityEngine
 
         public void SetParent(Transform newParent)
         {
-            if (parent != null)
-                parent._children.Remove(this);
-            parent = newParent;
+            if (_parent != null)
+                _parent._children.Remove(this);
+            _parent = newParent;
             if (newParent != null)
                 newParent._children.Add(this);
         }

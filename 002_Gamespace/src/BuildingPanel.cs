@@ -1,0 +1,50 @@
+using Data;
+using DictionaryInfo;
+
+/// <summary>
+/// A building of the city, or in building mode the building to put on the spot that was tapped.
+/// </summary>
+public class BuildingPanel : CaptionPanel
+{
+	private readonly Building _building;
+	private readonly int _cityId;
+	private readonly int _placementId;
+
+	public BuildingPanel(Building building, BuildingData buildingData, int cityId = 0, int placementId = 0)
+	{
+		_building = building;
+		BuildingData = buildingData;
+		_cityId = cityId;
+		_placementId = placementId;
+	}
+
+	public BuildingData BuildingData { get; private set; }
+
+	public BuildingType GetBuildingType()
+	{
+		return _building.Type;
+	}
+
+	protected override void CreateControls()
+	{
+		base.CreateControls();
+		SetToDefaultCaption();
+	}
+
+	/// <summary>
+	/// In building mode, puts the building on the spot that was tapped.
+	/// </summary>
+	public void BuildClick()
+	{
+		if (BuildingData == null)
+		{
+			CoreBase.Server.Building.Build(_cityId, _building.Id, _placementId);
+			PanelManager.Back();
+		}
+	}
+
+	public void SetToDefaultCaption()
+	{
+		Caption = _building.Type.ToString();
+	}
+}

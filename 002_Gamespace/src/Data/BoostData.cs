@@ -1,0 +1,29 @@
+using System;
+using Braredex.Vikings.Server.API.Dictionary;
+using SimpleJson;
+
+namespace Data
+{
+    /// <summary>
+    /// A boost the user has running: its kind, strength and time left.
+    /// </summary>
+    public class BoostData : BaseData
+    {
+        private readonly float _endTime;
+
+        public BoostData(JSONNode data) : base(data)
+        {
+            Type = (BoostType)data["type"].AsInt;
+            Value = data["value"].AsDouble;
+            _endTime = UnityEngine.Time.time + data["remaining"].AsFloat;
+        }
+
+        public BoostType Type { get; private set; }
+        public double Value { get; private set; }
+
+        public double RemainingTime
+        {
+            get { return Math.Max(_endTime - UnityEngine.Time.time, 0); }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using Braredex.Vikings.Server.API.Dictionary;
+using SimpleJson;
+
+namespace Data
+{
+    /// <summary>
+    /// The signed-in user: cities, researches, marches, boosts and the players it has blacklisted.
+    /// </summary>
+    public class UserData : BaseData
+    {
+        public readonly Dictionary<int, CityData> Cities = new Dictionary<int, CityData>();
+        public readonly Dictionary<int, string> BlacklistUsers = new Dictionary<int, string>();
+        public readonly Dictionary<BoostType, BoostData> Boosts = new Dictionary<BoostType, BoostData>();
+        public readonly List<MarchData> Marches = new List<MarchData>();
+        public readonly Dictionary<string, ResearchData> ResearchQueue = new Dictionary<string, ResearchData>();
+
+        public UserData(JSONNode data) : base(data)
+        {
+            Id = data["id"].AsInt;
+            Name = data["name"];
+            CurrentCityId = data["currentCityId"].AsInt;
+            if (data["alliance"] != null)
+            {
+                Alliance = new AllianceData(data["alliance"]);
+            }
+            foreach (JSONNode child in data["cities"].Children)
+            {
+                var city = new CityData(child);
+                Cities[city.Id] = city;
+            }
+            foreach (JSONNode child in data["blacklist"].Children)
+            {
+                BlacklistUsers[child["id"].AsInt] = child["name"];
+            }
+            foreach (JSONNode child in data["researchQueue"].Children)
+            {
+                var research = new ResearchData(child);
+                ResearchQueue[research.QueueKey] = research;
+            }
+            foreach (JSONNode child in data["marches"].Children)
+            {
+                Marches.Add(new MarchData(child));
+            }
+            foreach (JSONNode child in data["boosts"].Children)
+            {
+                var boost = new BoostData(child);
+                Boosts[boost.Type] = boost;
+            }
+        }
+
+        public int Id { get; private set; }
+        public string Name { get; private set; }
+        public int CurrentCityId { get; set; }
+        public AllianceData Alliance { get; set; }
+
+        public CityData CurrentCity
+        {
+            get { return GetCity(CurrentCityId); }
+        }
+
+        public CityData GetCity(int id)
+        {
+            CityData city;
+            return Cities.TryGetValue(id, out city) ? city : null;
+        }
+    }
+}

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Opens, stacks and closes the game's panels. The top of the stack is the active panel; a panel
+/// hides the one under it once it has opened, a dialog leaves it on screen.
+/// </summary>
+public class PanelManager : MonoBehaviour
+{
+	private const int ScreenWidth = 640;
+	private const int ScreenHeight = 960;
+	private const int TopBarHeight = 100;
+
+	private readonly List<DynamicPanel> _panels = new List<DynamicPanel>();
+
+	public static PanelManager Instance { get; private set; }
+
+	public Transform PanelsRoot { get; private set; }
+
+	public Rect FullRect { get; private set; }
+
+	public Rect PanelRect { get; private set; }
+
+	public bool IsPanelOpening { get; set; }
+
+	public DynamicPanel ActivePanel
+	{
+		get { return _panels.Count > 0 ? _panels[_panels.Count - 1] : null; }
+	}
+
+	public event ParameterHandler<DynamicControl> PanelOpened;
+	public event ParameterHandler<DynamicControl> PanelClosed;
+	public event Parameter2Handler<bool, bool> OutdoorFullscreenChanged;
+
+	private void Awake()
+	{
+		Instance = this;
+		PanelsRoot = new GameObject("Panels").transform;
+		PanelsRoot.SetParent(transform);
+		FullRect = new Rect(-ScreenWidth / 2, -ScreenHeight / 2, ScreenWidth, ScreenHeight);
+		PanelRect = new Rect(-ScreenWidth / 2, -ScreenHeight / 2, ScreenWidth, ScreenHeight - TopBarHeight);
+	}
+
+	/// <summary>
+	/// Builds the panel of the given type with data, shows it on top after delay seconds (none when
+	/// negative) and plays its open tween.
+	/// </summary>
+	public DynamicPanel OpenPanel(Type type, PanelData data = null, float delay = -1f)
+	{
+		return Open((DynamicPanel)SimpleIoC.Container.CreateInstance(type, new object[0]), data, delay);
+	}
+
+	private DynamicPanel Open(DynamicPanel panel, PanelData data = null, float delay = -1f)
+	{
+		DynamicPanel previous = ActivePanel;
+		_panels.Add(panel);
+		panel.Create(data ?? new PanelData());
+		IsPanelOpening = true;
+		if (delay > 0)
+		{
+			Helper.Wait(delay, () => ShowOpened(panel, previous));
+		}
+		else
+		{
+			ShowOpened(panel, previous);
+		}
+		return panel;
+	}
+
+	private void ShowOpened(DynamicPanel panel, DynamicPanel previous)
+	{
+		panel.Visible = true;
+		panel.OpenTween(opened =>
+		{
+			IsPanelOpening = false;
+			if (previous != null && !(panel is DynamicDialog) && _panels.Contains(previous))
+			{
+				previous.Visible = false;
+			}
+		});
+		panel.FireOpened();
+		if (PanelOpened != null)
+		{
+			PanelOpened(panel);
+		}
+	}
+
+	public DynamicPanel GetPrevPanel()
+	{
+		return _panels.Count > 1 ? _panels[_panels.Count - 2] : null;
+	}
+
+	/// <summary>
+	/// Lets the active panel take a step back; when it has none left, closes it.
+	/// </summary>
+	public static void Back()
+	{
+		DynamicPanel panel = Instance.ActivePanel;
+		if (panel != null && !panel.Back())
+		{
+			Close(panel);
+		}
+	}
+
+	public static void Close(DynamicPanel panel)
+	{
+		Instance.ClosePanel(panel, false);
+	}
+
+	/// <summary>
+	/// Closes every panel, at once when immediately is set, else each with its close tween.
+	/// </summary>
+	public static void CloseAll(bool immediately = false)
+	{
+		for (int i = Instance._panels.Count - 1; i >= 0; i--)
+		{
+			Instance.ClosePanel(Instance._panels[i], immediately);
+		}
+	}
+
+	private void ClosePanel(DynamicPanel panel, bool immediately)
+	{
+		if (!_panels.Remove(panel))
+		{
+			return;
+		}
+		DynamicPanel top = ActivePanel;
+		if (top != null)
+		{
+			top.Visible = true;
+		}
+		Action<DynamicControl> closed = control =>
+		{
+			panel.IsCleaning = true;
+			panel.Clean();
+			if (PanelClosed != null)
+			{
+				PanelClosed(panel);
+			}
+		};
+		if (immediately)
+		{
+			closed(panel);
+		}
+		else
+		{
+			panel.CloseTween(closed);
+		}
+	}
+
+	public static void OpenAlertDialog(string caption, string text, Action ok = null, string buttonText = null)
+	{
+		Instance.Open(IoCSetup.Resolve<AlertDialog>(caption, text, ok, buttonText));
+	}
+
+	public static void OpenBuildingIsInProcessDialog()
+	{
+		OpenAlertDialog(Language.Message.Attention, Language.Message.HireSecondConstructor, Back, Language.Common.Close);
+	}
+
+	public static void OpenPlacementPanel(int cityId, int placementId, bool allianceCity = false)
+	{
+		Instance.Open(IoCSetup.Resolve<PlacementPanel>(cityId, placementId, allianceCity));
+	}
+
+	public static void OpenBuildingPanel(int cityId, int placementId, DictionaryInfo.Building building)
+	{
+		Instance.Open(IoCSetup.Resolve<BuildingPanel>(building, null, cityId, placementId));
+	}
+
+	public static void OpenBuildingPanel(Data.BuildingData building)
+	{
+		Instance.Open(IoCSetup.Resolve<BuildingPanel>(building.Building, building));
+	}
+
+	public void SetOutdoorFullscreen(bool isFullscreen, bool forced)
+	{
+		if (OutdoorFullscreenChanged != null)
+		{
+			OutdoorFullscreenChanged(isFullscreen, forced);
+		}
+	}
+}

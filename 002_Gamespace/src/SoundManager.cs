@@ -1,0 +1,32 @@
+using DictionaryInfo;
+using UnityEngine;
+
+/// <summary>
+/// Plays the game's sounds, loaded by name from Resources/Sounds.
+/// </summary>
+public class SoundManager : MonoBehaviour
+{
+	private AudioSource _source;
+
+	public static SoundManager Instance { get; private set; }
+
+	private void Awake()
+	{
+		Instance = this;
+		_source = gameObject.AddComponent<AudioSource>();
+	}
+
+	public void PlaySoundByName(string soundName)
+	{
+		AudioClip clip = Resources.Load<AudioClip>("Sounds/" + soundName);
+		if (clip != null)
+		{
+			_source.PlayOneShot(clip);
+		}
+	}
+
+	public void PlaySoundByBuildingType(BuildingType type)
+	{
+		PlaySoundByName("building_" + type.ToString().ToLowerInvariant());
+	}
+}

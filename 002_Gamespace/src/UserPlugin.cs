@@ -1,0 +1,26 @@
+using SimpleJson;
+
+/// <summary>
+/// Signs the user in; the answer carries the user's whole state and the game dictionary.
+/// </summary>
+public class UserPlugin : BasePlugin
+{
+	public UserPlugin(Server server, byte id) : base(server, id)
+	{
+	}
+
+	public event ParameterHandler<JSONNode> LoggedIn;
+
+	public void Login()
+	{
+		Send("login");
+	}
+
+	protected override void OnEvent(string name, JSONNode data)
+	{
+		if (name == "login" && LoggedIn != null)
+		{
+			LoggedIn(data);
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System.IO;
+using SimpleJson;
+using UnityEngine;
+
+/// <summary>
+/// Starts the program as the player does, on a state file of the test's own, and runs frames
+/// until the game has started.
+/// </summary>
+public abstract class GameFixture : PlayerLoopFixture
+{
+    protected const string State = @"{
+      'user': {'id': 1, 'name': 'Tester', 'currentCityId': 10, 'alliance': {'id': 7, 'name': 'Wolves', 'tag': 'WLF'},
+        'cities': [{'id': 10, 'name': 'Home', 'type': 1, 'x': 5, 'y': 6, 'kingdomId': 2, 'skinId': 0,
+          'resources': [{'type': 1, 'value': 90, 'capacity': 100, 'gain': 5}, {'type': 2, 'value': 10, 'capacity': 100, 'gain': -20}],
+          'buildings': [{'key': 'b0', 'buildingId': 1, 'placementId': 1, 'level': 1}],
+          'buildingsQueue': [], 'destroyQueue': [], 'defenceMarches': []}],
+        'blacklist': [{'id': 13, 'name': 'Troll'}], 'boosts': [], 'marches': []},
+      'dictionary': {
+        'buildings': [{'id': 1, 'type': 0, 'cityType': 2, 'placementType': 1, 'singleton': true, 'buildTime': 5},
+                      {'id': 2, 'type': 0, 'cityType': 2, 'placementType': 3, 'singleton': false, 'buildTime': 1},
+                      {'id': 3, 'type': 0, 'cityType': 2, 'placementType': 2, 'singleton': true, 'buildTime': 1}],
+        'placements': [{'id': 1, 'buildingId': 1, 'placementType': 1}, {'id': 2, 'buildingId': 0, 'placementType': 3},
+                       {'id': 3, 'buildingId': 0, 'placementType': 2}]},
+      'chat': [{'userId': 2, 'userName': 'Ann', 'roomType': 0, 'text': 'hi'}]
+    }";
+
+    protected bool Started;
+
+    protected GameFixture()
+    {
+        GameServer.StatePath = Path.GetTempFileName();
+        File.WriteAllText(GameServer.StatePath, State.Replace('\'', '"'));
+        new GameObject("Core").AddComponent<Core>();
+        PlayerLoop.RunFrame();
+        CoreBase.Game.GameStarted += () => Started = true;
+        PlayerLoop.RunFrames(2);
+    }
+
+    protected static void ServerEvent(BasePlugin plugin, string name, string data)
+    {
+        plugin.Receive(JSON.Parse("{\"event\": \"" + name + "\", \"data\": " + data.Replace('\'', '"') + "}"));
+    }
+}
