@@ -1,0 +1,8 @@
+// Stand-in for the Google Play Games plugin (sign-in service, not rebuilt): the status that the
+// events client's callbacks report; the project names none of its values.
+namespace GooglePlayGames.BasicApi
+{
+    public enum ResponseStatus
+    {
+    }
+}
