@@ -1,3 +1,5 @@
+using System.Text.Json.Nodes;
+using Braredex.Vikings.Server.API.Dictionary;
 using Data;
 using SimpleJson;
 
@@ -26,6 +28,52 @@ public class AlliancePlugin : BasePlugin
 				break;
 			case "allianceRemoved":
 				if (AllianceRemoved != null) AllianceRemoved();
+				break;
+			default:
+				OnCoreEvent(name, data);
+				break;
+		}
+	}
+
+	public event ParameterHandler<AllianceData> AllianceInfo;
+	public event EmptyHandler AllianceRemoveUser;
+	public event ParameterHandler<ItemEventData> AllianceItemsChanged;
+	public event ParameterHandler<AllianceMarketHistoryEventData> AllianceMarketHistory;
+	public event Parameter2Handler<HelpType, string> UserHelpRequestAdded;
+
+	public void GetAllianceInfo(int allianceId)
+	{
+		Send("allianceInfo", new JsonObject { ["allianceId"] = allianceId });
+	}
+
+	public void RequestResearchHelp(string queueKey)
+	{
+		Send("requestResearchHelp", new JsonObject { ["queueKey"] = queueKey });
+	}
+
+	public void AllianceShopHistory(int start, int count)
+	{
+		Send("allianceShopHistory", new JsonObject { ["start"] = start, ["count"] = count });
+	}
+
+	private void OnCoreEvent(string name, JSONNode data)
+	{
+		switch (name)
+		{
+			case "allianceInfo":
+				if (AllianceInfo != null) AllianceInfo(new AllianceData(data));
+				break;
+			case "allianceRemoveUser":
+				if (AllianceRemoveUser != null) AllianceRemoveUser();
+				break;
+			case "allianceItems":
+				if (AllianceItemsChanged != null) AllianceItemsChanged(new ItemEventData(data));
+				break;
+			case "marketHistory":
+				if (AllianceMarketHistory != null) AllianceMarketHistory(new AllianceMarketHistoryEventData(data));
+				break;
+			case "helpRequest":
+				if (UserHelpRequestAdded != null) UserHelpRequestAdded((HelpType)data["type"].AsInt, data["queueKey"]);
 				break;
 		}
 	}

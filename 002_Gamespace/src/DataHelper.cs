@@ -47,4 +47,19 @@ public static class DataHelper
 	{
 		return User.Boosts.ContainsKey(type);
 	}
+
+	public static int GetUserResearchLevel(ResearchType type)
+	{
+		int level;
+		return User.Researches.TryGetValue(type, out level) ? level : 0;
+	}
+
+	/// <summary>
+	/// The time left under which a queued job may be finished for free.
+	/// </summary>
+	public static double GetFreeSpeedupSeconds()
+	{
+		DictionaryInfo.Common common;
+		return CoreBase.Game.Dictionary.Commons.TryGetValue(CommonConstants.FreeSpeedupSeconds, out common) ? common.Value : 0;
+	}
 }

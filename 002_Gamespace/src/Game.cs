@@ -38,6 +38,7 @@ public class Game
 		ChatManager = new ChatManager();
 		UnitsManager = new UnitsManager();
 		ResearchManager = new ResearchManager();
+		CreateCoreManagers();
 		CityManager.Init();
 	}
 
@@ -60,5 +61,18 @@ public class Game
 		{
 			GameStopped();
 		}
+	}
+
+	public ItemManager ItemManager { get; private set; }
+
+	public AllianceCityManager AllianceCityManager { get; private set; }
+
+	public UserManager UserManager { get; private set; }
+
+	private void CreateCoreManagers()
+	{
+		ItemManager = new ItemManager();
+		AllianceCityManager = new AllianceCityManager();
+		UserManager = new UserManager();
 	}
 }

@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
+using Braredex.Vikings.Server.API.Dictionary;
+using Data;
 using DictionaryInfo;
 
 /// <summary>
@@ -11,5 +14,61 @@ public class ResearchManager : BaseManager
 	public void UpdateAcademyPinn()
 	{
 		AcademyPinn = User.ResearchQueue.Count == 0 && User.CurrentCity.Buildings.Values.Any(b => b.Building.Type == BuildingType.Academy);
+	}
+
+	public event Parameter2Handler<UpdateTypes, List<string>> QueueChanged;
+
+	public ResearchManager()
+	{
+		CoreBase.Server.Research.QueueChanged += QueueChangedHandler;
+		CoreBase.Server.Research.ResearchChanged += ResearchChangedHandler;
+	}
+
+	/// <summary>
+	/// The queued research of this type, or null while none is under way.
+	/// </summary>
+	public static ResearchData FindResearchQueueByType(ResearchType type)
+	{
+		return User.ResearchQueue.Values.FirstOrDefault(r => r.Type == type);
+	}
+
+	private void QueueChangedHandler(UpdateTypes type, ResearchEventData data)
+	{
+		var keys = new List<string>();
+		foreach (ResearchData research in data.List)
+		{
+			ResearchData old;
+			if (User.ResearchQueue.TryGetValue(research.QueueKey, out old))
+			{
+				RemoveTimer(old);
+				User.ResearchQueue.Remove(research.QueueKey);
+			}
+			if (type != UpdateTypes.Remove)
+			{
+				User.ResearchQueue[research.QueueKey] = research;
+				AddTimer(research);
+			}
+			keys.Add(research.QueueKey);
+		}
+		UpdateAcademyPinn();
+		if (QueueChanged != null)
+		{
+			QueueChanged(type, keys);
+		}
+	}
+
+	private void ResearchChangedHandler(UpdateTypes type, ResearchEventData data)
+	{
+		foreach (ResearchData research in data.List)
+		{
+			if (type == UpdateTypes.Remove)
+			{
+				User.Researches.Remove(research.Type);
+			}
+			else
+			{
+				User.Researches[research.Type] = research.Level;
+			}
+		}
 	}
 }

@@ -19,6 +19,7 @@ public class Server
 		Building = Add(new BuildingPlugin(this, 3));
 		Chat = Add(new ChatPlugin(this, 4));
 		Alliance = Add(new AlliancePlugin(this, 5));
+		AddCorePlugins();
 	}
 
 	public static BasePlugin BasePlugin { get; private set; }
@@ -51,5 +52,21 @@ public class Server
 	internal void Receive(HSServer.SendData data)
 	{
 		_plugins[data.PluginID].Receive(JSON.Parse(Encoding.UTF8.GetString(data.Data)));
+	}
+
+	public ItemPlugin Item { get; private set; }
+
+	public ResearchPlugin Research { get; private set; }
+
+	public AllianceCityPlugin AllianceCity { get; private set; }
+
+	public HeroPlugin Hero { get; private set; }
+
+	private void AddCorePlugins()
+	{
+		Item = Add(new ItemPlugin(this, 6));
+		Research = Add(new ResearchPlugin(this, 7));
+		AllianceCity = Add(new AllianceCityPlugin(this, 8));
+		Hero = Add(new HeroPlugin(this, 9));
 	}
 }

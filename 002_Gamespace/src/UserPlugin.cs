@@ -22,5 +22,16 @@ public class UserPlugin : BasePlugin
 		{
 			LoggedIn(data);
 		}
+		if (name == "maxArmors" && MaxArmorsUpdate != null)
+		{
+			MaxArmorsUpdate(data["value"].AsInt);
+		}
+		if (name == "money" && MoneyChanged != null)
+		{
+			MoneyChanged((long)data["value"].AsDouble);
+		}
 	}
+
+	public event ParameterHandler<int> MaxArmorsUpdate;
+	public event ParameterHandler<long> MoneyChanged;
 }

@@ -44,7 +44,7 @@ public class GameServer : MonoBehaviour
         else if (data.PluginID == BuildingPlugin && command == "build")
             error = Build(client, (int)request["cityId"], (int)request["buildingId"], (int)request["placementId"]);
         else
-            error = UnknownCommand;
+            error = Answer(client, data.PluginID, command, request);
         Send(client, data.PluginID, new JsonObject { ["ack"] = command, ["error"] = error });
     }
 
@@ -81,6 +81,7 @@ public class GameServer : MonoBehaviour
 
     private void Update()
     {
+        FinishResearches();
         foreach (var done in _building.Where(b => b.end <= Time.time).ToList())
         {
             _building.Remove(done);
@@ -123,5 +124,214 @@ public class GameServer : MonoBehaviour
     private void Send(Server client, byte plugin, JsonObject message)
     {
         _outbox.Enqueue(new KeyValuePair<Server, SendData>(client, new SendData(plugin, Encoding.UTF8.GetBytes(message.ToJsonString()))));
+    }
+
+    private const byte AlliancePlugin = 5, ItemPlugin = 6, ResearchPlugin = 7, AllianceCityPlugin = 8, HeroPlugin = 9;
+    private const int CityUnitRegularInventory = 9, Money = 1, Donate = 2, ItemPrice = 1, HelpResearch = 4, FreeSpeedupSeconds = 2;
+
+    private readonly List<(Server client, string queueKey, float end)> _researching = new List<(Server, string, float)>();
+
+    // The commands of the item, research, alliance, alliance city and hero plug-ins.
+    private int Answer(Server client, byte plugin, string command, JsonObject request)
+    {
+        if (plugin == ItemPlugin && command == "useItem")
+            return UseItem(client, (int)request["cityId"], (int)request["itemId"], (int)request["count"]);
+        if (plugin == ResearchPlugin && (command == "learn" || command == "upgrade"))
+            return Learn(client, (int)request["type"], (int)request["obtainType"]);
+        if (plugin == ResearchPlugin && command == "complete")
+            return Complete(client, (string)request["queueKey"]);
+        if (plugin == AlliancePlugin && command == "allianceInfo")
+            return AllianceInfo(client, (int)request["allianceId"]);
+        if (plugin == AlliancePlugin && command == "requestResearchHelp")
+            return RequestResearchHelp(client, (string)request["queueKey"]);
+        if (plugin == AlliancePlugin && command == "allianceShopHistory")
+            return ShopHistory(client, (int)request["start"], (int)request["count"]);
+        if (plugin == AllianceCityPlugin && command == "getStatistics")
+            return Statistics(client);
+        if (plugin == HeroPlugin && command == "resetSkills")
+            return ResetSkills(client, (int)request["cityId"]);
+        return UnknownCommand;
+    }
+
+    // Spends items the user holds; an inventory item also raises the number of armours the user may keep.
+    private int UseItem(Server client, int cityId, int itemId, int count)
+    {
+        var user = _state["user"];
+        var entry = List(user, "items").FirstOrDefault(i => (int)i["id"] == itemId);
+        var item = List(_state["dictionary"], "items").FirstOrDefault(i => (int)i["id"] == itemId);
+        if (entry == null || item == null || count <= 0 || (int)entry["count"] < count)
+            return NotAllowed;
+        entry["count"] = (int)entry["count"] - count;
+        string type = (int)entry["count"] == 0 ? "Remove" : "Update";
+        if ((int)entry["count"] == 0)
+            user["items"].AsArray().Remove(entry);
+        Event(client, ItemPlugin, "items", new JsonObject { ["type"] = type, ["list"] = new JsonArray(entry.DeepClone()) });
+        if ((int)item["type"] == CityUnitRegularInventory)
+        {
+            user["maxArmors"] = Number(user, "maxArmors") + (int)item["value"] * count;
+            Event(client, UserPlugin, "maxArmors", new JsonObject { ["value"] = user["maxArmors"].DeepClone() });
+        }
+        return 0;
+    }
+
+    // Queues the next level of a research once it is paid for: in the current city's resources and
+    // the items its price names, or in money; it joins the user's researches after its time.
+    private int Learn(Server client, int type, int obtainType)
+    {
+        var user = _state["user"];
+        var research = List(_state["dictionary"], "researches").FirstOrDefault(r => (int)r["type"] == type);
+        var known = List(user, "researches").FirstOrDefault(r => (int)r["type"] == type);
+        int level = (known == null ? 0 : (int)known["level"]) + 1;
+        var next = research == null ? null : List(research, "levels").FirstOrDefault(l => (int)l["level"] == level);
+        if (next == null || List(user, "researchQueue").Any())
+            return NotAllowed;
+        var city = Cities().First(c => (int)c["id"] == (int)user["currentCityId"]);
+        var prices = List(next["obtains"]?["virtual"], "prices").ToList();
+        if (obtainType == Donate)
+        {
+            if (Number(user, "money") < Number(next, "money"))
+                return NotAllowed;
+            user["money"] = Number(user, "money") - Number(next, "money");
+            Event(client, UserPlugin, "money", new JsonObject { ["value"] = user["money"].DeepClone() });
+        }
+        else if (obtainType != Money || !Pay(client, user, city, prices))
+            return NotAllowed;
+        double time = (double)next["time"];
+        _nextKey++;
+        var entry = new JsonObject { ["queueKey"] = "r" + _nextKey, ["type"] = type, ["level"] = level, ["time"] = time, ["remaining"] = time };
+        if (user["researchQueue"] == null)
+            user["researchQueue"] = new JsonArray();
+        user["researchQueue"].AsArray().Add(entry);
+        _researching.Add((client, "r" + _nextKey, Time.time + (float)time));
+        Event(client, ResearchPlugin, "researchQueue", new JsonObject { ["type"] = "Add", ["list"] = new JsonArray(entry.DeepClone()) });
+        return 0;
+    }
+
+    private bool Pay(Server client, JsonNode user, JsonObject city, List<JsonObject> prices)
+    {
+        foreach (var price in prices)
+        {
+            var have = (int)price["type"] == ItemPrice
+                ? List(user, "items").FirstOrDefault(i => (int)i["id"] == (int)price["itemId"])
+                : List(city, "resources").FirstOrDefault(r => (int)r["type"] == (int)price["resource"]);
+            if (have == null || Number(have, (int)price["type"] == ItemPrice ? "count" : "value") < (double)price["value"])
+                return false;
+        }
+        foreach (var price in prices)
+        {
+            if ((int)price["type"] == ItemPrice)
+                UseItem(client, (int)city["id"], (int)price["itemId"], (int)price["value"]);
+            else
+            {
+                var resource = List(city, "resources").First(r => (int)r["type"] == (int)price["resource"]);
+                resource["value"] = Number(resource, "value") - (double)price["value"];
+            }
+        }
+        if (prices.Any(p => (int)p["type"] != ItemPrice))
+            Event(client, CityPlugin, "cityResources", new JsonObject { ["cityId"] = city["id"].DeepClone(), ["resources"] = city["resources"].DeepClone() });
+        return true;
+    }
+
+    // Finishes a queued research for free in its last FreeSpeedupSeconds.
+    private int Complete(Server client, string queueKey)
+    {
+        var entry = List(_state["user"], "researchQueue").FirstOrDefault(q => (string)q["queueKey"] == queueKey);
+        var free = List(_state["dictionary"], "commons").FirstOrDefault(c => (int)c["key"] == FreeSpeedupSeconds);
+        int index = _researching.FindIndex(r => r.queueKey == queueKey);
+        if (entry == null || index < 0 || _researching[index].end - Time.time > (free == null ? 0 : (double)free["value"]))
+            return NotAllowed;
+        _researching[index] = (client, queueKey, Time.time);
+        FinishResearches();
+        return 0;
+    }
+
+    private void FinishResearches()
+    {
+        var user = _state["user"];
+        foreach (var done in _researching.Where(r => r.end <= Time.time).ToList())
+        {
+            _researching.Remove(done);
+            var entry = List(user, "researchQueue").First(q => (string)q["queueKey"] == done.queueKey);
+            user["researchQueue"].AsArray().Remove(entry);
+            var known = List(user, "researches").FirstOrDefault(r => (int)r["type"] == (int)entry["type"]);
+            if (known == null)
+            {
+                if (user["researches"] == null)
+                    user["researches"] = new JsonArray();
+                known = new JsonObject { ["type"] = (int)entry["type"] };
+                user["researches"].AsArray().Add(known);
+            }
+            known["level"] = (int)entry["level"];
+            entry["remaining"] = 0;
+            Event(done.client, ResearchPlugin, "researchQueue", new JsonObject { ["type"] = "Remove", ["list"] = new JsonArray(entry.DeepClone()) });
+            Event(done.client, ResearchPlugin, "researches", new JsonObject { ["type"] = "Update", ["list"] = new JsonArray(known.DeepClone()) });
+        }
+    }
+
+    private int AllianceInfo(Server client, int allianceId)
+    {
+        var alliance = _state["user"]["alliance"];
+        if (alliance == null || (int)alliance["id"] != allianceId)
+            return NotAllowed;
+        Event(client, AlliancePlugin, "allianceInfo", alliance.DeepClone());
+        return 0;
+    }
+
+    // Asks the alliance to help with a queued research, once for each.
+    private int RequestResearchHelp(Server client, string queueKey)
+    {
+        var user = _state["user"];
+        if (user["alliance"] == null || !List(user, "researchQueue").Any(q => (string)q["queueKey"] == queueKey)
+            || List(user, "helpRequests").Any(h => (string)h["queueKey"] == queueKey))
+            return NotAllowed;
+        var help = new JsonObject { ["type"] = HelpResearch, ["queueKey"] = queueKey };
+        if (user["helpRequests"] == null)
+            user["helpRequests"] = new JsonArray();
+        user["helpRequests"].AsArray().Add(help);
+        Event(client, AlliancePlugin, "helpRequest", help.DeepClone());
+        return 0;
+    }
+
+    private int ShopHistory(Server client, int start, int count)
+    {
+        var alliance = _state["user"]["alliance"];
+        if (alliance == null)
+            return NotAllowed;
+        var page = List(alliance, "marketHistory").Skip(Math.Max(start, 0)).Take(count).Select(h => h.DeepClone());
+        Event(client, AlliancePlugin, "marketHistory", new JsonObject { ["list"] = new JsonArray(page.ToArray()) });
+        return 0;
+    }
+
+    private int Statistics(Server client)
+    {
+        var alliance = _state["user"]["alliance"];
+        if (alliance == null)
+            return NotAllowed;
+        Event(client, AllianceCityPlugin, "statistics", alliance["statistics"]?.DeepClone() ?? new JsonObject());
+        return 0;
+    }
+
+    // Gives back the points spent on the hero's skills.
+    private int ResetSkills(Server client, int cityId)
+    {
+        var city = Cities().FirstOrDefault(c => (int)c["id"] == cityId);
+        var hero = city?["hero"];
+        if (hero == null)
+            return NotAllowed;
+        hero["skillPoints"] = Number(hero, "skillPoints") + List(hero, "skills").Sum(s => (int)s["level"]);
+        hero["skills"] = new JsonArray();
+        hero["cityId"] = cityId;
+        Event(client, HeroPlugin, "hero", hero.DeepClone());
+        return 0;
+    }
+
+    private static IEnumerable<JsonObject> List(JsonNode node, string key)
+    {
+        return node?[key] is JsonArray array ? array.Select(n => n.AsObject()) : Enumerable.Empty<JsonObject>();
+    }
+
+    private static double Number(JsonNode node, string key)
+    {
+        return node[key] == null ? 0 : (double)node[key];
     }
 }

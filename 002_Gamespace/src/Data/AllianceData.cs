@@ -12,10 +12,12 @@ namespace Data
             Id = data["id"].AsInt;
             Name = data["name"];
             Tag = data["tag"];
+            Members = new AllianceMemberEventData(data["members"]);
         }
 
         public int Id { get; private set; }
         public string Name { get; private set; }
         public string Tag { get; private set; }
+        public AllianceMemberEventData Members { get; private set; }
     }
 }

@@ -35,6 +35,10 @@ namespace Data
             {
                 DefenceMarch.Add(march.AsInt);
             }
+            if (data["hero"] != null)
+            {
+                Hero = new HeroData(data["hero"]);
+            }
         }
 
         public int Id { get; private set; }
@@ -53,5 +57,7 @@ namespace Data
                 target[key(building)] = building;
             }
         }
+
+        public HeroData Hero { get; set; }
     }
 }

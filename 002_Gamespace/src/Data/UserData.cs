@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Braredex.Vikings.Server.API;
 using Braredex.Vikings.Server.API.Dictionary;
 using SimpleJson;
 
@@ -47,6 +48,7 @@ namespace Data
                 var boost = new BoostData(child);
                 Boosts[boost.Type] = boost;
             }
+            FillCore(data);
         }
 
         public int Id { get; private set; }
@@ -63,6 +65,51 @@ namespace Data
         {
             CityData city;
             return Cities.TryGetValue(id, out city) ? city : null;
+        }
+
+        public readonly Dictionary<int, ItemData> Items = new Dictionary<int, ItemData>();
+        public readonly Dictionary<int, ItemData> AllianceMarketItems = new Dictionary<int, ItemData>();
+        public readonly Dictionary<ResearchType, int> Researches = new Dictionary<ResearchType, int>();
+        public readonly List<KeyValuePair<HelpType, string>> HelpRequests = new List<KeyValuePair<HelpType, string>>();
+        public AllianceMemberEventData AllianceMembers { get; set; }
+        public AllianceMemberRoleType AllianceRole { get; set; }
+        public int AllianceMarketHistoryCount { get; set; }
+        public long Money { get; set; }
+        public int BookmarkQuantity { get; set; }
+
+        /// <summary>
+        /// Whether the user has already asked the alliance to help with this queue entry.
+        /// </summary>
+        public bool ContainsUserHelpRequest(HelpType type, string queueKey)
+        {
+            return HelpRequests.Contains(new KeyValuePair<HelpType, string>(type, queueKey));
+        }
+
+        private void FillCore(JSONNode data)
+        {
+            Money = (long)data["money"].AsDouble;
+            BookmarkQuantity = data["bookmarkQuantity"].AsInt;
+            AllianceRole = (AllianceMemberRoleType)data["allianceRole"].AsInt;
+            AllianceMembers = Alliance != null ? Alliance.Members : new AllianceMemberEventData(null);
+            AllianceMarketHistoryCount = data["alliance"] == null ? 0 : data["alliance"]["marketHistoryCount"].AsInt;
+            foreach (JSONNode child in data["items"].Children)
+            {
+                var item = new ItemData(child);
+                Items[item.Id] = item;
+            }
+            foreach (JSONNode child in data["allianceMarketItems"].Children)
+            {
+                var item = new ItemData(child);
+                AllianceMarketItems[item.Id] = item;
+            }
+            foreach (JSONNode child in data["researches"].Children)
+            {
+                Researches[(ResearchType)child["type"].AsInt] = child["level"].AsInt;
+            }
+            foreach (JSONNode child in data["helpRequests"].Children)
+            {
+                HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
+            }
         }
     }
 }
