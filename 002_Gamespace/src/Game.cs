@@ -69,10 +69,16 @@ public class Game
 
 	public UserManager UserManager { get; private set; }
 
+	public MailManager MailManager { get; private set; }
+
+	public TutorialManager TutorialManager { get; private set; }
+
 	private void CreateCoreManagers()
 	{
 		ItemManager = new ItemManager();
 		AllianceCityManager = new AllianceCityManager();
 		UserManager = new UserManager();
+		MailManager = new MailManager();
+		TutorialManager = new TutorialManager();
 	}
 }

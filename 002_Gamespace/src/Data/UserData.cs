@@ -76,6 +76,7 @@ namespace Data
         public int AllianceMarketHistoryCount { get; set; }
         public long Money { get; set; }
         public int BookmarkQuantity { get; set; }
+        public bool ForceTutorialFinished { get; private set; }
 
         /// <summary>
         /// Whether the user has already asked the alliance to help with this queue entry.
@@ -89,6 +90,7 @@ namespace Data
         {
             Money = (long)data["money"].AsDouble;
             BookmarkQuantity = data["bookmarkQuantity"].AsInt;
+            ForceTutorialFinished = data["forceTutorialFinished"].AsBool;
             AllianceRole = (AllianceMemberRoleType)data["allianceRole"].AsInt;
             AllianceMembers = Alliance != null ? Alliance.Members : new AllianceMemberEventData(null);
             AllianceMarketHistoryCount = data["alliance"] == null ? 0 : data["alliance"]["marketHistoryCount"].AsInt;
