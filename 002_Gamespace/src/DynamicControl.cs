@@ -179,6 +179,7 @@ public class DynamicControl : Context
 		InitializeResource();
 		Instance.transform.SetParent(parent);
 		Instance.SetActive(_visible);
+		CollectNativeWidgets();
 		foreach (DynamicControl child in _children.ToArray())
 		{
 			child.CreateIn(ContentTransform);
@@ -269,6 +270,173 @@ public class DynamicControl : Context
 		if (Cleaned != null)
 		{
 			Cleaned();
+		}
+	}
+
+	/// <summary>
+	/// A widget of the control's own prefab with the depth the prefab gave it.
+	/// </summary>
+	public class UIWParameter
+	{
+		public UIWidget Widget;
+		public int Depth;
+	}
+
+	/// <summary>
+	/// How far the control's own widgets are raised above the prefab's depths: past every widget of
+	/// the controls it sits in.
+	/// </summary>
+	protected int _depth;
+	protected readonly List<UIWParameter> _nativeWidgets = new List<UIWParameter>();
+
+	/// <summary>
+	/// The panel holding the control is being closed.
+	/// </summary>
+	public bool IsPanelCleaning
+	{
+		get
+		{
+			DynamicPanel panel = ParentPanel;
+			return panel != null && panel.IsCleaning;
+		}
+	}
+
+	/// <summary>
+	/// Called each frame while the control is built and shown with all its parents.
+	/// </summary>
+	protected virtual void FrameUpdate()
+	{
+	}
+
+	/// <summary>
+	/// Called each frame after every shown control has had its FrameUpdate.
+	/// </summary>
+	protected virtual void FrameLateUpdate()
+	{
+	}
+
+	internal void RunFrameUpdate(bool late)
+	{
+		if (!IsCreated || !_visible)
+		{
+			return;
+		}
+		if (late)
+		{
+			FrameLateUpdate();
+		}
+		else
+		{
+			FrameUpdate();
+		}
+		foreach (DynamicControl child in _children.ToArray())
+		{
+			child.RunFrameUpdate(late);
+		}
+	}
+
+	/// <summary>
+	/// Gives each widget of the prefab its own depth raised by _depth.
+	/// </summary>
+	protected virtual void UpdateControlsDepth()
+	{
+		foreach (UIWParameter param in _nativeWidgets)
+		{
+			param.Widget.depth = param.Depth + _depth;
+		}
+	}
+
+	private void CollectNativeWidgets()
+	{
+		_nativeWidgets.Clear();
+		foreach (UIWidget widget in Instance.transform.GetComponentsInChildren<UIWidget>(true))
+		{
+			_nativeWidgets.Add(new UIWParameter { Widget = widget, Depth = widget.depth });
+		}
+		_depth = Parent == null ? 0 : Parent._depth + Parent._nativeWidgets.Count;
+		UpdateControlsDepth();
+	}
+
+	/// <summary>
+	/// The object named name in the control's hierarchy, the control's own object included.
+	/// </summary>
+	public Transform Find(string name)
+	{
+		Transform found = null;
+		if (Instance != null)
+		{
+			Helper.Traverse(Instance.transform, t =>
+			{
+				if (found == null && t.gameObject.name == name)
+				{
+					found = t;
+				}
+			});
+		}
+		return found;
+	}
+
+	/// <summary>
+	/// Shows the texture at path. No bundle ships, so a texture not found in Resources is a blank one
+	/// named after its path.
+	/// </summary>
+	protected void SetImage(Property<Texture2D> property, string path, bool unloadPrevious = true)
+	{
+		property.SetValue(LoadTexture(path));
+	}
+
+	protected void SetImageFromResource(Property<Texture2D> property, string path)
+	{
+		property.SetValue(LoadTexture(path));
+	}
+
+	private static Texture2D LoadTexture(string path)
+	{
+		if (string.IsNullOrEmpty(path))
+		{
+			return null;
+		}
+		return Resources.Load<Texture2D>(path) ?? new Texture2D(0, 0) { name = path };
+	}
+
+	/// <summary>
+	/// The children of type T, in their order.
+	/// </summary>
+	public List<T> GetChilds<T>() where T : DynamicControl
+	{
+		var found = new List<T>();
+		foreach (DynamicControl child in _children)
+		{
+			if (child is T)
+			{
+				found.Add((T)child);
+			}
+		}
+		return found;
+	}
+
+	/// <summary>
+	/// Cleans and removes every child.
+	/// </summary>
+	public virtual void CleanChilds()
+	{
+		foreach (DynamicControl child in _children.ToArray())
+		{
+			_children.Remove(child);
+			child.Clean();
+			child.Parent = null;
+		}
+		Update();
+	}
+
+	/// <summary>
+	/// Moves a child to index in the order of the children.
+	/// </summary>
+	protected void SetChildIndex(DynamicControl child, int index)
+	{
+		if (_children.Remove(child))
+		{
+			_children.Insert(index, child);
 		}
 	}
 }

@@ -181,4 +181,55 @@ public class PanelManager : MonoBehaviour
 			OutdoorFullscreenChanged(isFullscreen, forced);
 		}
 	}
+
+	/// <summary>
+	/// Frames that a content waits before it shows a control it opens on its own, so the panel
+	/// around it is laid out first.
+	/// </summary>
+	public const int DefaultControlShowFrameDelay = 2;
+
+	/// <summary>
+	/// The root object of the UI, that the panels sit under.
+	/// </summary>
+	public GameObject BaseNguiObject
+	{
+		get { return gameObject; }
+	}
+
+	/// <summary>
+	/// Screen pixels per UI unit: the UI is laid out for a screen ScreenHeight high.
+	/// </summary>
+	public float Scale
+	{
+		get { return Screen.height > 0 ? (float)Screen.height / ScreenHeight : 1f; }
+	}
+
+	public bool IsAnyPanelVisible
+	{
+		get { return _panels.Exists(panel => panel.Visible); }
+	}
+
+	/// <summary>
+	/// Opens a panel built by the caller.
+	/// </summary>
+	public DynamicPanel OpenPanel(DynamicPanel panel, PanelData data = null, float delay = -1f)
+	{
+		return Open(panel, data, delay);
+	}
+
+	/// <summary>
+	/// Gives the open panels' controls their FrameUpdate, then their FrameLateUpdate.
+	/// </summary>
+	private void Update()
+	{
+		DynamicPanel[] panels = _panels.ToArray();
+		foreach (DynamicPanel panel in panels)
+		{
+			panel.RunFrameUpdate(false);
+		}
+		foreach (DynamicPanel panel in panels)
+		{
+			panel.RunFrameUpdate(true);
+		}
+	}
 }

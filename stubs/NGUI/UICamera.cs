@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 
 // Replacement for the NGUI library (not served by any registry): the UI event camera; it keeps each
@@ -25,5 +27,28 @@ public class UICamera : MonoBehaviour
     private void Awake()
     {
         currentCamera = GetComponent<Camera>();
+    }
+
+    /// <summary>
+    /// Sends an input event (OnClick, OnPress, OnDrag, OnSelect, ...) to the scripts on go, as a
+    /// touch on it does: each script's method of that name is called with obj, or with nothing
+    /// when it takes no argument.
+    /// </summary>
+    public static void Notify(GameObject go, string funcName, object obj)
+    {
+        if (go == null || !go.activeInHierarchy)
+            return;
+        foreach (var mb in go.GetComponents<MonoBehaviour>())
+        {
+            for (var t = mb.GetType(); t != null; t = t.BaseType)
+            {
+                var method = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(m => m.Name == funcName && m.GetParameters().Length <= 1);
+                if (method == null)
+                    continue;
+                method.Invoke(mb, method.GetParameters().Length == 0 ? null : new[] { obj });
+                break;
+            }
+        }
     }
 }

@@ -121,4 +121,6 @@ public class UIWidget : MonoBehaviour
     {
         OnAnchor();
     }
+
+    public int depth { get; set; }
 }

@@ -34,7 +34,7 @@ public static class Program
                         PlayerLoop.RunFrames(words.Length > 1 && int.TryParse(words[1], out int n) ? n : 1);
                         break;
                     case "open":
-                        Open(words[1]);
+                        Open(words[1], words.Skip(2).ToArray());
                         break;
                     case "tap":
                         Tap(words[1], words.Skip(2).ToArray());
@@ -55,8 +55,10 @@ public static class Program
         }
     }
 
-    // As a menu or a building tap would: the panel class resolved through IoCSetup, opened by PanelManager.
-    private static void Open(string name)
+    // As a menu or a building tap would: the panel class resolved through IoCSetup, built with the
+    // typed arguments in the order of its constructor (those not typed take their defaults) and
+    // opened by PanelManager.
+    private static void Open(string name, string[] args)
     {
         Type type = typeof(Core).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && typeof(DynamicPanel).IsAssignableFrom(t));
         if (type == null)
@@ -65,7 +67,10 @@ public static class Program
             return;
         }
         var resolved = (Type)typeof(IoCSetup).GetMethod("ResolveType").MakeGenericMethod(type).Invoke(null, null);
-        PanelManager.Instance.OpenPanel(resolved, new PanelData());
+        var ctor = resolved.GetConstructors().OrderBy(c => c.GetParameters().Length).First(c => c.GetParameters().Length >= args.Length);
+        var values = ctor.GetParameters().Select((p, i) => i < args.Length ? Convert.ChangeType(args[i], p.ParameterType)
+            : p.HasDefaultValue ? p.DefaultValue : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null);
+        PanelManager.Instance.OpenPanel((DynamicPanel)ctor.Invoke(values.ToArray()), new PanelData());
     }
 
     // What a prefab's command binding delivers: the command found in the control's data context,

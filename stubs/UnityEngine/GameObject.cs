@@ -91,5 +91,14 @@ namespace UnityEngine
             transform.SetParent(null);
             destroyed = true;
         }
+
+        public T[] GetComponents<T>() where T : class
+        {
+            var found = new List<T>();
+            foreach (var c in _components)
+                if (c is T t)
+                    found.Add(t);
+            return found.ToArray();
+        }
     }
 }

@@ -75,5 +75,13 @@ namespace UnityEngine
             p = new Quaternion(-q.x, -q.y, -q.z, q.w) * (p - localPosition);
             return new Vector3(p.x / localScale.x, p.y / localScale.y, p.z / localScale.z);
         }
+
+        public bool IsChildOf(Transform parent)
+        {
+            for (Transform t = this; t != null; t = t._parent)
+                if (t == parent)
+                    return true;
+            return false;
+        }
     }
 }
