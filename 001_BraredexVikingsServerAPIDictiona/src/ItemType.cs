@@ -24,5 +24,8 @@ namespace Braredex.Vikings.Server.API.Dictionary
         Battlebooster = 15,
         Pandorasbox = 16,
         Research_Accelerator = 17,
+        HeroXp = 18,
+        HeroSpellPower = 19,
+        HeroSetPoints = 20,
     }
 }

@@ -17,4 +17,10 @@ public abstract class CaptionPanel : DynamicPanel
 		get { return CaptionProperty.GetValue(); }
 		set { CaptionProperty.SetValue(value); }
 	}
+
+	public string PanelCaption
+	{
+		get { return Caption; }
+		set { Caption = value; }
+	}
 }

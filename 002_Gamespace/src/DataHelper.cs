@@ -62,4 +62,88 @@ public static class DataHelper
 		DictionaryInfo.Common common;
 		return CoreBase.Game.Dictionary.Commons.TryGetValue(CommonConstants.FreeSpeedupSeconds, out common) ? common.Value : 0;
 	}
+
+	/// <summary>
+	/// The dictionary's items of one kind, in dictionary order.
+	/// </summary>
+	public static System.Collections.Generic.List<DictionaryInfo.Item> GetItemsOfType(ItemType type)
+	{
+		return CoreBase.Game.Dictionary.Items.Values.Where(i => i.Type == type).ToList();
+	}
+
+	public static int GetUserItemCount(int itemId)
+	{
+		ItemData item;
+		return User.Items.TryGetValue(itemId, out item) ? item.Count : 0;
+	}
+
+	/// <summary>
+	/// The smallest item whose value covers need, or the largest when none does; null for no items.
+	/// </summary>
+	public static DictionaryInfo.Item FindSuitableItem(System.Collections.Generic.List<DictionaryInfo.Item> items, int need)
+	{
+		var covering = items.Where(i => i.Value >= need).OrderBy(i => i.Value).FirstOrDefault();
+		return covering ?? items.OrderByDescending(i => i.Value).FirstOrDefault();
+	}
+
+	public static int GetHeroMaxSpellPower()
+	{
+		DictionaryInfo.Common common;
+		return CoreBase.Game.Dictionary.Commons.TryGetValue(CommonConstants.HeroSpellPower, out common) ? (int)common.Value : 0;
+	}
+
+	/// <summary>
+	/// The leader's name for a skin of the user's fraction; skins are numbered from 1.
+	/// </summary>
+	public static string GetHeroName(int skinId)
+	{
+		return (string)(User.Fraction == 2 ? Language.Liders.Names_2 : Language.Liders.Names_1)[skinId - 1];
+	}
+
+	public static string GetHeroDescription(int skinId)
+	{
+		return (string)(User.Fraction == 2 ? Language.Liders.Description_2 : Language.Liders.Description_1)[skinId - 1];
+	}
+
+	public static string GetHeroSkinIcon(HeroData hero)
+	{
+		return CoreBase.Game.Dictionary.HeroSkins[User.Fraction][hero.SkinId].Icon;
+	}
+
+	/// <summary>
+	/// The building of that type standing in the city, else the dictionary's building of that type.
+	/// </summary>
+	public static DictionaryInfo.Building GetBuildingByType(DictionaryInfo.BuildingType type, int cityId)
+	{
+		var city = User.GetCity(cityId);
+		var built = city == null ? null : city.Buildings.Values.Select(b => b.Building).FirstOrDefault(b => b != null && b.Type == type);
+		return built ?? CoreBase.Game.Dictionary.Buildings.Values.FirstOrDefault(b => b.Type == type);
+	}
+
+	public static string GetBuildingName(DictionaryInfo.Building building, int fraction)
+	{
+		return (string)(fraction == 2 ? Language.Buildings_2.Name : Language.Buildings_1.Name)[building.Id];
+	}
+
+	public static string GetProtectionTypeName(ProtectionType type)
+	{
+		switch (type)
+		{
+			case ProtectionType.Weapon:
+				return Language.PalaceWarrior_Dialog.Slot_Weapon;
+			case ProtectionType.Helmet:
+				return Language.PalaceWarrior_Dialog.Slot_Helmet;
+			case ProtectionType.Armor:
+				return Language.PalaceWarrior_Dialog.Slot_Armor;
+			case ProtectionType.Boots:
+				return Language.PalaceWarrior_Dialog.Slot_Boots;
+			default:
+				return Language.PalaceWarrior_Dialog.Slot_Decoration1;
+		}
+	}
+
+	public static int CountUserArmors(ProtectionType type)
+	{
+		return User.Armors.Values.Count(t => t == type);
+	}
 }

@@ -24,6 +24,7 @@ public class GameDictionary
 			BuildingsPlacement[placement.Id] = placement;
 		}
 		FillCore(data);
+		FillHeroes(data);
 	}
 
 	public readonly Dictionary<int, Item> Items = new Dictionary<int, Item>();
@@ -61,6 +62,42 @@ public class GameDictionary
 		{
 			var stone = new Stone(child);
 			Runes[stone.Type] = stone;
+		}
+	}
+
+	public readonly Dictionary<int, HeroLevel> HeroLevels = new Dictionary<int, HeroLevel>();
+	public readonly Dictionary<int, Dictionary<int, HeroSkin>> HeroSkins = new Dictionary<int, Dictionary<int, HeroSkin>>();
+	public readonly Dictionary<int, HeroSkinBonus> HeroSkinBonuses = new Dictionary<int, HeroSkinBonus>();
+	public readonly Dictionary<int, HeroSkill> HeroSkills = new Dictionary<int, HeroSkill>();
+
+	/// <summary>
+	/// Reads the hero levels, the skins of each fraction with their bonuses, and the hero skills.
+	/// </summary>
+	private void FillHeroes(JSONNode data)
+	{
+		foreach (JSONNode child in data["heroLevels"].Children)
+		{
+			var level = new HeroLevel(child);
+			HeroLevels[level.Level] = level;
+		}
+		foreach (JSONNode child in data["heroSkins"].Children)
+		{
+			var skin = new HeroSkin(child);
+			if (!HeroSkins.ContainsKey(skin.Fraction))
+			{
+				HeroSkins[skin.Fraction] = new Dictionary<int, HeroSkin>();
+			}
+			HeroSkins[skin.Fraction][skin.Id] = skin;
+		}
+		foreach (JSONNode child in data["heroSkinBonuses"].Children)
+		{
+			var bonus = new HeroSkinBonus(child);
+			HeroSkinBonuses[bonus.SkinId] = bonus;
+		}
+		foreach (JSONNode child in data["heroSkills"].Children)
+		{
+			var skill = new HeroSkill(child);
+			HeroSkills[skill.Id] = skill;
 		}
 	}
 }

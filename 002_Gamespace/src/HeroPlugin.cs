@@ -25,4 +25,9 @@ public class HeroPlugin : BasePlugin
 			HeroChanged(new HeroData(data));
 		}
 	}
+
+	public void Rename(int cityId, string name)
+	{
+		Send("rename", new JsonObject { ["cityId"] = cityId, ["name"] = name });
+	}
 }

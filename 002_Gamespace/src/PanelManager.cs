@@ -232,4 +232,41 @@ public class PanelManager : MonoBehaviour
 			panel.RunFrameUpdate(true);
 		}
 	}
+
+	public static void ShowHeroChangeView(int cityId)
+	{
+		ShowHeroContent(Language.PalaceWarrior_Dialog.ChangeHeroAppearance, IoCSetup.Resolve<ChangeSkinContent>(), "cityId", cityId);
+	}
+
+	public static void ShowHeroChangeName(int cityId)
+	{
+		ShowHeroContent(Language.PalaceWarrior_Dialog.ChangeHeroName, IoCSetup.Resolve<RenameHeroContent>(), "cityId", cityId);
+	}
+
+	public static void ShowHeroSkillDetails(int skillId)
+	{
+		ShowHeroContent((string)Language.Hero_Skills.Name[skillId], IoCSetup.Resolve<HeroSkillDetailsContent>(), "skillId", skillId);
+	}
+
+	public static void ShowHeroInventory()
+	{
+		ShowHeroContent(Language.PalaceWarrior_Dialog.Slot_Armor, IoCSetup.Resolve<HeroInventoryPanelContent>(), "cityId", CoreBase.Game.User.CurrentCityId);
+	}
+
+	public static void ShowHeroInventoryWarning(Braredex.Vikings.Server.API.Dictionary.ProtectionType type)
+	{
+		Instance.Open(IoCSetup.Resolve<HeroInventoryWarning>(type));
+	}
+
+	public static void ShowAchievementUnlocked(string achievement, int steps)
+	{
+		Instance.Open(IoCSetup.Resolve<AchievementUnlockedDialog>(achievement, steps));
+	}
+
+	private static void ShowHeroContent(string caption, DynamicControl content, string key, int value)
+	{
+		var data = new PanelData();
+		data.Set(key, value);
+		Instance.Open(new HeroContentPanel(caption, content), data);
+	}
 }

@@ -150,6 +150,8 @@ public class GameServer : MonoBehaviour
             return Statistics(client);
         if (plugin == HeroPlugin && command == "resetSkills")
             return ResetSkills(client, (int)request["cityId"]);
+        if (plugin == HeroPlugin && command == "rename")
+            return RenameHero(client, (int)request["cityId"], (string)request["name"]);
         return UnknownCommand;
     }
 
@@ -171,6 +173,7 @@ public class GameServer : MonoBehaviour
             user["maxArmors"] = Number(user, "maxArmors") + (int)item["value"] * count;
             Event(client, UserPlugin, "maxArmors", new JsonObject { ["value"] = user["maxArmors"].DeepClone() });
         }
+        UseHeroItem(client, cityId, (int)item["type"], (int)item["value"] * count);
         return 0;
     }
 
@@ -333,5 +336,48 @@ public class GameServer : MonoBehaviour
     private static double Number(JsonNode node, string key)
     {
         return node[key] == null ? 0 : (double)node[key];
+    }
+
+    private const int ChangeHeroName = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeHeroName,
+        HeroXp = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroXp,
+        HeroSpellPower = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroSpellPower,
+        HeroSetPoints = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroSetPoints,
+        MaxSpellPower = (int)Braredex.Vikings.Server.API.Dictionary.CommonConstants.HeroSpellPower;
+
+    // An experience, energy or set-points item adds its value to the city's hero: experience raises
+    // the level past each level's total, energy stops at the maximum.
+    private void UseHeroItem(Server client, int cityId, int itemType, int value)
+    {
+        var hero = Cities().FirstOrDefault(c => (int)c["id"] == cityId)?["hero"];
+        if (hero == null || itemType < HeroXp || itemType > HeroSetPoints)
+            return;
+        if (itemType == HeroXp)
+        {
+            hero["xp"] = Number(hero, "xp") + value;
+            var levels = List(_state["dictionary"], "heroLevels");
+            hero["level"] = Math.Max(Number(hero, "level"), levels.Where(l => Number(l, "xp") <= Number(hero, "xp")).Select(l => Number(l, "level")).DefaultIfEmpty(1).Max());
+        }
+        else if (itemType == HeroSpellPower)
+        {
+            var max = List(_state["dictionary"], "commons").FirstOrDefault(c => (int)c["key"] == MaxSpellPower);
+            hero["spellPower"] = Math.Min(Number(hero, "spellPower") + value, max == null ? double.MaxValue : Number(max, "value"));
+        }
+        else
+            hero["setPoints"] = Number(hero, "setPoints") + value;
+        hero["cityId"] = cityId;
+        Event(client, HeroPlugin, "hero", hero.DeepClone());
+    }
+
+    // Renames the city's hero for one renaming item.
+    private int RenameHero(Server client, int cityId, string name)
+    {
+        var hero = Cities().FirstOrDefault(c => (int)c["id"] == cityId)?["hero"];
+        var item = List(_state["dictionary"], "items").FirstOrDefault(i => (int)i["type"] == ChangeHeroName);
+        if (hero == null || item == null || string.IsNullOrWhiteSpace(name) || UseItem(client, cityId, (int)item["id"], 1) != 0)
+            return NotAllowed;
+        hero["name"] = name;
+        hero["cityId"] = cityId;
+        Event(client, HeroPlugin, "hero", hero.DeepClone());
+        return 0;
     }
 }

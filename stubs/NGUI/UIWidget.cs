@@ -123,4 +123,30 @@ public class UIWidget : MonoBehaviour
     }
 
     public int depth { get; set; }
+
+    public AnchorPoint leftAnchor = new AnchorPoint();
+    public AnchorPoint rightAnchor = new AnchorPoint();
+    public AnchorPoint bottomAnchor = new AnchorPoint();
+    public AnchorPoint topAnchor = new AnchorPoint();
+
+    // Ties all four sides to the object's widget, each side that far in from the matching side.
+    public void SetAnchor(GameObject go, int left, int bottom, int right, int top)
+    {
+        leftAnchor.Set(go.transform, 0, left);
+        rightAnchor.Set(go.transform, 1, right);
+        bottomAnchor.Set(go.transform, 0, bottom);
+        topAnchor.Set(go.transform, 1, top);
+        UpdateAnchors();
+    }
+
+    // Sizes the widget to the sides its anchors fix within their targets' widgets.
+    public void UpdateAnchors()
+    {
+        float? left = leftAnchor.Position(w => w.width), right = rightAnchor.Position(w => w.width);
+        float? bottom = bottomAnchor.Position(w => w.height), top = topAnchor.Position(w => w.height);
+        if (left.HasValue && right.HasValue)
+            mWidth = Mathf.RoundToInt(right.Value - left.Value);
+        if (bottom.HasValue && top.HasValue)
+            mHeight = Mathf.RoundToInt(top.Value - bottom.Value);
+    }
 }

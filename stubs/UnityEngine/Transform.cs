@@ -83,5 +83,20 @@ namespace UnityEngine
                     return true;
             return false;
         }
+
+        // The child named name, or the one a path of child names such as "Root/Content" leads to; null when there is none.
+        public Transform Find(string name)
+        {
+            Transform found = this;
+            foreach (string part in name.Split('/'))
+            {
+                Transform next = null;
+                for (int i = 0; found != null && i < found.childCount && next == null; i++)
+                    if (found.GetChild(i).gameObject.name == part)
+                        next = found.GetChild(i);
+                found = next;
+            }
+            return found;
+        }
     }
 }

@@ -20,10 +20,31 @@ namespace Data
             {
                 Skills[(HeroSkillsType)child["type"].AsInt] = child["level"].AsInt;
             }
+            FillHero(data);
         }
 
         public int CityId { get; private set; }
         public int SkillPoints { get; private set; }
         public int SelectedSetId { get; private set; }
+
+        public string Name { get; private set; }
+        public int Level { get; private set; }
+        public double Xp { get; private set; }
+        public int SkinId { get; private set; }
+        public int SpellPower { get; private set; }
+        public int SetPoints { get; private set; }
+
+        /// <summary>
+        /// The hero's name, level and experience, look, energy and saved set points.
+        /// </summary>
+        private void FillHero(JSONNode data)
+        {
+            Name = data["name"];
+            Level = data["level"].AsInt;
+            Xp = data["xp"].AsDouble;
+            SkinId = data["skinId"].AsInt;
+            SpellPower = data["spellPower"].AsInt;
+            SetPoints = data["setPoints"].AsInt;
+        }
     }
 }

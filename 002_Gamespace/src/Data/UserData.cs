@@ -49,6 +49,7 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillHeroes(data);
         }
 
         public int Id { get; private set; }
@@ -111,6 +112,21 @@ namespace Data
             foreach (JSONNode child in data["helpRequests"].Children)
             {
                 HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
+            }
+        }
+
+        public readonly Dictionary<int, ProtectionType> Armors = new Dictionary<int, ProtectionType>();
+        public int Fraction { get; private set; }
+
+        /// <summary>
+        /// The user's fraction and the equipment the user holds for the heroes.
+        /// </summary>
+        private void FillHeroes(JSONNode data)
+        {
+            Fraction = data["fraction"].AsInt;
+            foreach (JSONNode child in data["armors"].Children)
+            {
+                Armors[child["id"].AsInt] = (ProtectionType)child["protectionType"].AsInt;
             }
         }
     }
