@@ -6,13 +6,11 @@ using EZData;
 public class AchievementUnlockedContent : DynamicControl
 {
 	protected readonly string _achievement;
-	protected readonly int _steps;
 
 	public AchievementUnlockedContent(string achievement, int steps)
 		: base("GooglePlay/AchievementUnlockedContent")
 	{
 		_achievement = achievement;
-		_steps = steps;
 	}
 
 	private readonly Property<string> _privateTitleProperty = new Property<string>();
