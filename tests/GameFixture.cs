@@ -34,10 +34,14 @@ public abstract class GameFixture : PlayerLoopFixture
 
     protected bool Started;
 
-    protected GameFixture()
+    protected GameFixture() : this(State)
+    {
+    }
+
+    protected GameFixture(string state)
     {
         GameServer.StatePath = Path.GetTempFileName();
-        File.WriteAllText(GameServer.StatePath, State.Replace('\'', '"'));
+        File.WriteAllText(GameServer.StatePath, state.Replace('\'', '"'));
         new GameObject("Core").AddComponent<Core>();
         PlayerLoop.RunFrame();
         CoreBase.Game.GameStarted += () => Started = true;

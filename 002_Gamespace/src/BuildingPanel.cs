@@ -28,7 +28,14 @@ public class BuildingPanel : CaptionPanel
 	protected override void CreateControls()
 	{
 		base.CreateControls();
+		_data.CityId = BuildingData != null ? CoreBase.Game.User.CurrentCityId : _cityId;
+		_data.PlacementId = BuildingData != null ? BuildingData.PlacementId : _placementId;
+		_data.Set("building", _building);
 		SetToDefaultCaption();
+		if (BuildingData != null && CoreBase.Game.User.CurrentCity.Buildings.ContainsKey(BuildingData.Key))
+		{
+			AddChild(new BuildingContent(_building.Type));
+		}
 	}
 
 	/// <summary>

@@ -94,4 +94,32 @@ public class CityView_v2 : MonoBehaviour
 			}
 		}
 	}
+
+	/// <summary>
+	/// The first spot of the placement type where nothing stands or is being built.
+	/// </summary>
+	public CellView GetEmptyCellOfType(PlacementType type)
+	{
+		CityData city = CoreBase.Game.User.CurrentCity;
+		return _cells.FirstOrDefault(cell => CoreBase.Game.Dictionary.BuildingsPlacement[cell.PlacementId].PlacementType == type
+			&& !city.Buildings.Values.Concat(city.BuildingsQueue.Values).Any(b => b.PlacementId == cell.PlacementId));
+	}
+
+	public BuildingView GetBuildingViewByType(BuildingType type)
+	{
+		return _buildings.FirstOrDefault(view => view.Building.Building.Type == type);
+	}
+
+	/// <summary>
+	/// Marks the spot and calls shown once the camera is on it, which it is at once as nothing
+	/// moves the view here.
+	/// </summary>
+	public void TutorialShowPlacement(int placementId, System.Action shown)
+	{
+		TutorialShowPlacement(placementId);
+		if (shown != null)
+		{
+			shown();
+		}
+	}
 }

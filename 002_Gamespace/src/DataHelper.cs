@@ -62,4 +62,14 @@ public static class DataHelper
 		DictionaryInfo.Common common;
 		return CoreBase.Game.Dictionary.Commons.TryGetValue(CommonConstants.FreeSpeedupSeconds, out common) ? common.Value : 0;
 	}
+
+	/// <summary>
+	/// The building on the spot of the city, standing or in the build queue; null when the spot is
+	/// free.
+	/// </summary>
+	public static BuildingData GetBuildingByPlacementId(int placementId, int cityId)
+	{
+		CityData city = User.GetCity(cityId);
+		return city == null ? null : city.Buildings.Values.Concat(city.BuildingsQueue.Values).FirstOrDefault(b => b.PlacementId == placementId);
+	}
 }

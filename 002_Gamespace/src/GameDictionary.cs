@@ -24,6 +24,7 @@ public class GameDictionary
 			BuildingsPlacement[placement.Id] = placement;
 		}
 		FillCore(data);
+		FillUnits(data);
 	}
 
 	public readonly Dictionary<int, Item> Items = new Dictionary<int, Item>();
@@ -61,6 +62,20 @@ public class GameDictionary
 		{
 			var stone = new Stone(child);
 			Runes[stone.Type] = stone;
+		}
+	}
+
+	public readonly Dictionary<UnitId, Unit> Units = new Dictionary<UnitId, Unit>();
+
+	private void FillUnits(JSONNode data)
+	{
+		if (data["units"] != null)
+		{
+			foreach (JSONNode child in data["units"].Children)
+			{
+				var unit = new Unit(child);
+				Units[unit.Id] = unit;
+			}
 		}
 	}
 }

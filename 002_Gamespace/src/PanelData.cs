@@ -17,4 +17,11 @@ public class PanelData
 	{
 		_values[key] = value;
 	}
+
+	/// <summary>
+	/// The city and the building spot the panel is about, when it is about one.
+	/// </summary>
+	public int CityId { get; set; }
+
+	public int PlacementId { get; set; }
 }

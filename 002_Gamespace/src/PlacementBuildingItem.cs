@@ -30,4 +30,17 @@ public class PlacementBuildingItem : DynamicControl
 		CoreBase.Server.Building.Build(_panel.CityId, _building.Id, _panel.PlacementId);
 		PanelManager.Back();
 	}
+
+	public Building Building
+	{
+		get { return _building; }
+	}
+
+	/// <summary>
+	/// Opens the building's panel for this spot, whose build button builds it there.
+	/// </summary>
+	public void InfoClick()
+	{
+		PanelManager.OpenBuildingPanel(_panel.CityId, _panel.PlacementId, _building);
+	}
 }

@@ -70,5 +70,16 @@ public class ResearchManager : BaseManager
 				User.Researches[research.Type] = research.Level;
 			}
 		}
+		RaiseResearchChanged(type, data);
+	}
+
+	public event Parameter2Handler<UpdateTypes, List<ResearchType>> ResearchChanged;
+
+	private void RaiseResearchChanged(UpdateTypes type, ResearchEventData data)
+	{
+		if (ResearchChanged != null)
+		{
+			ResearchChanged(type, data.List.Select(research => research.Type).ToList());
+		}
 	}
 }

@@ -20,4 +20,11 @@ public class UnitsManager : BaseManager
 	{
 		HospitalsPinn = User.CurrentCity.WoundedUnits > 0;
 	}
+
+	/// <summary>
+	/// The troops of a city and its training queue changed. No units plug-in exists in this build
+	/// yet, so nothing raises them.
+	/// </summary>
+	public event Parameter3Handler<UpdateTypes, int, System.Collections.Generic.List<Braredex.Vikings.Server.API.Dictionary.UnitId>> Changed;
+	public event Parameter3Handler<UpdateTypes, int, System.Collections.Generic.List<string>> QueueChanged;
 }

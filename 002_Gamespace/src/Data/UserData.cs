@@ -49,6 +49,7 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillTutorial(data);
         }
 
         public int Id { get; private set; }
@@ -113,5 +114,21 @@ namespace Data
                 HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
             }
         }
+        /// <summary>
+        /// The quest of the forced tutorial the user is at, and how far it has got.
+        /// </summary>
+        public int TutorialQuestId { get; set; }
+        public QuestStatus TutorialQuestStatus { get; set; }
+
+        private void FillTutorial(JSONNode data)
+        {
+            JSONNode quest = data["tutorialQuest"];
+            if (quest != null)
+            {
+                TutorialQuestId = quest["id"].AsInt;
+                TutorialQuestStatus = (QuestStatus)quest["status"].AsInt;
+            }
+        }
+
     }
 }
