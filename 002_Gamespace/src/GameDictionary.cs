@@ -25,6 +25,7 @@ public class GameDictionary
 		}
 		FillCore(data);
 		FillHeroes(data);
+		FillUnits(data);
 	}
 
 	public readonly Dictionary<int, Item> Items = new Dictionary<int, Item>();
@@ -98,6 +99,20 @@ public class GameDictionary
 		{
 			var skill = new HeroSkill(child);
 			HeroSkills[skill.Id] = skill;
+		}
+	}
+
+	public readonly Dictionary<UnitId, Unit> Units = new Dictionary<UnitId, Unit>();
+
+	private void FillUnits(JSONNode data)
+	{
+		if (data["units"] != null)
+		{
+			foreach (JSONNode child in data["units"].Children)
+			{
+				var unit = new Unit(child);
+				Units[unit.Id] = unit;
+			}
 		}
 	}
 }

@@ -50,6 +50,7 @@ namespace Data
             }
             FillCore(data);
             FillHeroes(data);
+            FillTutorial(data);
         }
 
         public int Id { get; private set; }
@@ -129,5 +130,22 @@ namespace Data
                 Armors[child["id"].AsInt] = (ProtectionType)child["protectionType"].AsInt;
             }
         }
+
+        /// <summary>
+        /// The quest of the forced tutorial the user is at, and how far it has got.
+        /// </summary>
+        public int TutorialQuestId { get; set; }
+        public QuestStatus TutorialQuestStatus { get; set; }
+
+        private void FillTutorial(JSONNode data)
+        {
+            JSONNode quest = data["tutorialQuest"];
+            if (quest != null)
+            {
+                TutorialQuestId = quest["id"].AsInt;
+                TutorialQuestStatus = (QuestStatus)quest["status"].AsInt;
+            }
+        }
+
     }
 }
