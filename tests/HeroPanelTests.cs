@@ -27,7 +27,8 @@ public class HeroPanelTests : PlayerLoopFixture
                       {'id': 2, 'fraction': 1, 'model': 'heroes/model2', 'icon': 'heroes/icon2'},
                       {'id': 3, 'fraction': 1, 'model': 'heroes/model3', 'icon': 'heroes/icon3'}],
         'heroSkinBonuses': [{'skinId': 1, 'type': 1, 'value': 5}, {'skinId': 2, 'type': 1, 'value': 1500}, {'skinId': 3, 'type': 1, 'value': 7}],
-        'heroSkills': [{'id': 1, 'maxLevel': 5, 'icon': 'skills/one.png'}, {'id': 2, 'maxLevel': 3, 'icon': 'skills/two.png'}],
+        'heroSkills': [{'id': 1, 'maxLevel': 5, 'icon': 'skills/one.png'},
+                       {'id': 2, 'maxLevel': 3, 'icon': 'skills/two.png', 'requirements': [{'level': 1, 'skillId': 1, 'skillLevel': 3}]}],
         'commons': [{'key': SPEND, 'value': 1000}, {'key': MAXPOWER, 'value': 100}]}
     }".Replace("SPEND", ((int)CommonConstants.SpendArteSceneHero).ToString())
       .Replace("MAXPOWER", ((int)CommonConstants.HeroSpellPower).ToString());

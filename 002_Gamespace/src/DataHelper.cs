@@ -156,4 +156,37 @@ public static class DataHelper
 		CityData city = User.GetCity(cityId);
 		return city == null ? null : city.Buildings.Values.Concat(city.BuildingsQueue.Values).FirstOrDefault(b => b.PlacementId == placementId);
 	}
+
+	/// <summary>
+	/// Whether a level of a hero skill is out of reach: a skill it needs is below the level asked.
+	/// </summary>
+	public static bool GetHeroSkillRequirementProblems(int skillId, int level, HeroData hero)
+	{
+		return HasSkillRequirementProblems(skillId, level, hero.Skills);
+	}
+
+	/// <summary>
+	/// As GetHeroSkillRequirementProblems, against the skills of one of the hero's sets; an unknown
+	/// set is checked against the hero's own skills.
+	/// </summary>
+	public static bool GetHeroSetSkillRequirementProblems(int skillId, int level, HeroData hero, int setId)
+	{
+		System.Collections.Generic.Dictionary<HeroSkillsType, int> skills;
+		return HasSkillRequirementProblems(skillId, level, hero.SetSkills.TryGetValue(setId, out skills) ? skills : hero.Skills);
+	}
+
+	private static bool HasSkillRequirementProblems(int skillId, int level, System.Collections.Generic.Dictionary<HeroSkillsType, int> skills)
+	{
+		DictionaryInfo.HeroSkill skill;
+		if (!CoreBase.Game.Dictionary.HeroSkills.TryGetValue(skillId, out skill))
+		{
+			return true;
+		}
+		return skill.Requirements.Any(r =>
+		{
+			int have;
+			skills.TryGetValue((HeroSkillsType)r.SkillId, out have);
+			return r.Level <= level && have < r.SkillLevel;
+		});
+	}
 }

@@ -21,5 +21,15 @@ namespace UnityEngine
             _min = new Vector3(Mathf.Min(_min.x, point.x), Mathf.Min(_min.y, point.y), Mathf.Min(_min.z, point.z));
             _max = new Vector3(Mathf.Max(_max.x, point.x), Mathf.Max(_max.y, point.y), Mathf.Max(_max.z, point.z));
         }
+
+        public Vector3 min
+        {
+            get { return _min; }
+        }
+
+        public Vector3 max
+        {
+            get { return _max; }
+        }
     }
 }

@@ -105,5 +105,13 @@ namespace UnityEngine
         {
             return transform.GetComponentsInChildren<T>(includeInactive);
         }
+
+        public int layer { get; set; }
+
+        // Calls the method of that name, without arguments, on each script of the object.
+        public void SendMessage(string methodName)
+        {
+            PlayerLoop.SendMessage(this, methodName);
+        }
     }
 }

@@ -11,5 +11,12 @@ namespace UnityEngine
         public Shader shader { get; set; }
 
         public Texture mainTexture { get; set; }
+
+        private readonly System.Collections.Generic.Dictionary<string, Texture> _textures = new System.Collections.Generic.Dictionary<string, Texture>();
+
+        public void SetTexture(string name, Texture texture)
+        {
+            _textures[name] = texture;
+        }
     }
 }

@@ -183,5 +183,12 @@ namespace UnityEngine
         {
             Application.Write(e, LogType.Exception);
         }
+
+        internal static void SendMessage(GameObject go, string message)
+        {
+            foreach (var c in go.Components)
+                if (c is MonoBehaviour mb)
+                    Send(mb, message);
+        }
     }
 }

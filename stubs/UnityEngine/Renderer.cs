@@ -10,5 +10,13 @@ namespace UnityEngine
         {
             get { return enabled && gameObject.activeInHierarchy; }
         }
+
+        // The box the object takes in the world: a unit cube at its position and scale, no mesh being loaded.
+        public Bounds bounds
+        {
+            get { return new Bounds(transform.position, transform.lossyScale); }
+        }
+
+        public Material material { get; set; }
     }
 }

@@ -35,7 +35,7 @@ namespace Data
         public int SetPoints { get; private set; }
 
         /// <summary>
-        /// The hero's name, level and experience, look, energy and saved set points.
+        /// The hero's name, level and experience, look, energy, saved set points and sets.
         /// </summary>
         private void FillHero(JSONNode data)
         {
@@ -45,6 +45,20 @@ namespace Data
             SkinId = data["skinId"].AsInt;
             SpellPower = data["spellPower"].AsInt;
             SetPoints = data["setPoints"].AsInt;
+            foreach (JSONNode set in data["sets"].Children)
+            {
+                var skills = new Dictionary<HeroSkillsType, int>();
+                foreach (JSONNode child in set["skills"].Children)
+                {
+                    skills[(HeroSkillsType)child["type"].AsInt] = child["level"].AsInt;
+                }
+                SetSkills[set["id"].AsInt] = skills;
+            }
         }
+
+        /// <summary>
+        /// The skills each saved set of the hero holds, by set id.
+        /// </summary>
+        public readonly Dictionary<int, Dictionary<HeroSkillsType, int>> SetSkills = new Dictionary<int, Dictionary<HeroSkillsType, int>>();
     }
 }

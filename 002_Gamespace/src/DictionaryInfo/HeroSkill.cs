@@ -1,9 +1,10 @@
+using System.Collections.Generic;
 using SimpleJson;
 
 namespace DictionaryInfo
 {
     /// <summary>
-    /// A hero skill: its highest level and its icon.
+    /// A hero skill: its highest level, its icon and the other skills it needs.
     /// </summary>
     public class HeroSkill
     {
@@ -12,7 +13,13 @@ namespace DictionaryInfo
             Id = data["id"].AsInt;
             MaxLevel = data["maxLevel"].AsInt;
             Icon = data["icon"];
+            foreach (JSONNode child in data["requirements"].Children)
+            {
+                Requirements.Add(new HeroSkillRequirement(child));
+            }
         }
+
+        public readonly List<HeroSkillRequirement> Requirements = new List<HeroSkillRequirement>();
 
         public int Id { get; private set; }
         public int MaxLevel { get; private set; }
