@@ -1,4 +1,7 @@
+using System;
 using System.Collections;
+using System.IO;
+using BundleCaching;
 using SimpleJson;
 using UnityEngine;
 
@@ -19,6 +22,8 @@ public class Core : CoreBase
 		AddChild<SoundManager>();
 		AddChild<ViewSwitcher>();
 		AddChild<CityView_v2>();
+		AddChild<KingdomView_v2>();
+		BundleCache.RootUrlPath = BundlesUrl;
 	}
 
 	private void AddChild<T>() where T : MonoBehaviour, new()
@@ -57,4 +62,10 @@ public class Core : CoreBase
 		CityView_v2.Instance.Build();
 		Log("Signed in as {0}", Game.User.Name);
 	}
+
+	/// <summary>
+	/// Where the bundle cache downloads from (a setting): by default the "bundles" folder beside the
+	/// program.
+	/// </summary>
+	public static string BundlesUrl = new Uri(Path.Combine(AppContext.BaseDirectory, "bundles") + Path.DirectorySeparatorChar).AbsoluteUri;
 }

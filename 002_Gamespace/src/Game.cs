@@ -80,5 +80,8 @@ public class Game
 		UserManager = new UserManager();
 		MailManager = new MailManager();
 		TutorialManager = new TutorialManager();
+		KingdomManager = new KingdomManager();
 	}
+
+	public KingdomManager KingdomManager { get; private set; }
 }

@@ -16,6 +16,9 @@ public static class Program
         int state = Array.IndexOf(args, "--state");
         if (state >= 0 && state + 1 < args.Length)
             GameServer.StatePath = args[state + 1];
+        int bundles = Array.IndexOf(args, "--bundles");
+        if (bundles >= 0 && bundles + 1 < args.Length)
+            Core.BundlesUrl = args[bundles + 1];
         new GameObject("Core").AddComponent<Core>();
         PlayerLoop.RunFrames(FramesAfterCommand);
         string line;

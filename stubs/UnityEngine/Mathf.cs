@@ -40,6 +40,11 @@ namespace UnityEngine
             return (int)Math.Floor(f);
         }
 
+        public static int CeilToInt(float f)
+        {
+            return (int)Math.Ceiling(f);
+        }
+
         public static float Clamp01(float f)
         {
             return f < 0 ? 0 : f > 1 ? 1 : f;

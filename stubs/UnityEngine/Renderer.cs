@@ -6,6 +6,8 @@ namespace UnityEngine
     {
         public bool enabled { get; set; } = true;
 
+        public Material sharedMaterial { get; set; }
+
         public bool isVisible
         {
             get { return enabled && gameObject.activeInHierarchy; }

@@ -49,6 +49,7 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillWorld(data);
         }
 
         public int Id { get; private set; }
@@ -111,6 +112,49 @@ namespace Data
             foreach (JSONNode child in data["helpRequests"].Children)
             {
                 HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
+            }
+        }
+
+        public readonly Dictionary<Point, WorldLocationData> WorldLocations = new Dictionary<Point, WorldLocationData>(new PointComparer());
+        public readonly Dictionary<int, CompetitionData> Competitions = new Dictionary<int, CompetitionData>();
+        public readonly Dictionary<int, BookmarkData> Bookmarks = new Dictionary<int, BookmarkData>();
+        public CityPhantomData CityPhantom { get; set; }
+
+        /// <summary>
+        /// The kingdom of the user's castle, the home the user fights for even from a city elsewhere.
+        /// </summary>
+        public int GetUserBaseKingdomId()
+        {
+            foreach (CityData city in Cities.Values)
+            {
+                if (city.Type == CityType.Castle)
+                {
+                    return city.Point.Z;
+                }
+            }
+            return CurrentCity == null ? 0 : CurrentCity.Point.Z;
+        }
+
+        private void FillWorld(JSONNode data)
+        {
+            foreach (JSONNode child in data["worldLocations"].Children)
+            {
+                var location = new WorldLocationData(child);
+                WorldLocations[location.Point] = location;
+            }
+            foreach (JSONNode child in data["competitions"].Children)
+            {
+                var competition = new CompetitionData(child);
+                Competitions[competition.TimerId] = competition;
+            }
+            foreach (JSONNode child in data["bookmarks"].Children)
+            {
+                var bookmark = new BookmarkData(child);
+                Bookmarks[bookmark.Id] = bookmark;
+            }
+            if (data["cityPhantom"] != null)
+            {
+                CityPhantom = new CityPhantomData(data["cityPhantom"]);
             }
         }
     }
