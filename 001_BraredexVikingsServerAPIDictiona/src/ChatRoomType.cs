@@ -9,6 +9,11 @@ namespace Braredex.Vikings.Server.API
         Alliance,
         AllianceLeadership,
         EnemyKingdom,
-        Private
+        Private,
+        // The client's tab names: the same rooms as the server's names above; the competition's room is new.
+        CTCommon = Global,
+        CTAlliance = Alliance,
+        CTKingdom = EnemyKingdom,
+        CTCompetition = 5
     }
 }

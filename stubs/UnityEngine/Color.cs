@@ -17,5 +17,20 @@ namespace UnityEngine
         {
             get { return new Color(1, 1, 1, 1); }
         }
+
+        public static Color magenta
+        {
+            get { return new Color(1, 0, 1, 1); }
+        }
+
+        public static Color yellow
+        {
+            get { return new Color(1, 0.92f, 0.016f, 1); }
+        }
+
+        public static Color cyan
+        {
+            get { return new Color(0, 1, 1, 1); }
+        }
     }
 }

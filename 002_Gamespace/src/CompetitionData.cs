@@ -1,0 +1,50 @@
+using Braredex.Vikings.Server.API.Dictionary;
+using Data;
+using SimpleJson;
+using UnityEngine;
+
+/// <summary>
+/// A competition the user takes part in: its timer id, kind and status, the two alliances of a battle and when it ends.
+/// </summary>
+public class CompetitionData : BaseData
+{
+	public CompetitionData(JSONNode data) : base(data)
+	{
+		TimerId = data["id"].AsInt;
+		Type = (CompetitionsType)data["type"].AsInt;
+		CompetitionStatus = (CompetitionStatus)data["status"].AsInt;
+		EndTime = Time.time + data["timeLeft"].AsFloat;
+		if (data["alliance1"] != null)
+		{
+			Alliance1 = new AllianceData(data["alliance1"]);
+		}
+		if (data["alliance2"] != null)
+		{
+			Alliance2 = new AllianceData(data["alliance2"]);
+		}
+	}
+
+	public int TimerId { get; private set; }
+	public CompetitionsType Type { get; private set; }
+	public CompetitionStatus CompetitionStatus { get; private set; }
+	public float EndTime { get; private set; }
+	public AllianceData Alliance1 { get; private set; }
+	public AllianceData Alliance2 { get; private set; }
+
+	public int SecondsLeft
+	{
+		get { return (int)System.Math.Max(0, System.Math.Ceiling(EndTime - Time.time)); }
+	}
+
+	/// <summary>
+	/// The alliance of the pair that is not the given one.
+	/// </summary>
+	public AllianceData GetOpponent(int allianceId)
+	{
+		if (Alliance1 != null && Alliance1.Id != allianceId)
+		{
+			return Alliance1;
+		}
+		return Alliance2 != null && Alliance2.Id != allianceId ? Alliance2 : null;
+	}
+}
