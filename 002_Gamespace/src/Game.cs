@@ -80,5 +80,8 @@ public class Game
 		UserManager = new UserManager();
 		MailManager = new MailManager();
 		TutorialManager = new TutorialManager();
+		CompetitionsManager = new CompetitionsManager();
 	}
+
+	public CompetitionsManager CompetitionsManager { get; private set; }
 }

@@ -4,4 +4,15 @@
 public class MailManager : BaseManager
 {
 	public event ParameterHandler<Point> BookmarkSelected;
+
+	/// <summary>
+	/// The user has picked a bookmark for the message being written.
+	/// </summary>
+	public void SelectBookmark(Point point)
+	{
+		if (BookmarkSelected != null)
+		{
+			BookmarkSelected(point);
+		}
+	}
 }

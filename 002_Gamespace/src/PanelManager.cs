@@ -181,4 +181,9 @@ public class PanelManager : MonoBehaviour
 			OutdoorFullscreenChanged(isFullscreen, forced);
 		}
 	}
+
+	public static void OpenBookmarksPanel()
+	{
+		Instance.Open(IoCSetup.Resolve<BookmarksPanel>());
+	}
 }

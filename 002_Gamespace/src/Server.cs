@@ -68,5 +68,8 @@ public class Server
 		Research = Add(new ResearchPlugin(this, 7));
 		AllianceCity = Add(new AllianceCityPlugin(this, 8));
 		Hero = Add(new HeroPlugin(this, 9));
+		Competition = Add(new CompetitionPlugin(this, 10));
 	}
+
+	public CompetitionPlugin Competition { get; private set; }
 }

@@ -56,6 +56,7 @@ public class GameServer : MonoBehaviour
             Event(client, CityPlugin, "cityResources", new JsonObject { ["cityId"] = city["id"].DeepClone(), ["resources"] = city["resources"].DeepClone() });
         foreach (var message in _state["chat"].AsArray())
             Event(client, ChatPlugin, "message", message.DeepClone());
+        WatchCompetitions(client);
     }
 
     // Puts a building of the dictionary on a free spot of the city: it stands in the build queue
@@ -82,6 +83,7 @@ public class GameServer : MonoBehaviour
     private void Update()
     {
         FinishResearches();
+        FinishCompetitions();
         foreach (var done in _building.Where(b => b.end <= Time.time).ToList())
         {
             _building.Remove(done);
@@ -333,5 +335,28 @@ public class GameServer : MonoBehaviour
     private static double Number(JsonNode node, string key)
     {
         return node[key] == null ? 0 : (double)node[key];
+    }
+
+    private const byte CompetitionPlugin = 10;
+
+    private readonly List<(Server client, int id, float end)> _competitions = new List<(Server, int, float)>();
+
+    // A competition of the state that has time left ends when it is up.
+    private void WatchCompetitions(Server client)
+    {
+        foreach (var competition in List(_state["user"], "competitions").Where(c => c["timeLeft"] != null))
+            _competitions.Add((client, (int)competition["id"], Time.time + (float)Number(competition, "timeLeft")));
+    }
+
+    // An ended competition leaves the state, and the client is told it is deleted.
+    private void FinishCompetitions()
+    {
+        foreach (var done in _competitions.Where(c => c.end <= Time.time).ToList())
+        {
+            _competitions.Remove(done);
+            var list = _state["user"]["competitions"].AsArray();
+            list.Remove(list.First(c => (int)c["id"] == done.id));
+            Event(done.client, CompetitionPlugin, "deleted", new JsonObject { ["id"] = done.id });
+        }
     }
 }

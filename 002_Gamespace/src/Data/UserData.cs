@@ -49,6 +49,7 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillChat(data);
         }
 
         public int Id { get; private set; }
@@ -111,6 +112,23 @@ namespace Data
             foreach (JSONNode child in data["helpRequests"].Children)
             {
                 HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
+            }
+        }
+
+        public readonly Dictionary<int, CompetitionData> Competitions = new Dictionary<int, CompetitionData>();
+        public readonly Dictionary<int, BookmarkData> Bookmarks = new Dictionary<int, BookmarkData>();
+
+        private void FillChat(JSONNode data)
+        {
+            foreach (JSONNode child in data["competitions"].Children)
+            {
+                var competition = new CompetitionData(child);
+                Competitions[competition.TimerId] = competition;
+            }
+            foreach (JSONNode child in data["bookmarks"].Children)
+            {
+                var bookmark = new BookmarkData(child);
+                Bookmarks[bookmark.Id] = bookmark;
             }
         }
     }
