@@ -1,8 +1,10 @@
+using System.Text.Json.Nodes;
+using Braredex.Vikings.Server.API;
 using Data;
 using SimpleJson;
 
 /// <summary>
-/// Tells of chat messages, of the chat being cleared and of players renamed.
+/// Sends the user's chat messages; tells of chat messages, of the chat being cleared and of players renamed.
 /// </summary>
 public class ChatPlugin : BasePlugin
 {
@@ -28,5 +30,10 @@ public class ChatPlugin : BasePlugin
 				if (ChatMessageUserNameUdateEvent != null) ChatMessageUserNameUdateEvent(data["userId"].AsInt, data["name"], data["hasPhantom"].AsBool);
 				break;
 		}
+	}
+
+	public void SendMessage(ChatRoomType roomType, string text)
+	{
+		Send("send", new JsonObject { ["roomType"] = (int)roomType, ["text"] = text });
 	}
 }

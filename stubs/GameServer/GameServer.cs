@@ -152,6 +152,8 @@ public class GameServer : MonoBehaviour
             return Statistics(client);
         if (plugin == HeroPlugin && command == "resetSkills")
             return ResetSkills(client, (int)request["cityId"]);
+        if (plugin == ChatPlugin && command == "send")
+            return ChatMessage(client, (int)request["roomType"], (string)request["text"]);
         return UnknownCommand;
     }
 
@@ -338,6 +340,19 @@ public class GameServer : MonoBehaviour
     }
 
     private const byte CompetitionPlugin = 10;
+    private const int AllianceRoom = 1;
+
+    // A message of the user joins the state's chat and goes to the room; the alliance's room needs an alliance.
+    private int ChatMessage(Server client, int roomType, string text)
+    {
+        var user = _state["user"];
+        if (string.IsNullOrWhiteSpace(text) || roomType == AllianceRoom && user["alliance"] == null)
+            return NotAllowed;
+        var message = new JsonObject { ["userId"] = user["id"].DeepClone(), ["userName"] = user["name"].DeepClone(), ["roomType"] = roomType, ["text"] = text };
+        _state["chat"].AsArray().Add(message);
+        Event(client, ChatPlugin, "message", message.DeepClone());
+        return 0;
+    }
 
     private readonly List<(Server client, int id, float end)> _competitions = new List<(Server, int, float)>();
 

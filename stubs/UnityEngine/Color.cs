@@ -32,5 +32,10 @@ namespace UnityEngine
         {
             get { return new Color(0, 1, 1, 1); }
         }
+
+        public override string ToString()
+        {
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "RGBA({0:0.###}, {1:0.###}, {2:0.###}, {3:0.###})", r, g, b, a);
+        }
     }
 }
