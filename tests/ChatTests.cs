@@ -126,7 +126,7 @@ public class ChatTests : GameFixture
     }
 
     [Fact]
-    public void CompetitionTabShowsTheBattleThenItsEnd()
+    public void CompetitionTabShowsTheBattleItsFinishAndItsEnd()
     {
         ServerEvent(CoreBase.Server.Competition, "opened", "{'id': 4, 'type': 6, 'status': 6, 'timeLeft': 90, 'alliance1': {'id': 7, 'name': 'Wolves'}, 'alliance2': {'id': 9, 'name': 'Raiders'}}");
         var panel = OpenChat();
@@ -137,6 +137,12 @@ public class ChatTests : GameFixture
         Assert.StartsWith("The competition ends in 00:01:", header.EndsInProperty.GetValue());
         Message(5, "charge");
         Assert.Equal(new[] { "charge" }, Rows(tab));
+
+        ServerEvent(CoreBase.Server.Competition, "status", "{'id': 4, 'type': 6, 'status': 8}");
+        Assert.Empty(Live<CompetitionChatHeader>(tab));
+        Assert.Single(Live<CompetitionChatEndHeader>(tab));
+        Assert.Single(Live<ChatListBox>(tab));
+        Assert.Single(Live<ChatInputFieldControl>(tab));
 
         ServerEvent(CoreBase.Server.Competition, "deleted", "{'id': 3}");
         Assert.Single(Live<ChatListBox>(tab));
