@@ -232,4 +232,9 @@ public class PanelManager : MonoBehaviour
 			panel.RunFrameUpdate(true);
 		}
 	}
+
+	public static void OpenBookmarksPanel()
+	{
+		Instance.Open(IoCSetup.Resolve<BookmarksPanel>());
+	}
 }
