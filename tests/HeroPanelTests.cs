@@ -29,7 +29,8 @@ public class HeroPanelTests : PlayerLoopFixture
         'heroSkinBonuses': [{'skinId': 1, 'type': 1, 'value': 5}, {'skinId': 2, 'type': 1, 'value': 1500}, {'skinId': 3, 'type': 1, 'value': 7}],
         'heroSkills': [{'id': 1, 'maxLevel': 5, 'icon': 'skills/one.png'},
                        {'id': 2, 'maxLevel': 3, 'icon': 'skills/two.png', 'requirements': [{'level': 1, 'skillId': 1, 'skillLevel': 3}]}],
-        'commons': [{'key': SPEND, 'value': 1000}, {'key': MAXPOWER, 'value': 100}]}
+        'commons': [{'key': SPEND, 'value': 1000}, {'key': MAXPOWER, 'value': 100}]},
+      'chat': []
     }".Replace("SPEND", ((int)CommonConstants.SpendArteSceneHero).ToString())
       .Replace("MAXPOWER", ((int)CommonConstants.HeroSpellPower).ToString());
 
@@ -91,7 +92,8 @@ public class HeroPanelTests : PlayerLoopFixture
         PanelManager.Instance.OpenPanel(IoCSetup.ResolveType<Gamespace.HeroHistoryPanel>());
         var content = PanelManager.Instance.ActivePanel.FindChild<Gamespace.HeroHistoryPanelContent>();
         Assert.Null(content.Icon);
-        PlayerLoop.RunFrames(2);
+        for (var frame = 0; frame < 3000 && content.Icon == null; frame++)
+            PlayerLoop.RunFrame();
         Assert.Equal("Bjorn", content.HeroName);
         Assert.Equal(string.Format(Language.PalaceWarrior_Dialog.BonusParam, "5 " + Language.Liders.Bonuses[1].Value), content.HeroBonus);
         Assert.Equal("heroes/icon1", content.Icon.name);

@@ -80,5 +80,11 @@ public class Game
 		UserManager = new UserManager();
 		MailManager = new MailManager();
 		TutorialManager = new TutorialManager();
+		CompetitionsManager = new CompetitionsManager();
+		KingdomManager = new KingdomManager();
 	}
+
+	public CompetitionsManager CompetitionsManager { get; private set; }
+
+	public KingdomManager KingdomManager { get; private set; }
 }

@@ -233,6 +233,11 @@ public class PanelManager : MonoBehaviour
 		}
 	}
 
+	public static void OpenBookmarksPanel()
+	{
+		Instance.Open(IoCSetup.Resolve<BookmarksPanel>());
+	}
+
 	public static void ShowHeroChangeView(int cityId)
 	{
 		ShowHeroContent(Language.PalaceWarrior_Dialog.ChangeHeroAppearance, IoCSetup.Resolve<ChangeSkinContent>(), "cityId", cityId);

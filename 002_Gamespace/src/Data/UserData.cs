@@ -49,8 +49,10 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillChat(data);
             FillHeroes(data);
             FillTutorial(data);
+            FillWorld(data);
         }
 
         public int Id { get; private set; }
@@ -147,5 +149,52 @@ namespace Data
             }
         }
 
+        public readonly Dictionary<int, CompetitionData> Competitions = new Dictionary<int, CompetitionData>();
+        public readonly Dictionary<int, BookmarkData> Bookmarks = new Dictionary<int, BookmarkData>();
+
+        private void FillChat(JSONNode data)
+        {
+            foreach (JSONNode child in data["competitions"].Children)
+            {
+                var competition = new CompetitionData(child);
+                Competitions[competition.TimerId] = competition;
+            }
+            foreach (JSONNode child in data["bookmarks"].Children)
+            {
+                var bookmark = new BookmarkData(child);
+                Bookmarks[bookmark.Id] = bookmark;
+            }
+        }
+
+        public readonly Dictionary<Point, WorldLocationData> WorldLocations = new Dictionary<Point, WorldLocationData>(new PointComparer());
+        public CityPhantomData CityPhantom { get; set; }
+
+        /// <summary>
+        /// The kingdom of the user's castle, the home the user fights for even from a city elsewhere.
+        /// </summary>
+        public int GetUserBaseKingdomId()
+        {
+            foreach (CityData city in Cities.Values)
+            {
+                if (city.Type == CityType.Castle)
+                {
+                    return city.Point.Z;
+                }
+            }
+            return CurrentCity == null ? 0 : CurrentCity.Point.Z;
+        }
+
+        private void FillWorld(JSONNode data)
+        {
+            foreach (JSONNode child in data["worldLocations"].Children)
+            {
+                var location = new WorldLocationData(child);
+                WorldLocations[location.Point] = location;
+            }
+            if (data["cityPhantom"] != null)
+            {
+                CityPhantom = new CityPhantomData(data["cityPhantom"]);
+            }
+        }
     }
 }
