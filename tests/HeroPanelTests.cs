@@ -17,11 +17,11 @@ public class HeroPanelTests : PlayerLoopFixture
           'hero': {'cityId': 10, 'name': 'Bjorn', 'level': 2, 'xp': 150, 'skinId': 1, 'spellPower': 40, 'setPoints': 5,
             'skillPoints': 0, 'skills': [{'type': 1, 'level': 2}]}}],
         'blacklist': [], 'boosts': [], 'marches': [], 'money': 0, 'armors': [{'id': 1, 'protectionType': 1}],
-        'items': [{'id': 3, 'count': 2}, {'id': 4, 'count': 1}, {'id': 5, 'count': 2}, {'id': 6, 'count': 1}, {'id': 12, 'count': 1}]},
+        'items': [{'id': 3, 'count': 2}, {'id': 4, 'count': 1}, {'id': 5, 'count': 2}, {'id': 6, 'count': 1}, {'id': 11, 'count': 1}, {'id': 12, 'count': 1}]},
       'dictionary': {
         'buildings': [{'id': 4, 'type': 3, 'cityType': 2, 'placementType': 2, 'singleton': true, 'buildTime': 5}],
         'items': [{'id': 3, 'type': 18, 'value': 100}, {'id': 4, 'type': 18, 'value': 500}, {'id': 5, 'type': 19, 'value': 50},
-                  {'id': 6, 'type': 20, 'value': 10}, {'id': 12, 'type': 3, 'value': 1}, {'id': 13, 'type': 5, 'value': 1}],
+                  {'id': 6, 'type': 20, 'value': 10}, {'id': 11, 'type': 13, 'value': 1}, {'id': 12, 'type': 3, 'value': 1}, {'id': 13, 'type': 5, 'value': 1}],
         'heroLevels': [{'level': 1, 'xp': 0}, {'level': 2, 'xp': 100}, {'level': 3, 'xp': 300}],
         'heroSkins': [{'id': 1, 'fraction': 1, 'model': 'heroes/model1', 'icon': 'heroes/icon1'},
                       {'id': 2, 'fraction': 1, 'model': 'heroes/model2', 'icon': 'heroes/icon2'},
@@ -206,16 +206,28 @@ public class HeroPanelTests : PlayerLoopFixture
     }
 
     [Fact]
-    public void FractionSelectorMarksTheClickedFraction()
+    public void FractionChangeSpendsTheItemAndIsRefusedWithoutIt()
     {
-        PanelManager.Instance.OpenPanel(typeof(FractionSelectDialog));
+        PanelManager.ChangeFractionDialog(false);
         var dialog = Shown<FractionSelectDialog>();
         var selector = dialog.FindChild<Gamespace.FractionSelectorControl>();
-        Assert.Equal(1, selector.Selected);
         Assert.Equal("Vikings", dialog.FractionText);
+        dialog.ApplyClick();
+        Assert.Equal(Language.Message.YouAreInThisFraction, dialog.Message);
+
         selector.Clicked2();
-        Assert.Equal(2, selector.Selected);
         Assert.Equal("Saxons", dialog.FractionText);
+        dialog.ApplyClick();
+        PlayerLoop.RunFrames(30);
+        Assert.Equal(2, CoreBase.Game.User.Fraction);
+        Assert.False(CoreBase.Game.User.Items.ContainsKey(11));
+
+        PanelManager.ChangeFractionDialog(false);
+        dialog = Shown<FractionSelectDialog>();
+        dialog.FindChild<Gamespace.FractionSelectorControl>().Clicked1();
+        dialog.ApplyClick();
+        Assert.Equal(Language.Message.NoItemChangeFraction, dialog.Message);
+        Assert.Equal(2, CoreBase.Game.User.Fraction);
     }
 
     [Fact]

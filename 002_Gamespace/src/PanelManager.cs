@@ -274,4 +274,12 @@ public class PanelManager : MonoBehaviour
 		data.Set(key, value);
 		Instance.Open(new HeroContentPanel(caption, content), data);
 	}
+
+	/// <summary>
+	/// The fraction choice: the first one is free, a later change takes the item for it.
+	/// </summary>
+	public static void ChangeFractionDialog(bool firstChoice)
+	{
+		Instance.Open(IoCSetup.Resolve<FractionSelectDialog>(firstChoice));
+	}
 }

@@ -13,6 +13,7 @@ public class UserManager : BaseManager
 	{
 		CoreBase.Server.Hero.HeroChanged += HeroChangedHandler;
 		CoreBase.Server.User.MoneyChanged += money => User.Money = money;
+		CoreBase.Server.User.FractionChanged += fraction => User.Fraction = fraction;
 	}
 
 	private void HeroChangedHandler(HeroData hero)

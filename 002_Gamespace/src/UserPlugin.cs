@@ -30,8 +30,22 @@ public class UserPlugin : BasePlugin
 		{
 			MoneyChanged((long)data["value"].AsDouble);
 		}
+		if (name == "fraction" && FractionChanged != null)
+		{
+			FractionChanged(data["value"].AsInt);
+		}
 	}
 
 	public event ParameterHandler<int> MaxArmorsUpdate;
 	public event ParameterHandler<long> MoneyChanged;
+
+	public event ParameterHandler<int> FractionChanged;
+
+	/// <summary>
+	/// Asks to move the user to the fraction; a change after the first choice spends the item for it.
+	/// </summary>
+	public void ChangeFraction(int fraction)
+	{
+		Send("changeFraction", new System.Text.Json.Nodes.JsonObject { ["fraction"] = fraction });
+	}
 }

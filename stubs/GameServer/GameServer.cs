@@ -156,6 +156,8 @@ public class GameServer : MonoBehaviour
             return ChatMessage(client, (int)request["roomType"], (string)request["text"]);
         if (plugin == HeroPlugin && command == "rename")
             return RenameHero(client, (int)request["cityId"], (string)request["name"]);
+        if (plugin == UserPlugin && command == "changeFraction")
+            return ChangeFraction(client, (int)request["fraction"]);
         return UnknownCommand;
     }
 
@@ -382,7 +384,8 @@ public class GameServer : MonoBehaviour
         HeroXp = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroXp,
         HeroSpellPower = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroSpellPower,
         HeroSetPoints = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroSetPoints,
-        MaxSpellPower = (int)Braredex.Vikings.Server.API.Dictionary.CommonConstants.HeroSpellPower;
+        MaxSpellPower = (int)Braredex.Vikings.Server.API.Dictionary.CommonConstants.HeroSpellPower,
+        ChangeCityFraction = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeCityFraction;
 
     // An experience, energy or set-points item adds its value to the city's hero: experience raises
     // the level past each level's total, energy stops at the maximum.
@@ -418,6 +421,25 @@ public class GameServer : MonoBehaviour
         hero["name"] = name;
         hero["cityId"] = cityId;
         Event(client, HeroPlugin, "hero", hero.DeepClone());
+        return 0;
+    }
+
+    // Moves the user to another fraction: free while none is chosen, else for one fraction-change item.
+    private int ChangeFraction(Server client, int fraction)
+    {
+        var user = _state["user"];
+        int current = (int)Number(user, "fraction");
+        if (fraction < 1 || fraction > 2 || fraction == current)
+            return NotAllowed;
+        if (current != 0)
+        {
+            var item = List(_state["dictionary"], "items").FirstOrDefault(i => (int)i["type"] == ChangeCityFraction
+                && List(user, "items").Any(held => (int)held["id"] == (int)i["id"]));
+            if (item == null || UseItem(client, (int)user["currentCityId"], (int)item["id"], 1) != 0)
+                return NotAllowed;
+        }
+        user["fraction"] = fraction;
+        Event(client, UserPlugin, "fraction", new JsonObject { ["value"] = fraction });
         return 0;
     }
 }

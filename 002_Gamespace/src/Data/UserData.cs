@@ -119,7 +119,7 @@ namespace Data
         }
 
         public readonly Dictionary<int, ProtectionType> Armors = new Dictionary<int, ProtectionType>();
-        public int Fraction { get; private set; }
+        public int Fraction { get; set; }
 
         /// <summary>
         /// The user's fraction and the equipment the user holds for the heroes.
