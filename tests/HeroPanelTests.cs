@@ -17,7 +17,7 @@ public class HeroPanelTests : PlayerLoopFixture
           'hero': {'cityId': 10, 'name': 'Bjorn', 'level': 2, 'xp': 150, 'skinId': 1, 'spellPower': 40, 'setPoints': 5,
             'skillPoints': 0, 'skills': [{'type': 1, 'level': 2}]}}],
         'blacklist': [], 'boosts': [], 'marches': [], 'money': 0, 'armors': [{'id': 1, 'protectionType': 1}],
-        'items': [{'id': 3, 'count': 2}, {'id': 4, 'count': 1}, {'id': 5, 'count': 2}, {'id': 6, 'count': 1}, {'id': 11, 'count': 1}, {'id': 12, 'count': 1}]},
+        'items': [{'id': 3, 'count': 2}, {'id': 4, 'count': 1}, {'id': 5, 'count': 2}, {'id': 6, 'count': 1}, {'id': 11, 'count': 1}, {'id': 12, 'count': 1}, {'id': 13, 'count': 1}]},
       'dictionary': {
         'buildings': [{'id': 4, 'type': 3, 'cityType': 2, 'placementType': 2, 'singleton': true, 'buildTime': 5}],
         'items': [{'id': 3, 'type': 18, 'value': 100}, {'id': 4, 'type': 18, 'value': 500}, {'id': 5, 'type': 19, 'value': 50},
@@ -84,6 +84,11 @@ public class HeroPanelTests : PlayerLoopFixture
 
         content.SkinScrollRightClick();
         Assert.Equal(DataHelper.GetHeroName(3), content.SkinName);
+
+        content.ApplyClick();
+        PlayerLoop.RunFrames(3);
+        Assert.Equal(3, Hero.SkinId);
+        Assert.False(CoreBase.Game.User.Items.ContainsKey(13));
     }
 
     [Fact]

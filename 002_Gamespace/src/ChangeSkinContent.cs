@@ -143,6 +143,22 @@ public class ChangeSkinContent : DynamicControl
 		SetHeroImage(item.Skin.Model);
 	}
 
+	/// <summary>
+	/// Gives the hero the chosen skin for the appearance item; without the item, or with the hero's
+	/// own skin chosen, nothing is sent.
+	/// </summary>
+	public void ApplyClick()
+	{
+		var cityId = Data.Get<int>("cityId");
+		var item = DataHelper.GetItemsOfType(Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeHeroSkin)[0];
+		if (_currentItem == null || _currentItem.Skin.Id == CoreBase.Game.User.GetCity(cityId).Hero.SkinId || DataHelper.GetUserItemCount(item.Id) == 0)
+		{
+			return;
+		}
+		CoreBase.Server.Hero.ChangeSkin(cityId, _currentItem.Skin.Id);
+		PanelManager.Back();
+	}
+
 	private int IndexOf(SkinItem item)
 	{
 		for (var i = 0; i < Skins.Count; i++)

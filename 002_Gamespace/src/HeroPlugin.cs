@@ -30,4 +30,9 @@ public class HeroPlugin : BasePlugin
 	{
 		Send("rename", new JsonObject { ["cityId"] = cityId, ["name"] = name });
 	}
+
+	public void ChangeSkin(int cityId, int skinId)
+	{
+		Send("changeSkin", new JsonObject { ["cityId"] = cityId, ["skinId"] = skinId });
+	}
 }

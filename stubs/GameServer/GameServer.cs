@@ -158,6 +158,8 @@ public class GameServer : MonoBehaviour
             return RenameHero(client, (int)request["cityId"], (string)request["name"]);
         if (plugin == UserPlugin && command == "changeFraction")
             return ChangeFraction(client, (int)request["fraction"]);
+        if (plugin == HeroPlugin && command == "changeSkin")
+            return ChangeHeroSkin(client, (int)request["cityId"], (int)request["skinId"]);
         return UnknownCommand;
     }
 
@@ -385,7 +387,8 @@ public class GameServer : MonoBehaviour
         HeroSpellPower = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroSpellPower,
         HeroSetPoints = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroSetPoints,
         MaxSpellPower = (int)Braredex.Vikings.Server.API.Dictionary.CommonConstants.HeroSpellPower,
-        ChangeCityFraction = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeCityFraction;
+        ChangeCityFraction = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeCityFraction,
+        HeroSkinItem = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeHeroSkin;
 
     // An experience, energy or set-points item adds its value to the city's hero: experience raises
     // the level past each level's total, energy stops at the maximum.
@@ -409,6 +412,21 @@ public class GameServer : MonoBehaviour
             hero["setPoints"] = Number(hero, "setPoints") + value;
         hero["cityId"] = cityId;
         Event(client, HeroPlugin, "hero", hero.DeepClone());
+    }
+
+    // Gives the city's hero a skin of the user's fraction for one appearance item.
+    private int ChangeHeroSkin(Server client, int cityId, int skinId)
+    {
+        var hero = Cities().FirstOrDefault(c => (int)c["id"] == cityId)?["hero"];
+        var fraction = Number(_state["user"], "fraction");
+        var item = List(_state["dictionary"], "items").FirstOrDefault(i => (int)i["type"] == HeroSkinItem);
+        if (hero == null || item == null || !List(_state["dictionary"], "heroSkins").Any(k => (int)k["id"] == skinId && Number(k, "fraction") == fraction)
+            || UseItem(client, cityId, (int)item["id"], 1) != 0)
+            return NotAllowed;
+        hero["skinId"] = skinId;
+        hero["cityId"] = cityId;
+        Event(client, HeroPlugin, "hero", hero.DeepClone());
+        return 0;
     }
 
     // Renames the city's hero for one renaming item.
