@@ -6,5 +6,10 @@ namespace Braredex.Vikings.Server.API.Dictionary
     public enum ItemGroup
     {
         None = 0,
+        Treasure = 1,
+        Resources = 2,
+        Boost = 3,
+        Bonus = 4,
+        Military = 5,
     }
 }
