@@ -47,4 +47,41 @@ public class AlertDialog : DynamicDialog
 			_ok();
 		}
 	}
+
+	private readonly Action _cancel;
+
+	/// <summary>
+	/// A question with two buttons: ok runs the first action, cancel the second.
+	/// </summary>
+	public AlertDialog(string caption, string text, Action ok, string buttonText, Action cancel, string cancelText)
+		: this(caption, text, ok, buttonText)
+	{
+		_cancel = cancel;
+		CancelText = cancelText;
+		HasCancel = true;
+	}
+
+	private readonly Property<string> _privateCancelTextProperty = new Property<string>();
+	public Property<string> CancelTextProperty { get { return _privateCancelTextProperty; } }
+	public string CancelText
+	{
+		get { return CancelTextProperty.GetValue(); }
+		set { CancelTextProperty.SetValue(value); }
+	}
+
+	private readonly Property<bool> _privateHasCancelProperty = new Property<bool>();
+	public Property<bool> HasCancelProperty { get { return _privateHasCancelProperty; } }
+	public bool HasCancel
+	{
+		get { return HasCancelProperty.GetValue(); }
+		set { HasCancelProperty.SetValue(value); }
+	}
+
+	public void CancelClick()
+	{
+		if (_cancel != null)
+		{
+			_cancel();
+		}
+	}
 }

@@ -36,6 +36,14 @@ public class CityPlugin : BasePlugin
 			case "cityPhantom":
 				if (CityPhantomChanged != null) CityPhantomChanged(new CityPhantomData(data));
 				break;
+			case "cityBoostSkin":
+				if (CityBoostSkinChanged != null) CityBoostSkinChanged(cityId, data["boost"] != null ? new BoostData(data["boost"]) : null);
+				break;
 		}
 	}
+
+	/// <summary>
+	/// A city's skin boost began or ran out (null).
+	/// </summary>
+	public event Parameter2Handler<int, BoostData> CityBoostSkinChanged;
 }

@@ -56,5 +56,6 @@ public class Core : CoreBase
 		Game.Start(data);
 		CityView_v2.Instance.Build();
 		Log("Signed in as {0}", Game.User.Name);
+		Game.DailyBonusManager.ShowDailyLoginBonus();
 	}
 }

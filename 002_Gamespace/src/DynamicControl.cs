@@ -439,4 +439,12 @@ public class DynamicControl : Context
 			_children.Insert(index, child);
 		}
 	}
+
+	/// <summary>
+	/// The running game, as the managers reach it.
+	/// </summary>
+	protected static Game Game
+	{
+		get { return CoreBase.Game; }
+	}
 }

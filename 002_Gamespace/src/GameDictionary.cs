@@ -24,6 +24,7 @@ public class GameDictionary
 			BuildingsPlacement[placement.Id] = placement;
 		}
 		FillCore(data);
+		FillItemsAndRewards(data);
 	}
 
 	public readonly Dictionary<int, Item> Items = new Dictionary<int, Item>();
@@ -61,6 +62,32 @@ public class GameDictionary
 		{
 			var stone = new Stone(child);
 			Runes[stone.Type] = stone;
+		}
+	}
+
+	public readonly Dictionary<BoostType, Boost> BoostTypes = new Dictionary<BoostType, Boost>();
+	public readonly Dictionary<int, Material> Materials = new Dictionary<int, Material>();
+	public readonly Dictionary<int, LoginAward> LoginAwards = new Dictionary<int, LoginAward>();
+
+	/// <summary>
+	/// Reads the boost kinds, the craft materials and the daily login awards of the dictionary.
+	/// </summary>
+	private void FillItemsAndRewards(JSONNode data)
+	{
+		foreach (JSONNode child in data["boostTypes"].Children)
+		{
+			var boost = new Boost(child);
+			BoostTypes[boost.Type] = boost;
+		}
+		foreach (JSONNode child in data["materials"].Children)
+		{
+			var material = new Material(child);
+			Materials[material.Id] = material;
+		}
+		foreach (JSONNode child in data["loginAwards"].Children)
+		{
+			var award = new LoginAward(child);
+			LoginAwards[award.Day] = award;
 		}
 	}
 }

@@ -17,4 +17,9 @@ public class PanelData
 	{
 		_values[key] = value;
 	}
+
+	/// <summary>
+	/// The city the panel acts for.
+	/// </summary>
+	public int CityId { get; set; }
 }

@@ -232,4 +232,50 @@ public class PanelManager : MonoBehaviour
 			panel.RunFrameUpdate(true);
 		}
 	}
+
+	public static void OpenAlertDialog(string caption, string text, Action ok, string buttonText, Action cancel, string cancelText)
+	{
+		Instance.Open(IoCSetup.Resolve<AlertDialog>(caption, text, ok, buttonText, cancel, cancelText));
+	}
+
+	/// <summary>
+	/// Tells which of the current city's relocation conditions are not met; Continue goes on with
+	/// ok, which checks them again before the city moves.
+	/// </summary>
+	public static void OpenCityRelocationConditionsDialog(Point point, Action<Point> ok)
+	{
+		int cityId = CoreBase.Game.User.CurrentCityId;
+		Data.CityData city = CoreBase.Game.User.GetCity(cityId);
+		var text = new System.Text.StringBuilder(Language.Message.CityRelocateText);
+		if (DataHelper.CountMarchBlockedCityRelocation(cityId) > 0)
+		{
+			text.Append("\n").Append(Language.Message.CityRelocateConditionNoMarches);
+		}
+		if (DataHelper.CountGarissons(cityId) > 0)
+		{
+			text.Append("\n").Append(Language.Message.CityRelocateConditionNoGarrisons);
+		}
+		if (city != null && city.DefenceMarch.Count > 0)
+		{
+			text.Append("\n").Append(Language.Message.CityRelocateConditionNoOnslaughts);
+		}
+		OpenAlertDialog(Language.Message.Attention, text.ToString(), () => ok(point), Language.Common.Continue, Back, Language.Common.Close);
+	}
+
+	// The hero and faction screens belong to the hero screens' work; until they are in the build
+	// these say so instead of opening a panel.
+	public static void ShowHeroChangeName(int cityId)
+	{
+		CoreBase.LogWarning("The hero rename screen is not in this build (city " + cityId + ")");
+	}
+
+	public static void ShowHeroChangeView(int cityId)
+	{
+		CoreBase.LogWarning("The hero appearance screen is not in this build (city " + cityId + ")");
+	}
+
+	public static void ChangeFractionDialog(bool firstChoice)
+	{
+		CoreBase.LogWarning("The faction choice screen is not in this build");
+	}
 }

@@ -13,6 +13,7 @@ public class UserManager : BaseManager
 	{
 		CoreBase.Server.Hero.HeroChanged += HeroChangedHandler;
 		CoreBase.Server.User.MoneyChanged += money => User.Money = money;
+		CoreBase.Server.City.CityBoostSkinChanged += CityBoostSkinChangedHandler;
 	}
 
 	private void HeroChangedHandler(HeroData hero)
@@ -21,6 +22,15 @@ public class UserManager : BaseManager
 		if (city != null)
 		{
 			city.Hero = hero;
+		}
+	}
+
+	private void CityBoostSkinChangedHandler(int cityId, BoostData boost)
+	{
+		CityData city = GetCity(cityId);
+		if (city != null)
+		{
+			city.BoostSkin = boost;
 		}
 	}
 }

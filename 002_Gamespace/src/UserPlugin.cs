@@ -26,6 +26,10 @@ public class UserPlugin : BasePlugin
 		{
 			MaxArmorsUpdate(data["value"].AsInt);
 		}
+		if (name == "dailyLoginBonus" && DailyLoginBonusChanged != null)
+		{
+			DailyLoginBonusChanged(data["id"] != null ? data["id"].AsInt : -1);
+		}
 		if (name == "money" && MoneyChanged != null)
 		{
 			MoneyChanged((long)data["value"].AsDouble);
@@ -34,4 +38,17 @@ public class UserPlugin : BasePlugin
 
 	public event ParameterHandler<int> MaxArmorsUpdate;
 	public event ParameterHandler<long> MoneyChanged;
+
+	/// <summary>
+	/// The day of the login bonus waiting to be taken changed; -1 when none is left.
+	/// </summary>
+	public event ParameterHandler<int> DailyLoginBonusChanged;
+
+	/// <summary>
+	/// Takes the login bonus waiting for the user.
+	/// </summary>
+	public void GetDailyLoginBonus()
+	{
+		Send("getDailyLoginBonus");
+	}
 }

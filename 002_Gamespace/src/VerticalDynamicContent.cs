@@ -13,4 +13,20 @@ public class VerticalDynamicContent : DynamicControl
 		_layoutType = LayoutType.Vertical;
 		base.CreateControls();
 	}
+
+	private readonly int _height;
+
+	/// <summary>
+	/// Content of a fixed height, whatever its children need.
+	/// </summary>
+	public VerticalDynamicContent(string prefabName, int height)
+		: this(prefabName)
+	{
+		_height = height;
+	}
+
+	public override Point PreferableSize
+	{
+		get { return _height > 0 ? new Point(UIWidget.width, _height, 0) : base.PreferableSize; }
+	}
 }

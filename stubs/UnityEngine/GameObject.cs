@@ -100,5 +100,10 @@ namespace UnityEngine
                     found.Add(t);
             return found.ToArray();
         }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : class
+        {
+            return transform.GetComponentsInChildren<T>(includeInactive);
+        }
     }
 }

@@ -13,11 +13,17 @@ namespace Data
             Name = data["name"];
             Tag = data["tag"];
             Members = new AllianceMemberEventData(data["members"]);
+            Gerb = data["gerb"];
         }
 
         public int Id { get; private set; }
         public string Name { get; private set; }
         public string Tag { get; private set; }
         public AllianceMemberEventData Members { get; private set; }
+
+        /// <summary>
+        /// The crest as the server keeps it: its parts joined in one string.
+        /// </summary>
+        public string Gerb { get; set; }
     }
 }

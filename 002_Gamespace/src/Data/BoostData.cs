@@ -16,6 +16,7 @@ namespace Data
             Type = (BoostType)data["type"].AsInt;
             Value = data["value"].AsDouble;
             _endTime = UnityEngine.Time.time + data["remaining"].AsFloat;
+            FillCore(data);
         }
 
         public BoostType Type { get; private set; }
@@ -24,6 +25,23 @@ namespace Data
         public double RemainingTime
         {
             get { return Math.Max(_endTime - UnityEngine.Time.time, 0); }
+        }
+
+        public BoostType Id
+        {
+            get { return Type; }
+        }
+
+        public double TotalTime { get; private set; }
+        public int BoostItemId { get; private set; }
+
+        /// <summary>
+        /// The whole length of the boost and the item that started it (0 when none did).
+        /// </summary>
+        private void FillCore(JSONNode data)
+        {
+            TotalTime = data["total"] != null ? data["total"].AsDouble : data["remaining"].AsDouble;
+            BoostItemId = data["itemId"].AsInt;
         }
     }
 }

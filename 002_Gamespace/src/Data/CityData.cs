@@ -39,6 +39,10 @@ namespace Data
             {
                 Hero = new HeroData(data["hero"]);
             }
+            if (data["boostSkin"] != null)
+            {
+                BoostSkin = new BoostData(data["boostSkin"]);
+            }
         }
 
         public int Id { get; private set; }
@@ -59,5 +63,10 @@ namespace Data
         }
 
         public HeroData Hero { get; set; }
+
+        /// <summary>
+        /// The city skin boost running on the city, null when none.
+        /// </summary>
+        public BoostData BoostSkin { get; set; }
     }
 }

@@ -49,6 +49,7 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillItemsAndRewards(data);
         }
 
         public int Id { get; private set; }
@@ -112,6 +113,25 @@ namespace Data
             {
                 HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
             }
+        }
+
+        public readonly Dictionary<int, MaterialData> Materials = new Dictionary<int, MaterialData>();
+        public VipStatusData VipStatusData { get; set; }
+
+        /// <summary>
+        /// The day of the login bonus waiting to be taken, -1 when there is none.
+        /// </summary>
+        public int DailyLoginBonusId { get; set; }
+
+        private void FillItemsAndRewards(JSONNode data)
+        {
+            foreach (JSONNode child in data["materials"].Children)
+            {
+                var material = new MaterialData(child);
+                Materials[material.Id] = material;
+            }
+            VipStatusData = new VipStatusData(data["vip"]);
+            DailyLoginBonusId = data["dailyLoginBonus"] != null ? data["dailyLoginBonus"].AsInt : -1;
         }
     }
 }

@@ -18,6 +18,7 @@ namespace DictionaryInfo
             SortId = data["sortId"].AsInt;
             IsInAllianceCatalog = data["allianceCatalog"].AsBool;
             IconURL = data["icon"];
+            AccessType = (ItemAccessTypes)data["access"].AsInt;
         }
 
         public int Id { get; private set; }
@@ -27,5 +28,6 @@ namespace DictionaryInfo
         public int SortId { get; private set; }
         public bool IsInAllianceCatalog { get; private set; }
         public string IconURL { get; private set; }
+        public ItemAccessTypes AccessType { get; private set; }
     }
 }

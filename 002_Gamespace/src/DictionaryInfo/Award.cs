@@ -1,0 +1,57 @@
+using Braredex.Vikings.Server.API.Dictionary;
+using SimpleJson;
+
+namespace DictionaryInfo
+{
+    /// <summary>
+    /// One thing an award gives: a number of items or an amount of a resource, read as a price is.
+    /// </summary>
+    public class Award
+    {
+        public Award(JSONNode data)
+        {
+            Type = (PriceType)data["type"].AsInt;
+            ItemId = data["itemId"].AsInt;
+            ResourceType = (ResourceType)data["resource"].AsInt;
+            Value = data["value"].AsDouble;
+        }
+
+        public PriceType Type { get; private set; }
+        public int ItemId { get; private set; }
+        public ResourceType ResourceType { get; private set; }
+        public double Value { get; private set; }
+
+        public string GetIconPath()
+        {
+            Item item;
+            if (Type == PriceType.Item)
+            {
+                return CoreBase.Game.Dictionary.Items.TryGetValue(ItemId, out item) ? item.IconURL : null;
+            }
+            return "resources/" + ResourceType.ToString().ToLowerInvariant();
+        }
+
+        public string GetLocalizedDescription()
+        {
+            if (Type == PriceType.Item)
+            {
+                return Language.Items.Name[ItemId];
+            }
+            switch (ResourceType)
+            {
+                case ResourceType.Food:
+                    return Language.Common.Food;
+                case ResourceType.Wood:
+                    return Language.Common.Wood;
+                case ResourceType.Metal:
+                    return Language.Common.Metal;
+                case ResourceType.Stone:
+                    return Language.Common.Stone;
+                case ResourceType.Silver:
+                    return Language.Common.Silver;
+                default:
+                    return string.Empty;
+            }
+        }
+    }
+}
