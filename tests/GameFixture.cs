@@ -48,4 +48,17 @@ public abstract class GameFixture : PlayerLoopFixture
     {
         plugin.Receive(JSON.Parse("{\"event\": \"" + name + "\", \"data\": " + data.Replace('\'', '"') + "}"));
     }
+
+    /// <summary>
+    /// Starts on a state file holding the given state.
+    /// </summary>
+    protected GameFixture(string state)
+    {
+        GameServer.StatePath = Path.GetTempFileName();
+        File.WriteAllText(GameServer.StatePath, state);
+        new GameObject("Core").AddComponent<Core>();
+        PlayerLoop.RunFrame();
+        CoreBase.Game.GameStarted += () => Started = true;
+        PlayerLoop.RunFrames(2);
+    }
 }

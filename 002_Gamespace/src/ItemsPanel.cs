@@ -17,6 +17,10 @@ public class ItemsPanel : CaptionPanel
     protected override void CreateControls()
     {
         base.CreateControls();
+        if (Data.CityId == 0)
+        {
+            Data.CityId = CoreBase.Game.User.CurrentCityId;
+        }
         Caption = Language.Items_Store_Dialog.Tab_Treasure;
         _tabs = AddChild<ItemTabsContainer>();
         _content = AddChild<ItemShopContent>();

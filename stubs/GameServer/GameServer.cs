@@ -150,6 +150,8 @@ public class GameServer : MonoBehaviour
             return Statistics(client);
         if (plugin == HeroPlugin && command == "resetSkills")
             return ResetSkills(client, (int)request["cityId"]);
+        if (plugin == UserPlugin && command == "getDailyLoginBonus")
+            return DailyLoginBonus(client);
         return UnknownCommand;
     }
 
@@ -166,6 +168,8 @@ public class GameServer : MonoBehaviour
         if ((int)entry["count"] == 0)
             user["items"].AsArray().Remove(entry);
         Event(client, ItemPlugin, "items", new JsonObject { ["type"] = type, ["list"] = new JsonArray(entry.DeepClone()) });
+        if ((int)item["type"] == CitySkinBoost)
+            StartSkinBoost(client, cityId, item, count);
         if ((int)item["type"] == CityUnitRegularInventory)
         {
             user["maxArmors"] = Number(user, "maxArmors") + (int)item["value"] * count;
@@ -333,5 +337,60 @@ public class GameServer : MonoBehaviour
     private static double Number(JsonNode node, string key)
     {
         return node[key] == null ? 0 : (double)node[key];
+    }
+
+    private const int CitySkinBoost = 1, ResourcePrice = 2;
+
+    // A city skin item puts its skin on the city and runs its boost for the item's time per item used.
+    private void StartSkinBoost(Server client, int cityId, JsonObject item, int count)
+    {
+        var city = Cities().FirstOrDefault(c => (int)c["id"] == cityId);
+        if (city == null)
+            return;
+        double time = Number(item, "time") * count;
+        var boost = new JsonObject
+        {
+            ["type"] = Number(item, "boostType"), ["value"] = Number(item, "boostValue"), ["remaining"] = time, ["total"] = time, ["itemId"] = item["id"].DeepClone()
+        };
+        city["boostSkin"] = boost;
+        city["skinId"] = (int)item["value"];
+        Event(client, CityPlugin, "citySkin", new JsonObject { ["cityId"] = cityId, ["skinId"] = (int)item["value"] });
+        Event(client, CityPlugin, "cityBoostSkin", new JsonObject { ["cityId"] = cityId, ["boost"] = boost.DeepClone() });
+    }
+
+    // Gives the user the awards of the login day waiting for them (a day past the table gets its
+    // last entry), once: the day is then taken.
+    private int DailyLoginBonus(Server client)
+    {
+        var user = _state["user"];
+        var awards = List(_state["dictionary"], "loginAwards").ToList();
+        if (user["dailyLoginBonus"] == null || awards.Count == 0)
+            return NotAllowed;
+        int day = (int)user["dailyLoginBonus"];
+        var award = awards.FirstOrDefault(a => (int)a["day"] == day) ?? awards.Last();
+        var city = Cities().First(c => (int)c["id"] == (int)user["currentCityId"]);
+        foreach (var entry in List(award, "awards"))
+        {
+            int value = (int)Number(entry, "value");
+            if ((int)entry["type"] == ResourcePrice)
+            {
+                var resource = List(city, "resources").FirstOrDefault(r => (int)r["type"] == (int)entry["resource"]);
+                if (resource == null)
+                    city["resources"].AsArray().Add(resource = new JsonObject { ["type"] = (int)entry["resource"], ["value"] = 0, ["capacity"] = 0, ["gain"] = 0 });
+                resource["value"] = Number(resource, "value") + value;
+                Event(client, CityPlugin, "cityResources", new JsonObject { ["cityId"] = city["id"].DeepClone(), ["resources"] = new JsonArray(resource.DeepClone()) });
+            }
+            else
+            {
+                var item = List(user, "items").FirstOrDefault(i => (int)i["id"] == (int)entry["itemId"]);
+                if (item == null)
+                    user["items"].AsArray().Add(item = new JsonObject { ["id"] = (int)entry["itemId"], ["count"] = 0 });
+                item["count"] = (int)item["count"] + value;
+                Event(client, ItemPlugin, "items", new JsonObject { ["type"] = "Update", ["list"] = new JsonArray(item.DeepClone()) });
+            }
+        }
+        user.AsObject().Remove("dailyLoginBonus");
+        Event(client, UserPlugin, "dailyLoginBonus", new JsonObject());
+        return 0;
     }
 }
