@@ -39,6 +39,7 @@ public class Game
 		UnitsManager = new UnitsManager();
 		ResearchManager = new ResearchManager();
 		CreateCoreManagers();
+		DailyBonusManager = new DailyBonusManager();
 		CityManager.Init();
 	}
 
@@ -87,4 +88,5 @@ public class Game
 	public CompetitionsManager CompetitionsManager { get; private set; }
 
 	public KingdomManager KingdomManager { get; private set; }
+	public DailyBonusManager DailyBonusManager { get; private set; }
 }
