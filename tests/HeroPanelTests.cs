@@ -17,11 +17,11 @@ public class HeroPanelTests : PlayerLoopFixture
           'hero': {'cityId': 10, 'name': 'Bjorn', 'level': 2, 'xp': 150, 'skinId': 1, 'spellPower': 40, 'setPoints': 5,
             'skillPoints': 0, 'skills': [{'type': 1, 'level': 2}]}}],
         'blacklist': [], 'boosts': [], 'marches': [], 'money': 0, 'armors': [{'id': 1, 'protectionType': 1}],
-        'items': [{'id': 3, 'count': 2}, {'id': 4, 'count': 1}, {'id': 5, 'count': 2}, {'id': 6, 'count': 1}, {'id': 11, 'count': 1}, {'id': 12, 'count': 1}, {'id': 13, 'count': 1}]},
+        'items': [{'id': 8, 'count': 2}, {'id': 9, 'count': 1}, {'id': 10, 'count': 2}, {'id': 14, 'count': 1}, {'id': 11, 'count': 1}, {'id': 12, 'count': 1}, {'id': 13, 'count': 1}]},
       'dictionary': {
         'buildings': [{'id': 4, 'type': 3, 'cityType': 2, 'placementType': 2, 'singleton': true, 'buildTime': 5}],
-        'items': [{'id': 3, 'type': 18, 'value': 100}, {'id': 4, 'type': 18, 'value': 500}, {'id': 5, 'type': 19, 'value': 50},
-                  {'id': 6, 'type': 20, 'value': 10}, {'id': 11, 'type': 13, 'value': 1}, {'id': 12, 'type': 3, 'value': 1}, {'id': 13, 'type': 5, 'value': 1}],
+        'items': [{'id': 8, 'type': 18, 'value': 100}, {'id': 9, 'type': 18, 'value': 500}, {'id': 10, 'type': 19, 'value': 50},
+                  {'id': 14, 'type': 20, 'value': 10}, {'id': 11, 'type': 13, 'value': 1}, {'id': 12, 'type': 3, 'value': 1}, {'id': 13, 'type': 5, 'value': 1}],
         'heroLevels': [{'level': 1, 'xp': 0}, {'level': 2, 'xp': 100}, {'level': 3, 'xp': 300}],
         'heroSkins': [{'id': 1, 'fraction': 1, 'model': 'heroes/model1', 'icon': 'heroes/icon1'},
                       {'id': 2, 'fraction': 1, 'model': 'heroes/model2', 'icon': 'heroes/icon2'},
@@ -139,7 +139,7 @@ public class HeroPanelTests : PlayerLoopFixture
         row.UseItemClick();
         var alert = Shown<HeroFillEnergyAlertDialog>();
         Assert.Equal(Language.PalaceWarrior_Dialog.HeroHaveMaxEnergy, alert.Text);
-        Assert.Equal(1, CoreBase.Game.User.Items[5].Count);
+        Assert.Equal(1, CoreBase.Game.User.Items[10].Count);
     }
 
     [Fact]
@@ -168,7 +168,7 @@ public class HeroPanelTests : PlayerLoopFixture
         var alert = Shown<Gamespace.HeroAddExpAlertContent>();
         Assert.Equal(Language.PalaceWarrior_Dialog.HeroReachMaxLevelWithWosklZnak, alert.Text);
         Assert.Equal(Language.Common.Close, alert.NoCaption);
-        Assert.Equal(2, CoreBase.Game.User.Items[3].Count);
+        Assert.Equal(2, CoreBase.Game.User.Items[8].Count);
         alert.NoClick();
         PlayerLoop.RunFrames(30);
         Assert.IsAssignableFrom<HeroXpItemsPanel>(PanelManager.Instance.ActivePanel);

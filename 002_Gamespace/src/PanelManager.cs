@@ -238,6 +238,35 @@ public class PanelManager : MonoBehaviour
 		Instance.Open(IoCSetup.Resolve<BookmarksPanel>());
 	}
 
+	public static void OpenAlertDialog(string caption, string text, Action ok, string buttonText, Action cancel, string cancelText)
+	{
+		Instance.Open(IoCSetup.Resolve<AlertDialog>(caption, text, ok, buttonText, cancel, cancelText));
+	}
+
+	/// <summary>
+	/// Tells which of the current city's relocation conditions are not met; Continue goes on with
+	/// ok, which checks them again before the city moves.
+	/// </summary>
+	public static void OpenCityRelocationConditionsDialog(Point point, Action<Point> ok)
+	{
+		int cityId = CoreBase.Game.User.CurrentCityId;
+		Data.CityData city = CoreBase.Game.User.GetCity(cityId);
+		var text = new System.Text.StringBuilder(Language.Message.CityRelocateText);
+		if (DataHelper.CountMarchBlockedCityRelocation(cityId) > 0)
+		{
+			text.Append("\n").Append(Language.Message.CityRelocateConditionNoMarches);
+		}
+		if (DataHelper.CountGarissons(cityId) > 0)
+		{
+			text.Append("\n").Append(Language.Message.CityRelocateConditionNoGarrisons);
+		}
+		if (city != null && city.DefenceMarch.Count > 0)
+		{
+			text.Append("\n").Append(Language.Message.CityRelocateConditionNoOnslaughts);
+		}
+		OpenAlertDialog(Language.Message.Attention, text.ToString(), () => ok(point), Language.Common.Continue, Back, Language.Common.Close);
+	}
+
 	public static void ShowHeroChangeView(int cityId)
 	{
 		ShowHeroContent(Language.PalaceWarrior_Dialog.ChangeHeroAppearance, IoCSetup.Resolve<ChangeSkinContent>(), "cityId", cityId);

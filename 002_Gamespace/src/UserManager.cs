@@ -13,6 +13,7 @@ public class UserManager : BaseManager
 	{
 		CoreBase.Server.Hero.HeroChanged += HeroChangedHandler;
 		CoreBase.Server.User.MoneyChanged += money => User.Money = money;
+		CoreBase.Server.City.CityBoostSkinChanged += CityBoostSkinChangedHandler;
 		CoreBase.Server.User.FractionChanged += fraction => User.Fraction = fraction;
 	}
 
@@ -22,6 +23,15 @@ public class UserManager : BaseManager
 		if (city != null)
 		{
 			city.Hero = hero;
+		}
+	}
+
+	private void CityBoostSkinChangedHandler(int cityId, BoostData boost)
+	{
+		CityData city = GetCity(cityId);
+		if (city != null)
+		{
+			city.BoostSkin = boost;
 		}
 	}
 }

@@ -53,6 +53,7 @@ namespace Data
             FillHeroes(data);
             FillTutorial(data);
             FillWorld(data);
+            FillItemsAndRewards(data);
         }
 
         public int Id { get; private set; }
@@ -195,6 +196,25 @@ namespace Data
             {
                 CityPhantom = new CityPhantomData(data["cityPhantom"]);
             }
+        }
+
+        public readonly Dictionary<int, MaterialData> Materials = new Dictionary<int, MaterialData>();
+        public VipStatusData VipStatusData { get; set; }
+
+        /// <summary>
+        /// The day of the login bonus waiting to be taken, -1 when there is none.
+        /// </summary>
+        public int DailyLoginBonusId { get; set; }
+
+        private void FillItemsAndRewards(JSONNode data)
+        {
+            foreach (JSONNode child in data["materials"].Children)
+            {
+                var material = new MaterialData(child);
+                Materials[material.Id] = material;
+            }
+            VipStatusData = new VipStatusData(data["vip"]);
+            DailyLoginBonusId = data["dailyLoginBonus"] != null ? data["dailyLoginBonus"].AsInt : -1;
         }
     }
 }
