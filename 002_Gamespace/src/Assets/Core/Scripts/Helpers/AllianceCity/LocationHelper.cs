@@ -7,7 +7,7 @@ using DictionaryInfo;
 
 using Braredex.Vikings.Server.API.Dictionary;
 
-using Point = Data.Point;
+// using Point = Data.Point; (there is no Data.Point: the global map Point is meant)
 
 namespace Assets.Core.Scripts.Helpers.AllianceCity
 {

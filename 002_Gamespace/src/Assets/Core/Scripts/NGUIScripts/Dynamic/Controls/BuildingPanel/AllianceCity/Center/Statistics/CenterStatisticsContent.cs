@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.AllianceCity.Center.Statistics.Economy;
 using Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.AllianceCity.Center.Statistics.Grace;
 using Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.AllianceCity.Center.Statistics.Military;
 using Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.AllianceCity.Center.Statistics.Power;
@@ -78,6 +79,7 @@ namespace Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.Allianc
             AddChild(TabsContainer = CreateTabsContainer());
 
             AddTab(IoCSetup.Resolve<MiliratyStatisticTab>(this), TabButtonIcons.Military, Language.Stronghold_Dialog.Military);
+            AddTab(IoCSetup.Resolve<EconomyStatisticTab>(this), TabButtonIcons.Resources, Language.Stronghold_Dialog.Economic);
             AddTab(IoCSetup.Resolve<GraceStatisticTab>(), TabButtonIcons.AllianceCityGrace, Language.ClanCity.ValleyOfAses);
             AddTab(IoCSetup.Resolve<PowerStatisticTab>(), TabButtonIcons.AllianceCityPower, Language.ClanCity.CityPower);
 
