@@ -10,6 +10,7 @@ public class AllianceCityManager : BaseManager
 
 	public AllianceCityManager()
 	{
+		CoreBase.Server.AllianceCity.AllianceCityReceived += city => User.AllianceCity = city;
 		CoreBase.Server.AllianceCity.AllianceCityChanged += type =>
 		{
 			if (AllianceCityChanged != null) AllianceCityChanged(type);

@@ -62,4 +62,53 @@ public static class DataHelper
 		DictionaryInfo.Common common;
 		return CoreBase.Game.Dictionary.Commons.TryGetValue(CommonConstants.FreeSpeedupSeconds, out common) ? common.Value : 0;
 	}
+
+	/// <summary>
+	/// The name of a user the client knows: the user's own, or a member's of the user's alliance.
+	/// </summary>
+	public static string GetUserName(int userId)
+	{
+		if (userId == User.Id)
+		{
+			return User.Name;
+		}
+		AllianceMemberData member = User.AllianceMembers.List.FirstOrDefault(m => m.User.Id == userId);
+		return member != null ? member.User.Name : string.Empty;
+	}
+
+	public static bool IsUserAllianceLeader()
+	{
+		return User.Alliance != null && User.AllianceRole == Braredex.Vikings.Server.API.AllianceMemberRoleType.Leader;
+	}
+
+	public static string GetLocationIconPath(LocationType type, int level)
+	{
+		return string.Format("Kingdom/Locations/{0}_{1}", type, level);
+	}
+
+	/// <summary>
+	/// The bonus the alliance city gives for a boost; 0 without a city or without that boost.
+	/// </summary>
+	public static double GetAllianceCityBoostValue(BoostType type)
+	{
+		double value;
+		return User.AllianceCity != null && User.AllianceCity.Boosts.TryGetValue(type, out value) ? value : 0;
+	}
+
+	/// <summary>
+	/// The bonus of the level the alliance city has learnt of a research; 0 while unlearnt.
+	/// </summary>
+	public static double GetAllianceCityResearchValue(AllianceResearchType type)
+	{
+		int level;
+		DictionaryInfo.Research research;
+		DictionaryInfo.ResearchLevel researchLevel;
+		if (User.AllianceCity == null || !User.AllianceCity.Researches.TryGetValue(type, out level)
+			|| !CoreBase.Game.Dictionary.AllianceResearches.TryGetValue(type, out research)
+			|| !research.Levels.TryGetValue(level, out researchLevel))
+		{
+			return 0;
+		}
+		return researchLevel.Value;
+	}
 }

@@ -191,7 +191,7 @@ public class DynamicControl : Context
 	/// <summary>
 	/// Puts the objects of the children back in the state their controls hold.
 	/// </summary>
-	protected void Reset()
+	protected virtual void Reset()
 	{
 		foreach (DynamicControl child in _children)
 		{

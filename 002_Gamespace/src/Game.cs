@@ -39,6 +39,7 @@ public class Game
 		UnitsManager = new UnitsManager();
 		ResearchManager = new ResearchManager();
 		CreateCoreManagers();
+		AllianceResearchManager = new AllianceResearchManager();
 		CityManager.Init();
 	}
 
@@ -81,4 +82,6 @@ public class Game
 		MailManager = new MailManager();
 		TutorialManager = new TutorialManager();
 	}
+
+	public AllianceResearchManager AllianceResearchManager { get; private set; }
 }

@@ -24,10 +24,11 @@ public class GameDictionary
 			BuildingsPlacement[placement.Id] = placement;
 		}
 		FillCore(data);
+		FillAlliance(data);
 	}
 
 	public readonly Dictionary<int, Item> Items = new Dictionary<int, Item>();
-	public readonly Dictionary<ResearchType, Research> Research = new Dictionary<ResearchType, Research>();
+	public readonly Dictionary<ResearchType, DictionaryInfo.Research> Research = new Dictionary<ResearchType, DictionaryInfo.Research>();
 	public readonly Dictionary<CommonConstants, Common> Commons = new Dictionary<CommonConstants, Common>();
 	public readonly Dictionary<int, Stone> Jewels = new Dictionary<int, Stone>();
 	public readonly Dictionary<int, Stone> Runes = new Dictionary<int, Stone>();
@@ -44,7 +45,7 @@ public class GameDictionary
 		}
 		foreach (JSONNode child in data["researches"].Children)
 		{
-			var research = new Research(child);
+			var research = new DictionaryInfo.Research(child);
 			Research[research.Type] = research;
 		}
 		foreach (JSONNode child in data["commons"].Children)
@@ -62,5 +63,37 @@ public class GameDictionary
 			var stone = new Stone(child);
 			Runes[stone.Type] = stone;
 		}
+	}
+
+	public readonly Dictionary<AllianceResearchType, DictionaryInfo.Research> AllianceResearches = new Dictionary<AllianceResearchType, DictionaryInfo.Research>();
+	public readonly Dictionary<int, CrestAsset> AllianceCrestsIcons = new Dictionary<int, CrestAsset>();
+	public readonly Dictionary<int, CrestColor> AllianceCrestsColors = new Dictionary<int, CrestColor>();
+	public AllianceCityInfo AllianceCity { get; private set; }
+
+	/// <summary>
+	/// Reads the alliance researches (the researches that name an alliance type), the crest
+	/// pictures and the alliance city's founding cost.
+	/// </summary>
+	private void FillAlliance(JSONNode data)
+	{
+		foreach (JSONNode child in data["researches"].Children)
+		{
+			var research = new DictionaryInfo.Research(child);
+			if (research.IsAllianceResearch)
+			{
+				AllianceResearches[research.AllianceResearchType] = research;
+			}
+		}
+		foreach (JSONNode child in data["allianceCrestsIcons"].Children)
+		{
+			var icon = new CrestAsset(child);
+			AllianceCrestsIcons[icon.Id] = icon;
+		}
+		foreach (JSONNode child in data["allianceCrestsColors"].Children)
+		{
+			var color = new CrestColor(child);
+			AllianceCrestsColors[color.Id] = color;
+		}
+		AllianceCity = new AllianceCityInfo(data["allianceCity"] ?? new JSONObject());
 	}
 }

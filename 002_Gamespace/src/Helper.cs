@@ -113,7 +113,7 @@ public static class Helper
 	/// <summary>
 	/// A map point as the player reads it: kingdom, then X and Y.
 	/// </summary>
-	public static string CoordToUIString(Point point)
+	public static string CoordToUIString(this Point point)
 	{
 		return string.Format("K:{0} X:{1} Y:{2}", point.Z, point.X, point.Y);
 	}
@@ -138,5 +138,18 @@ public static class Helper
 		{
 			Traverse(root.GetChild(i), action);
 		}
+	}
+
+	public static string FormatNumberWithSeparator(this long number, string separator = ",", bool percent = false)
+	{
+		return FormatNumberWithSeparator((double)number, separator, percent);
+	}
+
+	/// <summary>
+	/// A span in whole days: 90061 seconds gives "1d", less than a day "0d".
+	/// </summary>
+	public static string SecondsToStringFromDays(this double seconds)
+	{
+		return (seconds > 0 ? (long)(seconds / 86400) : 0) + "d";
 	}
 }

@@ -232,4 +232,14 @@ public class PanelManager : MonoBehaviour
 			panel.RunFrameUpdate(true);
 		}
 	}
+
+	public static void ShowDestroyAllianceCityDialog(bool closeAllOnDestroy)
+	{
+		Instance.Open(IoCSetup.Resolve<DestroyAllianceCityDialog>(closeAllOnDestroy));
+	}
+
+	public static void OpenScrollInfoDialog()
+	{
+		OpenAlertDialog(Language.ClanCity.Scrolls, Language.ClanCity.YouCanGetMoreScrollsFollowingWays);
+	}
 }

@@ -29,4 +29,12 @@ public class SoundManager : MonoBehaviour
 	{
 		PlaySoundByName("building_" + type.ToString().ToLowerInvariant());
 	}
+
+	/// <summary>
+	/// Plays the sound; the channel the caller names shares the one audio source.
+	/// </summary>
+	public void PlaySoundByName(string soundName, string channel)
+	{
+		PlaySoundByName(soundName);
+	}
 }

@@ -19,7 +19,9 @@ namespace Data
 
         public enum PowerType
         {
-            Total
+            Total,
+            Buildings,
+            Researches
         }
 
         public readonly Dictionary<PeriodType, Dictionary<AllianceCityStatisticsType, double>> Values = new Dictionary<PeriodType, Dictionary<AllianceCityStatisticsType, double>>();

@@ -49,6 +49,7 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillAllianceCity(data);
         }
 
         public int Id { get; private set; }
@@ -111,6 +112,16 @@ namespace Data
             foreach (JSONNode child in data["helpRequests"].Children)
             {
                 HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
+            }
+        }
+    
+        public AllianceCity AllianceCity { get; set; }
+
+        private void FillAllianceCity(JSONNode data)
+        {
+            if (data["allianceCity"] != null)
+            {
+                AllianceCity = new AllianceCity(data["allianceCity"]);
             }
         }
     }

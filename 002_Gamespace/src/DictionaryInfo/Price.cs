@@ -6,10 +6,8 @@ namespace DictionaryInfo
     /// <summary>
     /// One entry of a cost: an amount of a resource or a number of items.
     /// </summary>
-    public abstract class Price
+    public abstract class Price : PriceBase
     {
-        public PriceType Type { get; protected set; }
-
         public static Price Create(JSONNode data)
         {
             if ((PriceType)data["type"].AsInt == PriceType.Item)
