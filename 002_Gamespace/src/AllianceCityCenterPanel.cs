@@ -18,6 +18,7 @@ public class AllianceCityCenterPanel : BuildingPanel
 		_tabControl = AddChild(new TabControl());
 		_tabControl.AddTab(Language.Stronghold_Dialog.Tab_Profile, IoCSetup.Resolve<AllianceCityProfileContent>());
 		_tabControl.AddTab(Language.Stronghold_Dialog.Tab_Statistics, IoCSetup.Resolve<CenterStatisticsContent>(_tabControl));
+		_tabControl.Select(0);
 	}
 
 	/// <summary>

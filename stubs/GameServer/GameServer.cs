@@ -150,6 +150,8 @@ public class GameServer : MonoBehaviour
             return Statistics(client);
         if (plugin == HeroPlugin && command == "resetSkills")
             return ResetSkills(client, (int)request["cityId"]);
+        if (plugin == AllianceCityPlugin)
+            return AllianceCityCommand(client, command, request);
         return UnknownCommand;
     }
 
@@ -333,5 +335,29 @@ public class GameServer : MonoBehaviour
     private static double Number(JsonNode node, string key)
     {
         return node[key] == null ? 0 : (double)node[key];
+    }
+
+    private const int AllianceLeader = 1;
+
+    // Renaming and destroying the alliance city: only the alliance's leader may, and only while the city stands.
+    private int AllianceCityCommand(Server client, string command, JsonObject request)
+    {
+        var user = _state["user"].AsObject();
+        if (command != "rename" && command != "destroy")
+            return UnknownCommand;
+        if (user["allianceCity"] == null || Number(user, "allianceRole") != AllianceLeader)
+            return NotAllowed;
+        if (command == "destroy")
+        {
+            user.Remove("allianceCity");
+            Event(client, AllianceCityPlugin, "allianceCity", new JsonObject { ["type"] = "Remove" });
+            return 0;
+        }
+        string name = ((string)request["name"] ?? "").Trim();
+        if (name.Length == 0)
+            return NotAllowed;
+        user["allianceCity"]["name"] = name;
+        Event(client, AllianceCityPlugin, "allianceCity", new JsonObject { ["type"] = "Update", ["city"] = user["allianceCity"].DeepClone() });
+        return 0;
     }
 }
