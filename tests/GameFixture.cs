@@ -18,7 +18,10 @@ public abstract class GameFixture : PlayerLoopFixture
           'buildingsQueue': [], 'destroyQueue': [], 'defenceMarches': [],
           'hero': {'cityId': 10, 'skillPoints': 1, 'skills': [{'type': 1, 'level': 2}, {'type': 2, 'level': 3}]}}],
         'blacklist': [{'id': 13, 'name': 'Troll'}], 'boosts': [], 'marches': [],
-        'money': 100, 'maxArmors': 10, 'items': [{'id': 1, 'count': 3}, {'id': 2, 'count': 1}]},
+        'money': 100, 'maxArmors': 10, 'items': [{'id': 1, 'count': 3}, {'id': 2, 'count': 1}],
+        'allianceRole': 1, 'allianceCity': {'name': 'Birka', 'age': 200000, 'x': 30, 'y': 40, 'kingdomId': 2, 'power': 1234567,
+          'center': {'key': 'c', 'buildingId': 1, 'level': 4}, 'boosts': [{'type': 136, 'value': 3}, {'type': 146, 'value': 0}, {'type': 141, 'value': 8}],
+          'resources': [{'type': 1, 'value': 640}], 'items': [{'id': 228, 'count': 6}]}},
       'dictionary': {
         'buildings': [{'id': 1, 'type': 0, 'cityType': 2, 'placementType': 1, 'singleton': true, 'buildTime': 5},
                       {'id': 2, 'type': 0, 'cityType': 2, 'placementType': 3, 'singleton': false, 'buildTime': 1},
