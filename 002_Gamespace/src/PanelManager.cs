@@ -283,4 +283,14 @@ public class PanelManager : MonoBehaviour
 	{
 		CoreBase.LogWarning("The faction choice screen is not in this build");
 	}
+
+	public static void ShowDestroyAllianceCityDialog(bool closeAllOnDestroy)
+	{
+		Instance.Open(IoCSetup.Resolve<DestroyAllianceCityDialog>(closeAllOnDestroy));
+	}
+
+	public static void OpenScrollInfoDialog()
+	{
+		OpenAlertDialog(Language.ClanCity.Scrolls, Language.ClanCity.YouCanGetMoreScrollsFollowingWays);
+	}
 }

@@ -53,6 +53,7 @@ namespace Data
             FillTutorial(data);
             FillWorld(data);
             FillItemsAndRewards(data);
+            FillAllianceCity(data);
         }
 
         public int Id { get; private set; }
@@ -198,6 +199,16 @@ namespace Data
             }
             VipStatusData = new VipStatusData(data["vip"]);
             DailyLoginBonusId = data["dailyLoginBonus"] != null ? data["dailyLoginBonus"].AsInt : -1;
+        }
+    
+        public AllianceCity AllianceCity { get; set; }
+
+        private void FillAllianceCity(JSONNode data)
+        {
+            if (data["allianceCity"] != null)
+            {
+                AllianceCity = new AllianceCity(data["allianceCity"]);
+            }
         }
     }
 }
