@@ -158,6 +158,55 @@ public static class DataHelper
 	}
 
 	/// <summary>
+	/// The name of a user the client knows: the user's own, or a member's of the user's alliance.
+	/// </summary>
+	public static string GetUserName(int userId)
+	{
+		if (userId == User.Id)
+		{
+			return User.Name;
+		}
+		AllianceMemberData member = User.AllianceMembers.List.FirstOrDefault(m => m.User.Id == userId);
+		return member != null ? member.User.Name : string.Empty;
+	}
+
+	public static bool IsUserAllianceLeader()
+	{
+		return User.Alliance != null && User.AllianceRole == Braredex.Vikings.Server.API.AllianceMemberRoleType.Leader;
+	}
+
+	public static string GetLocationIconPath(LocationType type, int level)
+	{
+		return string.Format("Kingdom/Locations/{0}_{1}", type, level);
+	}
+
+	/// <summary>
+	/// The bonus the alliance city gives for a boost; 0 without a city or without that boost.
+	/// </summary>
+	public static double GetAllianceCityBoostValue(BoostType type)
+	{
+		double value;
+		return User.AllianceCity != null && User.AllianceCity.Boosts.TryGetValue(type, out value) ? value : 0;
+	}
+
+	/// <summary>
+	/// The bonus of the level the alliance city has learnt of a research; 0 while unlearnt.
+	/// </summary>
+	public static double GetAllianceCityResearchValue(AllianceResearchType type)
+	{
+		int level;
+		DictionaryInfo.Research research;
+		DictionaryInfo.ResearchLevel researchLevel;
+		if (User.AllianceCity == null || !User.AllianceCity.Researches.TryGetValue(type, out level)
+			|| !CoreBase.Game.Dictionary.AllianceResearches.TryGetValue(type, out research)
+			|| !research.Levels.TryGetValue(level, out researchLevel))
+		{
+			return 0;
+		}
+		return researchLevel.Value;
+	}
+
+	/// <summary>
 	/// Whether a level of a hero skill is out of reach: a skill it needs is below the level asked.
 	/// </summary>
 	public static bool GetHeroSkillRequirementProblems(int skillId, int level, HeroData hero)

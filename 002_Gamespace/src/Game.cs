@@ -40,6 +40,7 @@ public class Game
 		ResearchManager = new ResearchManager();
 		CreateCoreManagers();
 		DailyBonusManager = new DailyBonusManager();
+		AllianceResearchManager = new AllianceResearchManager();
 		CityManager.Init();
 	}
 
@@ -89,4 +90,5 @@ public class Game
 
 	public KingdomManager KingdomManager { get; private set; }
 	public DailyBonusManager DailyBonusManager { get; private set; }
+	public AllianceResearchManager AllianceResearchManager { get; private set; }
 }

@@ -311,4 +311,14 @@ public class PanelManager : MonoBehaviour
 	{
 		Instance.Open(IoCSetup.Resolve<FractionSelectDialog>(firstChoice));
 	}
+
+	public static void ShowDestroyAllianceCityDialog(bool closeAllOnDestroy)
+	{
+		Instance.Open(IoCSetup.Resolve<DestroyAllianceCityDialog>(closeAllOnDestroy));
+	}
+
+	public static void OpenScrollInfoDialog()
+	{
+		OpenAlertDialog(Language.ClanCity.Scrolls, Language.ClanCity.YouCanGetMoreScrollsFollowingWays);
+	}
 }

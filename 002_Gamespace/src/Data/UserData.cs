@@ -54,6 +54,7 @@ namespace Data
             FillTutorial(data);
             FillWorld(data);
             FillItemsAndRewards(data);
+            FillAllianceCity(data);
         }
 
         public int Id { get; private set; }
@@ -215,6 +216,16 @@ namespace Data
             }
             VipStatusData = new VipStatusData(data["vip"]);
             DailyLoginBonusId = data["dailyLoginBonus"] != null ? data["dailyLoginBonus"].AsInt : -1;
+        }
+    
+        public AllianceCity AllianceCity { get; set; }
+
+        private void FillAllianceCity(JSONNode data)
+        {
+            if (data["allianceCity"] != null)
+            {
+                AllianceCity = new AllianceCity(data["allianceCity"]);
+            }
         }
     }
 }
