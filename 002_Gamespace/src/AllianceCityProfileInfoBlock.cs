@@ -266,7 +266,7 @@ public class AllianceCityProfileInfoBlock : DynamicControl
     {
         // This builds the same Point as UpdateFields, so the shown coordinates and the navigation
         // target always agree.
-        // CoreBase.Game.KingdomManager.NavigateToLocation(new Point(CoreBase.Game.User.AllianceCity.Data.LocationX, CoreBase.Game.User.AllianceCity.Data.LocationY, CoreBase.Game.User.AllianceCity.Data.KingdomId));
+        CoreBase.Game.KingdomManager.NavigateToLocation(new Point(CoreBase.Game.User.AllianceCity.Data.LocationX, CoreBase.Game.User.AllianceCity.Data.LocationY, CoreBase.Game.User.AllianceCity.Data.KingdomId));
     }
 
     #endregion
