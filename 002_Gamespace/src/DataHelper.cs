@@ -121,4 +121,38 @@ public static class DataHelper
 		}
 		return researchLevel.Value;
 	}
+
+	/// <summary>
+	/// What a city of the user holds of a resource; city 0 is the current city.
+	/// </summary>
+	public static long GetResourceCount(ResourceType type, int cityId)
+	{
+		CityData city = User.GetCity(cityId == 0 ? User.CurrentCityId : cityId);
+		CityResourceData resource;
+		return city != null && city.Resources.TryGetValue(type, out resource) ? (long)resource.Value : 0;
+	}
+
+	public static ItemData GetUserItem(int itemId)
+	{
+		ItemData item;
+		return User.Items.TryGetValue(itemId, out item) ? item : null;
+	}
+
+	/// <summary>
+	/// The world map cell at the point (Z is the kingdom) as the server last described it; null for
+	/// a cell it never described.
+	/// </summary>
+	public static WorldLocationData GetLocationData(Point point)
+	{
+		WorldLocationData location;
+		return User.WorldLocations.TryGetValue(point, out location) ? location : null;
+	}
+
+	/// <summary>
+	/// A cell that nothing stands on: unknown, or described without a location.
+	/// </summary>
+	public static bool IsEmptyLocation(WorldLocationData location)
+	{
+		return location == null || location.Data == null;
+	}
 }

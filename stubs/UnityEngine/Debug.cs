@@ -29,5 +29,10 @@ namespace UnityEngine
         {
             Application.Write(string.Format(format, args), LogType.Warning);
         }
+
+        public static void LogFormat(string format, params object[] args)
+        {
+            Application.Write(string.Format(format, args), LogType.Log);
+        }
     }
 }

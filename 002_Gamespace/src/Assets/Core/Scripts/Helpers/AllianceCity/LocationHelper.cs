@@ -147,7 +147,7 @@ namespace Assets.Core.Scripts.Helpers.AllianceCity
                     }
 
                     var loc = DataHelper.GetLocationData(newPoint);
-                    if (loc == null)
+                    if (loc == null || loc.Data == null)
                     {
                         continue;
                     }

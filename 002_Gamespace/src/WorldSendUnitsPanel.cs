@@ -1,0 +1,6 @@
+/// <summary>
+/// The panel that sends units on the world map, laid out by IWorldSendUnitsPanelHelper.
+/// </summary>
+public class WorldSendUnitsPanel
+{
+}
