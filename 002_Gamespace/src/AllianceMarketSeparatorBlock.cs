@@ -1,0 +1,72 @@
+/// <summary>
+/// The heading over one item group of the clan store's lists, named as the item store's tab of
+/// that group.
+/// </summary>
+public class AllianceMarketSeparatorBlock : DynamicControl
+{
+    private readonly Braredex.Vikings.Server.API.Dictionary.ItemGroup _group;
+
+    private readonly EZData.Property<string> _privateTitleProperty;
+
+    public string Title
+    {
+        get
+        {
+            return this.TitleProperty.GetValue();
+        }
+        set
+        {
+            this.TitleProperty.SetValue(value);
+        }
+    }
+
+    public EZData.Property<string> TitleProperty
+    {
+        get
+        {
+            return this._privateTitleProperty;
+        }
+    }
+
+    public AllianceMarketSeparatorBlock(Braredex.Vikings.Server.API.Dictionary.ItemGroup group) : base("AlliancePanel/AllianceMarket/AllianceMarketSeparator")
+    {
+        this._group = group;
+        this._privateTitleProperty = new EZData.Property<string>();
+    }
+
+    protected override void CreateControls()
+    {
+        base.CreateControls();
+        // Groups follow the item store's tabs, which ItemTabsContainer adds in the order treasure,
+        // resources, boost, bonus, military after the None group (0) that lists them all.
+        switch ((int)this._group)
+        {
+            case 1:
+            {
+                this.Title = Language.Items_Store_Dialog.Tab_Treasure;
+                return;
+            }
+            case 2:
+            {
+                this.Title = Language.Items_Store_Dialog.Tab_Resource;
+                return;
+            }
+            case 3:
+            {
+                this.Title = Language.Items_Store_Dialog.Tab_Boost;
+                return;
+            }
+            case 4:
+            {
+                this.Title = Language.Items_Store_Dialog.Tab_Bonus;
+                return;
+            }
+            case 5:
+            {
+                this.Title = Language.Items_Store_Dialog.Tab_Military;
+                return;
+            }
+        }
+        this.Title = string.Empty;
+    }
+}
