@@ -25,7 +25,7 @@ public class AllianceMarketContent : AllianceCatalogContent
         CoreBase.Game.AllianceManager.AllianceItemsChanged += new ParameterHandler<List<int>>(this.AllianceItemsChangedHandler);
     }
 
-    protected virtual void ItemsChangedHandler(UpdateTypes type, List<int> list)
+    protected override void ItemsChangedHandler()
     {
         int num = 0;
         foreach (KeyValuePair<int, Data.ItemData> allianceMarketItem in CoreBase.Game.User.AllianceMarketItems)

@@ -13,4 +13,20 @@ public class VerticalDynamicContent : DynamicControl
 		_layoutType = LayoutType.Vertical;
 		base.CreateControls();
 	}
+
+	private readonly int _height;
+
+	/// <summary>
+	/// Content of the given height, as wide as its widget.
+	/// </summary>
+	public VerticalDynamicContent(string prefabName, int height)
+		: this(prefabName)
+	{
+		_height = height;
+	}
+
+	public override Point PreferableSize
+	{
+		get { return _height > 0 ? new Point(UIWidget.width, _height, 0) : base.PreferableSize; }
+	}
 }

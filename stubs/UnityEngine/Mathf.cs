@@ -54,5 +54,11 @@ namespace UnityEngine
         {
             return Math.Abs(b - a) < Math.Max(1E-06f * Math.Max(Math.Abs(a), Math.Abs(b)), float.Epsilon * 8);
         }
+    
+
+        public static int Min(int a, int b)
+        {
+            return a < b ? a : b;
+        }
     }
 }

@@ -49,6 +49,7 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillAllianceMarket(data);
         }
 
         public int Id { get; private set; }
@@ -112,6 +113,19 @@ namespace Data
             {
                 HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
             }
+        }
+
+        /// <summary>
+        /// The points the user spends in the clan store: prowess (valour) points buy its items, loyalty
+        /// points procure them from the catalogue.
+        /// </summary>
+        public int ValourPoints { get; private set; }
+        public int LoyaltyPoints { get; private set; }
+
+        private void FillAllianceMarket(JSONNode data)
+        {
+            ValourPoints = data["valourPoints"].AsInt;
+            LoyaltyPoints = data["loyaltyPoints"].AsInt;
         }
     }
 }
