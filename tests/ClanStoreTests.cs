@@ -19,7 +19,7 @@ public class ClanStoreTests : PlayerLoopFixture
           'buildings': [], 'buildingsQueue': [], 'destroyQueue': [], 'defenceMarches': []}],
         'blacklist': [], 'boosts': [], 'marches': [], 'allianceMarketItems': [{'id': 1, 'count': 3}, {'id': 3, 'count': 0}]},
       'dictionary': {'buildings': [], 'placements': [],
-        'items': [{'id': 1, 'group': 1, 'sortId': 2, 'allianceCatalog': true}, {'id': 2, 'group': 2, 'sortId': 5, 'allianceCatalog': true},
+        'items': [{'id': 1, 'group': 1, 'sortId': 2, 'allianceCatalog': true, 'icon': 'items/1'}, {'id': 2, 'group': 2, 'sortId': 5, 'allianceCatalog': true},
                   {'id': 3, 'group': 1, 'sortId': 1, 'allianceCatalog': true}, {'id': 4, 'group': 1, 'sortId': 0}]},
       'chat': []
     }";
@@ -82,7 +82,11 @@ public class ClanStoreTests : PlayerLoopFixture
         var rows = All<DynamicControl>(list).Where(c => c.Visible && (c is AllianceMarketSeparatorBlock || c is AllianceMarketItem))
             .Select(c => c is AllianceMarketItem ? "item " + ((AllianceMarketItem)c).Item.Id : ((AllianceMarketSeparatorBlock)c).Title);
         Assert.Equal(new[] { Language.Items_Store_Dialog.Tab_Resource, "item 2", Language.Items_Store_Dialog.Tab_Treasure, "item 3", "item 1" }, rows);
-        Assert.Equal("", All<AllianceMarketItem>(list)[0].Count);
+        var last = All<AllianceMarketItem>(list).Last();
+        Assert.Equal("", last.Count);
+        Assert.Null(last.IconTexture);
+        list.ScrollToPosition(list.MaxOffset);
+        Assert.Equal("items/1", last.IconTexture.name);
         Assert.False(All<AllianceMarketEmptyBlock>(list).Single().Visible);
         Assert.Equal(Language.ClanStore_Dialog.YouHave + " 40 " + Language.Common.PointsOfLoyalty, All<AllianceMarketTopBarBlock>(catalogue).Single().PointsLabel);
     }

@@ -17,7 +17,7 @@ public class VerticalDynamicContent : DynamicControl
 	private readonly int _height;
 
 	/// <summary>
-	/// Content of the given height, as wide as its widget.
+	/// Content of a fixed height, whatever its children need.
 	/// </summary>
 	public VerticalDynamicContent(string prefabName, int height)
 		: this(prefabName)
