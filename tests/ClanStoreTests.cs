@@ -135,4 +135,14 @@ public class ClanStoreTests : PlayerLoopFixture
         Assert.Equal(new[] { "P4", "P3", "P2", "P1", "P0" }, rows.Skip(70).Select(r => r.UserNameLabel));
         Assert.Empty(All<MailLoadMore>(history));
     }
+
+    [Fact]
+    public void EmptyHistoryAsksForNoPageAndSaysSo()
+    {
+        CoreBase.Game.User.AllianceMarketHistoryCount = 0;
+        var history = Open(typeof(AllianceMarketHistoryPanel));
+        Assert.Equal(Language.ClanStore_Dialog.YetWasntMadeAnyPurchase, All<NoBlock>(history).Single().Text);
+        Assert.Empty(All<AllianceMarketHistoryItem>(history));
+        Assert.Empty(All<MailLoadMore>(history));
+    }
 }
