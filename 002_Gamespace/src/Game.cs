@@ -81,7 +81,10 @@ public class Game
 		MailManager = new MailManager();
 		TutorialManager = new TutorialManager();
 		CompetitionsManager = new CompetitionsManager();
+		KingdomManager = new KingdomManager();
 	}
 
 	public CompetitionsManager CompetitionsManager { get; private set; }
+
+	public KingdomManager KingdomManager { get; private set; }
 }

@@ -51,6 +51,7 @@ namespace Data
             FillCore(data);
             FillChat(data);
             FillTutorial(data);
+            FillWorld(data);
             FillAllianceMarket(data);
         }
 
@@ -146,6 +147,37 @@ namespace Data
             {
                 var bookmark = new BookmarkData(child);
                 Bookmarks[bookmark.Id] = bookmark;
+            }
+        }
+
+        public readonly Dictionary<Point, WorldLocationData> WorldLocations = new Dictionary<Point, WorldLocationData>(new PointComparer());
+        public CityPhantomData CityPhantom { get; set; }
+
+        /// <summary>
+        /// The kingdom of the user's castle, the home the user fights for even from a city elsewhere.
+        /// </summary>
+        public int GetUserBaseKingdomId()
+        {
+            foreach (CityData city in Cities.Values)
+            {
+                if (city.Type == CityType.Castle)
+                {
+                    return city.Point.Z;
+                }
+            }
+            return CurrentCity == null ? 0 : CurrentCity.Point.Z;
+        }
+
+        private void FillWorld(JSONNode data)
+        {
+            foreach (JSONNode child in data["worldLocations"].Children)
+            {
+                var location = new WorldLocationData(child);
+                WorldLocations[location.Point] = location;
+            }
+            if (data["cityPhantom"] != null)
+            {
+                CityPhantom = new CityPhantomData(data["cityPhantom"]);
             }
         }
 
