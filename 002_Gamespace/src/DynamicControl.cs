@@ -191,7 +191,7 @@ public class DynamicControl : Context
 	/// <summary>
 	/// Puts the objects of the children back in the state their controls hold.
 	/// </summary>
-	protected void Reset()
+	protected virtual void Reset()
 	{
 		foreach (DynamicControl child in _children)
 		{
@@ -438,5 +438,13 @@ public class DynamicControl : Context
 		{
 			_children.Insert(index, child);
 		}
+	}
+
+	/// <summary>
+	/// The running game, as the managers reach it.
+	/// </summary>
+	protected static Game Game
+	{
+		get { return CoreBase.Game; }
 	}
 }

@@ -39,6 +39,8 @@ public class Game
 		UnitsManager = new UnitsManager();
 		ResearchManager = new ResearchManager();
 		CreateCoreManagers();
+		DailyBonusManager = new DailyBonusManager();
+		AllianceResearchManager = new AllianceResearchManager();
 		CityManager.Init();
 	}
 
@@ -87,4 +89,6 @@ public class Game
 	public CompetitionsManager CompetitionsManager { get; private set; }
 
 	public KingdomManager KingdomManager { get; private set; }
+	public DailyBonusManager DailyBonusManager { get; private set; }
+	public AllianceResearchManager AllianceResearchManager { get; private set; }
 }

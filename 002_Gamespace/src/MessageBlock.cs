@@ -1,13 +1,12 @@
 using EZData;
 
 /// <summary>
-/// A block with a line of text, such as a list's "nothing here" message, on its own prefab or the
-/// plain one.
+/// A block with one line of text, such as a list's "nothing here" message.
 /// </summary>
 public class MessageBlock : DynamicControl
 {
-    public MessageBlock(string text, string prefab = null)
-        : base(string.IsNullOrEmpty(prefab) ? "MessageBlock" : prefab)
+    public MessageBlock(string text)
+        : base("MessageBlock")
     {
         Text = text;
     }
@@ -18,6 +17,18 @@ public class MessageBlock : DynamicControl
     {
         get { return TextProperty.GetValue(); }
         set { TextProperty.SetValue(value); }
+    }
+
+    /// <summary>
+    /// The block on a prefab of its own; an empty name keeps the plain one.
+    /// </summary>
+    public MessageBlock(string text, string prefab)
+        : this(text)
+    {
+        if (!string.IsNullOrEmpty(prefab))
+        {
+            PrefabName = prefab;
+        }
     }
 
     /// <summary>

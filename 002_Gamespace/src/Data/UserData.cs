@@ -52,6 +52,8 @@ namespace Data
             FillChat(data);
             FillTutorial(data);
             FillWorld(data);
+            FillItemsAndRewards(data);
+            FillAllianceCity(data);
             FillAllianceMarket(data);
         }
 
@@ -178,6 +180,35 @@ namespace Data
             if (data["cityPhantom"] != null)
             {
                 CityPhantom = new CityPhantomData(data["cityPhantom"]);
+            }
+        }
+
+        public readonly Dictionary<int, MaterialData> Materials = new Dictionary<int, MaterialData>();
+        public VipStatusData VipStatusData { get; set; }
+
+        /// <summary>
+        /// The day of the login bonus waiting to be taken, -1 when there is none.
+        /// </summary>
+        public int DailyLoginBonusId { get; set; }
+
+        private void FillItemsAndRewards(JSONNode data)
+        {
+            foreach (JSONNode child in data["materials"].Children)
+            {
+                var material = new MaterialData(child);
+                Materials[material.Id] = material;
+            }
+            VipStatusData = new VipStatusData(data["vip"]);
+            DailyLoginBonusId = data["dailyLoginBonus"] != null ? data["dailyLoginBonus"].AsInt : -1;
+        }
+    
+        public AllianceCity AllianceCity { get; set; }
+
+        private void FillAllianceCity(JSONNode data)
+        {
+            if (data["allianceCity"] != null)
+            {
+                AllianceCity = new AllianceCity(data["allianceCity"]);
             }
         }
 
