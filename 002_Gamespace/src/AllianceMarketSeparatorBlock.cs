@@ -37,31 +37,29 @@ public class AllianceMarketSeparatorBlock : DynamicControl
     protected override void CreateControls()
     {
         base.CreateControls();
-        // Groups follow the item store's tabs, which ItemTabsContainer adds in the order treasure,
-        // resources, boost, bonus, military after the None group (0) that lists them all.
-        switch ((int)this._group)
+        switch (this._group)
         {
-            case 1:
+            case Braredex.Vikings.Server.API.Dictionary.ItemGroup.Treasure:
             {
                 this.Title = Language.Items_Store_Dialog.Tab_Treasure;
                 return;
             }
-            case 2:
+            case Braredex.Vikings.Server.API.Dictionary.ItemGroup.Resources:
             {
                 this.Title = Language.Items_Store_Dialog.Tab_Resource;
                 return;
             }
-            case 3:
+            case Braredex.Vikings.Server.API.Dictionary.ItemGroup.Boost:
             {
                 this.Title = Language.Items_Store_Dialog.Tab_Boost;
                 return;
             }
-            case 4:
+            case Braredex.Vikings.Server.API.Dictionary.ItemGroup.Bonus:
             {
                 this.Title = Language.Items_Store_Dialog.Tab_Bonus;
                 return;
             }
-            case 5:
+            case Braredex.Vikings.Server.API.Dictionary.ItemGroup.Military:
             {
                 this.Title = Language.Items_Store_Dialog.Tab_Military;
                 return;
