@@ -10,7 +10,7 @@ using Xunit;
 /// The clan store's screens on a state of their own: a clan with 75 purchases in its history, a
 /// catalogue of three items in two groups, one of them stocked.
 /// </summary>
-public class ClanStoreTests : PlayerLoopFixture
+public class ClanStoreTests : PlayerLoopFixture, IDisposable
 {
     private const string State = @"{
       'user': {'id': 1, 'name': 'Tester', 'currentCityId': 10, 'valourPoints': 120, 'loyaltyPoints': 40,
@@ -33,6 +33,15 @@ public class ClanStoreTests : PlayerLoopFixture
         File.WriteAllText(GameServer.StatePath, State.Replace("HISTORY", history).Replace('\'', '"'));
         new GameObject("Core").AddComponent<Core>();
         PlayerLoop.RunFrames(3);
+    }
+
+    // The catalogue pools its rows when it closes, and nothing takes them back.
+    public new void Dispose()
+    {
+        while (InjectionSystem.PoolManager.Instance.GetControl<AllianceMarketItem>() != null)
+        {
+        }
+        base.Dispose();
     }
 
     private static DynamicPanel Open(Type type)
