@@ -1,20 +1,10 @@
-using EZData;
-
 /// <summary>
 /// The panel that the avatar item opens, for the player it changes.
 /// </summary>
-public class ChangePlayerAvatarPanel : CaptionPanel
+public class ChangePlayerAvatarPanel : RenamePanel
 {
     public ChangePlayerAvatarPanel()
     {
-    }
-
-    private readonly Property<string> _privateCurrentNameProperty = new Property<string>();
-    public Property<string> CurrentNameProperty { get { return _privateCurrentNameProperty; } }
-    public string CurrentName
-    {
-        get { return CurrentNameProperty.GetValue(); }
-        set { CurrentNameProperty.SetValue(value); }
     }
 
     protected override void CreateControls()

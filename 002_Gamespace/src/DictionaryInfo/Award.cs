@@ -37,21 +37,7 @@ namespace DictionaryInfo
             {
                 return Language.Items.Name[ItemId];
             }
-            switch (ResourceType)
-            {
-                case ResourceType.Food:
-                    return Language.Common.Food;
-                case ResourceType.Wood:
-                    return Language.Common.Wood;
-                case ResourceType.Metal:
-                    return Language.Common.Metal;
-                case ResourceType.Stone:
-                    return Language.Common.Stone;
-                case ResourceType.Silver:
-                    return Language.Common.Silver;
-                default:
-                    return string.Empty;
-            }
+            return ResourcesHelper.GetTitleText(ResourceType);
         }
     }
 }
