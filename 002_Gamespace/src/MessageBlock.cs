@@ -18,4 +18,27 @@ public class MessageBlock : DynamicControl
         get { return TextProperty.GetValue(); }
         set { TextProperty.SetValue(value); }
     }
+
+    /// <summary>
+    /// The block on a prefab of its own; an empty name keeps the plain one.
+    /// </summary>
+    public MessageBlock(string text, string prefab)
+        : this(text)
+    {
+        if (!string.IsNullOrEmpty(prefab))
+        {
+            PrefabName = prefab;
+        }
+    }
+
+    /// <summary>
+    /// Lays out again the control holding the block, once the block's texts have changed.
+    /// </summary>
+    protected void UnitsUpdated()
+    {
+        if (Parent != null)
+        {
+            Parent.Update();
+        }
+    }
 }

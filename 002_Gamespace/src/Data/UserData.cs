@@ -55,6 +55,7 @@ namespace Data
             FillWorld(data);
             FillItemsAndRewards(data);
             FillAllianceCity(data);
+            FillAllianceMarket(data);
         }
 
         public int Id { get; private set; }
@@ -226,6 +227,19 @@ namespace Data
             {
                 AllianceCity = new AllianceCity(data["allianceCity"]);
             }
+        }
+
+        /// <summary>
+        /// The points the user spends in the clan store: prowess (valour) points buy its items, loyalty
+        /// points procure them from the catalogue.
+        /// </summary>
+        public int ValourPoints { get; private set; }
+        public int LoyaltyPoints { get; private set; }
+
+        private void FillAllianceMarket(JSONNode data)
+        {
+            ValourPoints = data["valourPoints"].AsInt;
+            LoyaltyPoints = data["loyaltyPoints"].AsInt;
         }
     }
 }
