@@ -97,7 +97,9 @@ public class HeroPanelTests : PlayerLoopFixture
         PanelManager.Instance.OpenPanel(IoCSetup.ResolveType<Gamespace.HeroHistoryPanel>());
         var content = PanelManager.Instance.ActivePanel.FindChild<Gamespace.HeroHistoryPanelContent>();
         Assert.Null(content.Icon);
-        for (var frame = 0; frame < 3000 && content.Icon == null; frame++)
+        // The bundle loader gives up on a stalled download after real seconds, not frames.
+        var until = System.DateTime.Now.AddSeconds(40);
+        while (content.Icon == null && System.DateTime.Now < until)
             PlayerLoop.RunFrame();
         Assert.Equal("Bjorn", content.HeroName);
         Assert.Equal(string.Format(Language.PalaceWarrior_Dialog.BonusParam, "5 " + Language.Liders.Bonuses[1].Value), content.HeroBonus);
