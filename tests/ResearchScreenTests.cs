@@ -1,3 +1,4 @@
+using Braredex.Vikings.Server.API.Dictionary;
 using UnityEngine;
 using Xunit;
 
@@ -16,5 +17,19 @@ public class ResearchScrollTests : PlayerLoopFixture
         PlayerLoop.RunFrames(1);
 
         Assert.Equal(new Vector3(5, -30, 0), control.Target.transform.localPosition);
+    }
+}
+
+public class ResearchRuleTests : GameFixture
+{
+    [Fact]
+    public void UpgradeProblemsListOnlyThePricesTheCityAndItemsDoNotCover()
+    {
+        Assert.Empty(DataHelper.GetUpgradeProblems((ResearchType)1, 1).Prices);
+        Assert.Null(DataHelper.GetUpgradeProblems((ResearchType)1, 2));
+
+        CoreBase.Game.User.CurrentCity.Resources[(ResourceType)1].Value = 49;
+        var problem = Assert.Single(DataHelper.GetUpgradeProblems((ResearchType)1, 1).Prices);
+        Assert.Equal((ResourceType)1, Assert.IsType<DictionaryInfo.ResourcePrice>(problem).ResourceType);
     }
 }

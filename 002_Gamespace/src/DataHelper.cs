@@ -62,4 +62,59 @@ public static class DataHelper
 		DictionaryInfo.Common common;
 		return CoreBase.Game.Dictionary.Commons.TryGetValue(CommonConstants.FreeSpeedupSeconds, out common) ? common.Value : 0;
 	}
+
+	public static DictionaryInfo.Research GetResearch(ResearchType type)
+	{
+		DictionaryInfo.Research research;
+		return CoreBase.Game.Dictionary.Research.TryGetValue(type, out research) ? research : null;
+	}
+
+	/// <summary>
+	/// The price and requirements of a level of a research; null when the research has no such level.
+	/// </summary>
+	public static DictionaryInfo.Obtains GetUpgradeObtains(ResearchType type, int level)
+	{
+		var research = GetResearch(type);
+		DictionaryInfo.ResearchLevel researchLevel;
+		return research != null && research.Levels.TryGetValue(level, out researchLevel) ? researchLevel.Obtains : null;
+	}
+
+	/// <summary>
+	/// What the user still lacks for a level of a research: the prices the current city's resources
+	/// or the user's items don't cover, and the buildings not yet raised enough. Null when the
+	/// research has no such level.
+	/// </summary>
+	public static DictionaryInfo.Condition GetUpgradeProblems(ResearchType type, int level)
+	{
+		var obtains = GetUpgradeObtains(type, level);
+		if (obtains == null)
+		{
+			return null;
+		}
+		var problems = new DictionaryInfo.Condition();
+		var city = User.CurrentCity;
+		foreach (DictionaryInfo.Price price in obtains.Virtual.Prices)
+		{
+			var itemPrice = price as DictionaryInfo.ItemPrice;
+			var resourcePrice = price as DictionaryInfo.ResourcePrice;
+			ItemData item;
+			CityResourceData resource;
+			if (itemPrice != null && (!User.Items.TryGetValue(itemPrice.ItemId, out item) || item.Count < itemPrice.Value))
+			{
+				problems.Prices.Add(price);
+			}
+			else if (resourcePrice != null && (!city.Resources.TryGetValue(resourcePrice.ResourceType, out resource) || resource.Value < resourcePrice.Value))
+			{
+				problems.Prices.Add(price);
+			}
+		}
+		foreach (DictionaryInfo.Requirement requirement in obtains.Virtual.Requirements)
+		{
+			if (!city.Buildings.Values.Any(b => b.Building.Type == requirement.BuildingType && b.Level >= requirement.Level))
+			{
+				problems.Requirements.Add(requirement);
+			}
+		}
+		return problems;
+	}
 }

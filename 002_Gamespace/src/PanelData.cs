@@ -17,4 +17,34 @@ public class PanelData
 	{
 		_values[key] = value;
 	}
+
+	public int CityId
+	{
+		get { return Get<int>("cityId"); }
+		set { Set("cityId", value); }
+	}
+
+	/// <summary>
+	/// The research a research page is opened on (None: the class list).
+	/// </summary>
+	public Braredex.Vikings.Server.API.Dictionary.ResearchType ResearchType
+	{
+		get { return Get<Braredex.Vikings.Server.API.Dictionary.ResearchType>("researchType"); }
+		set { Set("researchType", value); }
+	}
+
+	public Braredex.Vikings.Server.API.Dictionary.AllianceResearchType AllianceResearchType
+	{
+		get { return Get<Braredex.Vikings.Server.API.Dictionary.AllianceResearchType>("allianceResearchType"); }
+		set { Set("allianceResearchType", value); }
+	}
+
+	/// <summary>
+	/// The panel is asked to close rather than step back through its content.
+	/// </summary>
+	public bool IsClose
+	{
+		get { return Get<bool>("isClose"); }
+		set { Set("isClose", value); }
+	}
 }

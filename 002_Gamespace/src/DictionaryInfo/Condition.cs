@@ -22,5 +22,12 @@ namespace DictionaryInfo
                 Requirements.Add(new Requirement(child));
             }
         }
+
+        /// <summary>
+        /// An empty condition, for the part of one that is still unmet.
+        /// </summary>
+        public Condition()
+        {
+        }
     }
 }
