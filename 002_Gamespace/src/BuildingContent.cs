@@ -1,45 +1,29 @@
 using DictionaryInfo;
 
 /// <summary>
-/// The content of a building's panel: the tabs of what the building offers (the academy's and the
-/// stronghold's researches).
+/// What a standing building's panel shows: tabs over the building's information and, for the
+/// barracks, the troops it trains.
 /// </summary>
 public class BuildingContent : DynamicControl
 {
-	private readonly BuildingType _buildingType;
+	private readonly TabControl _tabs;
 
-	public BuildingContent(BuildingType buildingType) : base("EmptyControl")
+	public BuildingContent(BuildingType type)
+		: base("BuildingContent")
 	{
-		_buildingType = buildingType;
-		_layoutType = LayoutType.Vertical;
+		_tabs = new TabControl();
+		_tabs.AddTab(Language.Common.Information, new DynamicControl("BuildingInfoContent"));
+		if (type == BuildingType.Barracks)
+		{
+			_tabs.AddTab(Language.Common.Units, new BarrackUnitListContent());
+		}
+		AddChild(_tabs);
 	}
 
 	protected override void CreateControls()
 	{
+		_layoutType = LayoutType.Vertical;
 		base.CreateControls();
-
-		IsFlexibleHeight = IsFlexibleWidth = true;
-
-		var tabControl = AddChild(new TabControl());
-		switch (_buildingType)
-		{
-			case BuildingType.Academy:
-				tabControl.AddTab(Language.Researches_Dialog.Tab_Research, IoCSetup.Resolve<ResearchContent>(tabControl));
-				break;
-			case BuildingType.Stronghold:
-				tabControl.AddTab(Language.Researches_Dialog.Tab_Research, IoCSetup.Resolve<AllianceCityResearchContent>(tabControl));
-				break;
-		}
-		tabControl.Select(0);
-	}
-
-	/// <summary>
-	/// The shown content takes the step back when it has an inner level left.
-	/// </summary>
-	public bool Back()
-	{
-		var tabControl = FindChild<TabControl>();
-		var content = tabControl == null ? null : tabControl.SelectedContent as CaptionBuildingContentControl;
-		return content != null && content.Back();
+		_tabs.Select(0);
 	}
 }

@@ -18,11 +18,12 @@ public class PanelData
 		_values[key] = value;
 	}
 
-	public int CityId
-	{
-		get { return Get<int>("cityId"); }
-		set { Set("cityId", value); }
-	}
+	/// <summary>
+	/// The city and the building spot the panel is about, when it is about one.
+	/// </summary>
+	public int CityId { get; set; }
+
+	public int PlacementId { get; set; }
 
 	/// <summary>
 	/// The research a research page is opened on (None: the class list).

@@ -49,6 +49,8 @@ namespace Data
                 Boosts[boost.Type] = boost;
             }
             FillCore(data);
+            FillChat(data);
+            FillTutorial(data);
         }
 
         public int Id { get; private set; }
@@ -111,6 +113,38 @@ namespace Data
             foreach (JSONNode child in data["helpRequests"].Children)
             {
                 HelpRequests.Add(new KeyValuePair<HelpType, string>((HelpType)child["type"].AsInt, child["queueKey"]));
+            }
+        }
+        /// <summary>
+        /// The quest of the forced tutorial the user is at, and how far it has got.
+        /// </summary>
+        public int TutorialQuestId { get; set; }
+        public QuestStatus TutorialQuestStatus { get; set; }
+
+        private void FillTutorial(JSONNode data)
+        {
+            JSONNode quest = data["tutorialQuest"];
+            if (quest != null)
+            {
+                TutorialQuestId = quest["id"].AsInt;
+                TutorialQuestStatus = (QuestStatus)quest["status"].AsInt;
+            }
+        }
+
+        public readonly Dictionary<int, CompetitionData> Competitions = new Dictionary<int, CompetitionData>();
+        public readonly Dictionary<int, BookmarkData> Bookmarks = new Dictionary<int, BookmarkData>();
+
+        private void FillChat(JSONNode data)
+        {
+            foreach (JSONNode child in data["competitions"].Children)
+            {
+                var competition = new CompetitionData(child);
+                Competitions[competition.TimerId] = competition;
+            }
+            foreach (JSONNode child in data["bookmarks"].Children)
+            {
+                var bookmark = new BookmarkData(child);
+                Bookmarks[bookmark.Id] = bookmark;
             }
         }
     }
