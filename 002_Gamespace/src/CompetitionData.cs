@@ -14,6 +14,7 @@ public class CompetitionData : BaseData
 		Type = (CompetitionsType)data["type"].AsInt;
 		CompetitionStatus = (CompetitionStatus)data["status"].AsInt;
 		EndTime = Time.time + data["timeLeft"].AsFloat;
+		Bonuses = ReadBonuses(data["bonuses"]);
 		if (data["alliance1"] != null)
 		{
 			Alliance1 = new AllianceData(data["alliance1"]);
@@ -46,5 +47,26 @@ public class CompetitionData : BaseData
 			return Alliance1;
 		}
 		return Alliance2 != null && Alliance2.Id != allianceId ? Alliance2 : null;
+	}
+
+	/// <summary>
+	/// The bonuses the competition gives while it runs, by type.
+	/// </summary>
+	public System.Collections.Generic.Dictionary<BonusType, int> Bonuses { get; private set; }
+
+	private static System.Collections.Generic.Dictionary<BonusType, int> ReadBonuses(JSONNode bonuses)
+	{
+		var read = new System.Collections.Generic.Dictionary<BonusType, int>();
+		if (bonuses != null)
+		{
+			foreach (JSONNode child in bonuses.Children)
+			{
+				var type = (BonusType)child["type"].AsInt;
+				int value;
+				read.TryGetValue(type, out value);
+				read[type] = value + child["value"].AsInt;
+			}
+		}
+		return read;
 	}
 }

@@ -14,6 +14,9 @@ public class CompetitionsManager : BaseManager
 		CoreBase.Server.Competition.CompetitionOpened += OpenedHandler;
 		CoreBase.Server.Competition.CompetitionStatus += StatusHandler;
 		CoreBase.Server.Competition.CompetitionDeleted += DeletedHandler;
+		Opened += RaiseChanged;
+		UpdateStatus += RaiseChanged;
+		Deleted += RaiseChanged;
 	}
 
 	/// <summary>
@@ -58,6 +61,37 @@ public class CompetitionsManager : BaseManager
 		if (Deleted != null)
 		{
 			Deleted(data);
+		}
+	}
+
+	/// <summary>
+	/// A competition opened, changed status or was deleted.
+	/// </summary>
+	public event EmptyHandler Changed;
+
+	/// <summary>
+	/// The bonus of the type that the running competitions give, added up.
+	/// </summary>
+	public int GetCurrentAndEqualBonusesValue(BonusType type)
+	{
+		int total = 0;
+		foreach (CompetitionData competition in User.Competitions.Values)
+		{
+			int value;
+			if ((competition.CompetitionStatus == CompetitionStatus.Started || competition.CompetitionStatus == CompetitionStatus.Active)
+				&& competition.Bonuses.TryGetValue(type, out value))
+			{
+				total += value;
+			}
+		}
+		return total;
+	}
+
+	private void RaiseChanged(CompetitionData data)
+	{
+		if (Changed != null)
+		{
+			Changed();
 		}
 	}
 }

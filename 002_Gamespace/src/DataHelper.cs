@@ -127,4 +127,124 @@ public static class DataHelper
 		CityData city = User.GetCity(cityId);
 		return city == null ? null : city.Buildings.Values.Concat(city.BuildingsQueue.Values).FirstOrDefault(b => b.PlacementId == placementId);
 	}
+
+	/// <summary>
+	/// The gold a level of a research costs; -1 when the research has no such level.
+	/// </summary>
+	public static long GetUpgradeMoney(ResearchType type, int level)
+	{
+		var research = GetResearch(type);
+		DictionaryInfo.ResearchLevel researchLevel;
+		return research != null && research.Levels.TryGetValue(level, out researchLevel) ? researchLevel.Money : -1;
+	}
+
+	/// <summary>
+	/// How much of a resource a level of a research costs, before the cost bonus.
+	/// </summary>
+	public static long GetUpgradePrice(ResearchType type, int level, ResourceType resourceType)
+	{
+		var obtains = GetUpgradeObtains(type, level);
+		if (obtains == null)
+		{
+			return 0;
+		}
+		return obtains.Virtual.Prices.OfType<DictionaryInfo.ResourcePrice>().Where(p => p.ResourceType == resourceType).Sum(p => p.Value);
+	}
+
+	/// <summary>
+	/// The seconds a level of a research takes, before the bonuses; 0 when there is no such level.
+	/// </summary>
+	public static int GetUpgradeTime(ResearchType type, int level)
+	{
+		var research = GetResearch(type);
+		DictionaryInfo.ResearchLevel researchLevel;
+		return research != null && research.Levels.TryGetValue(level, out researchLevel) ? researchLevel.Time : 0;
+	}
+
+	/// <summary>
+	/// The factor research prices are scaled by: an active research cost boost lowers it, never below 0.
+	/// </summary>
+	public static float GetResearchCostBonus()
+	{
+		return 1 - System.Math.Min(100, GetBoostBonus(BoostType.ResearchTimeAndMoneyCost)) * 0.01f;
+	}
+
+	/// <summary>
+	/// The percent an active boost gives; 0 when the user has none of that type running.
+	/// </summary>
+	public static float GetBoostBonus(BoostType type)
+	{
+		BoostData boost;
+		return User.Boosts.TryGetValue(type, out boost) && boost.RemainingTime > 0 ? (float)boost.Value : 0;
+	}
+
+	/// <summary>
+	/// The percents of the active boosts of the given types, each type counted once.
+	/// </summary>
+	public static float GetBoostBonuses(params BoostType[] types)
+	{
+		return types.Distinct().Sum(t => GetBoostBonus(t));
+	}
+
+	/// <summary>
+	/// The boost an item starts when used; Undefined for items that start no boost.
+	/// </summary>
+	public static BoostType ItemTypeToBoostType(ItemType itemType)
+	{
+		switch (itemType)
+		{
+			case ItemType.Research_Accelerator:
+				return BoostType.ResearchInstantSpeedAll;
+			default:
+				return BoostType.Undefined;
+		}
+	}
+
+	/// <summary>
+	/// The percent a hero skill adds. The dictionary carries no hero skill value tables yet.
+	/// </summary>
+	public static float GetHeroBonusValue(HeroSkillsType skill)
+	{
+		return 0;
+	}
+
+	/// <summary>
+	/// The percent a hero's armour set adds. The user's model carries no armours yet, so none adds anything.
+	/// </summary>
+	public static float GetHeroArmorBonus(CharacterType character)
+	{
+		return 0;
+	}
+
+	/// <summary>
+	/// The percent a counsellor's effect adds. The user's model carries no counsellors yet.
+	/// </summary>
+	public static float GetCounselorBonusValue(EffectBonusType effect)
+	{
+		return 0;
+	}
+
+	/// <summary>
+	/// The percent the hero's skin adds. The user's model carries no skin bonuses yet.
+	/// </summary>
+	public static double GetHeroSkinBonusValue(HeroSkinBonusType bonus)
+	{
+		return 0;
+	}
+
+	/// <summary>
+	/// The percent a building of the city adds. The dictionary carries no building bonus tables yet.
+	/// </summary>
+	public static double GetBuildingBonus(DictionaryInfo.BuildingType buildingType, DictionaryInfo.BuildingBonusType bonusType, int cityId)
+	{
+		return 0;
+	}
+
+	/// <summary>
+	/// The atlas sprite of a research: personal ones by research type, the alliance's by theirs.
+	/// </summary>
+	public static string GetResearchIcon(DictionaryInfo.Research research)
+	{
+		return research.IsAllianceResearch ? "alliance_research_" + (int)research.AllianceResearchType : "research_" + (int)research.Type;
+	}
 }

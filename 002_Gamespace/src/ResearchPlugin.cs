@@ -39,4 +39,9 @@ public class ResearchPlugin : BasePlugin
 			handler(UpdateType(data), new ResearchEventData(data));
 		}
 	}
+
+	public void Cancel(string queueKey)
+	{
+		Send("cancel", new JsonObject { ["queueKey"] = queueKey });
+	}
 }

@@ -142,6 +142,8 @@ public class GameServer : MonoBehaviour
             return Learn(client, (int)request["type"], (int)request["obtainType"]);
         if (plugin == ResearchPlugin && command == "complete")
             return Complete(client, (string)request["queueKey"]);
+        if (plugin == ResearchPlugin && command == "cancel")
+            return CancelResearch(client, (string)request["queueKey"]);
         if (plugin == AlliancePlugin && command == "allianceInfo")
             return AllianceInfo(client, (int)request["allianceId"]);
         if (plugin == AlliancePlugin && command == "requestResearchHelp")
@@ -187,7 +189,7 @@ public class GameServer : MonoBehaviour
         var known = List(user, "researches").FirstOrDefault(r => (int)r["type"] == type);
         int level = (known == null ? 0 : (int)known["level"]) + 1;
         var next = research == null ? null : List(research, "levels").FirstOrDefault(l => (int)l["level"] == level);
-        if (next == null || List(user, "researchQueue").Any())
+        if (next == null || List(user, "researchQueue").Count() >= (List(user, "boosts").Any(b => (int)b["type"] == ResearchQueueBoost) ? 2 : 1))
             return NotAllowed;
         var city = Cities().First(c => (int)c["id"] == (int)user["currentCityId"]);
         var prices = List(next["obtains"]?["virtual"], "prices").ToList();
@@ -374,4 +376,21 @@ public class GameServer : MonoBehaviour
             Event(done.client, CompetitionPlugin, "deleted", new JsonObject { ["id"] = done.id });
         }
     }
+
+    // Gives up a queued research: it leaves the queue and its level is not learnt; what was paid
+    // for it is not given back.
+    private int CancelResearch(Server client, string queueKey)
+    {
+        var user = _state["user"];
+        var entry = List(user, "researchQueue").FirstOrDefault(q => (string)q["queueKey"] == queueKey);
+        if (entry == null)
+            return NotAllowed;
+        user["researchQueue"].AsArray().Remove(entry);
+        _researching.RemoveAll(r => r.queueKey == queueKey);
+        Event(client, ResearchPlugin, "researchQueue", new JsonObject { ["type"] = "Remove", ["list"] = new JsonArray(entry.DeepClone()) });
+        return 0;
+    }
+
+    // The second researcher: while this boost runs, two researches may be under way.
+    private const int ResearchQueueBoost = 151;
 }

@@ -68,7 +68,7 @@ public static class Program
         }
         var resolved = (Type)typeof(IoCSetup).GetMethod("ResolveType").MakeGenericMethod(type).Invoke(null, null);
         var ctor = resolved.GetConstructors().OrderBy(c => c.GetParameters().Length).First(c => c.GetParameters().Length >= args.Length);
-        var values = ctor.GetParameters().Select((p, i) => i < args.Length ? Convert.ChangeType(args[i], p.ParameterType)
+        var values = ctor.GetParameters().Select((p, i) => i < args.Length ? Arg(args[i], p.ParameterType, resolved)
             : p.HasDefaultValue ? p.DefaultValue : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null);
         PanelManager.Instance.OpenPanel((DynamicPanel)ctor.Invoke(values.ToArray()), new PanelData());
     }
@@ -78,7 +78,7 @@ public static class Program
     private static void Tap(string target, string[] args)
     {
         int dot = target.LastIndexOf('.');
-        DynamicControl control = OpenControls().FirstOrDefault(c => c.GetType().Name == target.Substring(0, dot));
+        DynamicControl control = OpenControls().FirstOrDefault(c => c.GetType().Name.Split('`')[0] == target.Substring(0, dot));
         Delegate command = control == null ? null : control.FindCommand(target.Substring(dot + 1), null);
         if (command == null)
         {
@@ -86,7 +86,7 @@ public static class Program
             return;
         }
         var parameters = command.Method.GetParameters();
-        command.DynamicInvoke(parameters.Select((p, i) => Convert.ChangeType(args[i], p.ParameterType)).ToArray());
+        command.DynamicInvoke(parameters.Select((p, i) => Arg(args[i], p.ParameterType, control.GetType())).ToArray());
     }
 
     private static void Show()
@@ -118,5 +118,21 @@ public static class Program
                 stack.Push(t.GetChild(i));
         }
         return found;
+    }
+
+    // A typed word as the parameter wants it: an enum by name or number, a building of the current
+    // city by its key, an untyped argument of a generic control as its type argument.
+    private static object Arg(string word, Type type, Type owner)
+    {
+        if (type == typeof(object) && owner.IsGenericType)
+            return Arg(word, owner.GetGenericArguments()[0], owner);
+        if (type.IsEnum)
+            return Enum.Parse(type, word);
+        if (type == typeof(Data.BuildingData) || type == typeof(DictionaryInfo.Building))
+        {
+            Data.BuildingData building = CoreBase.Game.User.CurrentCity.Buildings[word];
+            return type == typeof(Data.BuildingData) ? building : building.Building;
+        }
+        return Convert.ChangeType(word, type);
     }
 }

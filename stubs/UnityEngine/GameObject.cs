@@ -105,5 +105,10 @@ namespace UnityEngine
         {
             return transform.GetComponentsInChildren<T>(includeInactive);
         }
+
+        public GameObject gameObject
+        {
+            get { return this; }
+        }
     }
 }

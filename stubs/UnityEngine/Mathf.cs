@@ -54,5 +54,12 @@ namespace UnityEngine
         {
             return Math.Abs(b - a) < Math.Max(1E-06f * Math.Max(Math.Abs(a), Math.Abs(b)), float.Epsilon * 8);
         }
+
+        public static readonly float Epsilon = float.Epsilon;
+
+        public static float Abs(float f)
+        {
+            return Math.Abs(f);
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace DictionaryInfo
         Barracks,
         Food,
         Academy,
-        Forge
+        Forge,
+        Stronghold
     }
 }

@@ -15,6 +15,7 @@ namespace DictionaryInfo
             Power = data["power"].AsInt;
             Time = data["time"].AsInt;
             Obtains = new Obtains(data["obtains"] ?? new JSONObject());
+            Money = (long)data["money"].AsDouble;
         }
 
         public int Level { get; private set; }
@@ -23,5 +24,7 @@ namespace DictionaryInfo
         public int Power { get; private set; }
         public int Time { get; private set; }
         public Obtains Obtains { get; private set; }
+
+        public long Money { get; private set; }
     }
 }
