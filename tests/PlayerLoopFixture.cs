@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Each test starts on a fresh player loop and keeps the log lines that the game writes.
+/// Each test starts on a fresh player loop and the sample server state, and keeps the log lines that the game writes.
 /// </summary>
 public abstract class PlayerLoopFixture : IDisposable
 {
@@ -15,6 +16,7 @@ public abstract class PlayerLoopFixture : IDisposable
     protected PlayerLoopFixture()
     {
         PlayerLoop.Reset();
+        GameServer.StatePath = Path.Combine(AppContext.BaseDirectory, "GameServer", "state.json");
         Application.logMessageReceived += OnLog;
     }
 

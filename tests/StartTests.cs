@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -8,7 +6,6 @@ public class StartTests : PlayerLoopFixture
     [Fact]
     public void CoreShowsThePreloaderUntilItHasSignedIn()
     {
-        GameServer.StatePath = Path.Combine(AppContext.BaseDirectory, "GameServer", "state.json");
         new GameObject("Core").AddComponent<Core>();
         PlayerLoop.RunFrame();
         Assert.Equal(new[] { Language.Preloader.WarningDownloadingGameFirstStartCanSlow, (string)Language.Preloader.PhrasesAnDTips[0] }, Logs);

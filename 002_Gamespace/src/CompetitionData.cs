@@ -23,6 +23,10 @@ public class CompetitionData : BaseData
 		{
 			Alliance2 = new AllianceData(data["alliance2"]);
 		}
+		if (data["pair"] != null)
+		{
+			InfoPair = new CompetitionInfoPair(data["pair"]);
+		}
 	}
 
 	public int TimerId { get; private set; }
@@ -47,6 +51,16 @@ public class CompetitionData : BaseData
 			return Alliance1;
 		}
 		return Alliance2 != null && Alliance2.Id != allianceId ? Alliance2 : null;
+	}
+
+	/// <summary>
+	/// The two kingdoms at war in a kingdoms battle; null for other competitions.
+	/// </summary>
+	public CompetitionInfoPair InfoPair { get; private set; }
+
+	public bool IsAllianceBattle
+	{
+		get { return Type == CompetitionsType.KingdomAllianceBattle || Type == CompetitionsType.SpecialKingdomAllianceBattle; }
 	}
 
 	/// <summary>

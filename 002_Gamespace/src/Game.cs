@@ -39,6 +39,8 @@ public class Game
 		UnitsManager = new UnitsManager();
 		ResearchManager = new ResearchManager();
 		CreateCoreManagers();
+		DailyBonusManager = new DailyBonusManager();
+		AllianceResearchManager = new AllianceResearchManager();
 		CityManager.Init();
 	}
 
@@ -81,7 +83,12 @@ public class Game
 		MailManager = new MailManager();
 		TutorialManager = new TutorialManager();
 		CompetitionsManager = new CompetitionsManager();
+		KingdomManager = new KingdomManager();
 	}
 
 	public CompetitionsManager CompetitionsManager { get; private set; }
+
+	public KingdomManager KingdomManager { get; private set; }
+	public DailyBonusManager DailyBonusManager { get; private set; }
+	public AllianceResearchManager AllianceResearchManager { get; private set; }
 }

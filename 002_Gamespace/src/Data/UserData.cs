@@ -51,6 +51,9 @@ namespace Data
             FillCore(data);
             FillChat(data);
             FillTutorial(data);
+            FillWorld(data);
+            FillItemsAndRewards(data);
+            FillAllianceCity(data);
         }
 
         public int Id { get; private set; }
@@ -145,6 +148,66 @@ namespace Data
             {
                 var bookmark = new BookmarkData(child);
                 Bookmarks[bookmark.Id] = bookmark;
+            }
+        }
+
+        public readonly Dictionary<Point, WorldLocationData> WorldLocations = new Dictionary<Point, WorldLocationData>(new PointComparer());
+        public CityPhantomData CityPhantom { get; set; }
+
+        /// <summary>
+        /// The kingdom of the user's castle, the home the user fights for even from a city elsewhere.
+        /// </summary>
+        public int GetUserBaseKingdomId()
+        {
+            foreach (CityData city in Cities.Values)
+            {
+                if (city.Type == CityType.Castle)
+                {
+                    return city.Point.Z;
+                }
+            }
+            return CurrentCity == null ? 0 : CurrentCity.Point.Z;
+        }
+
+        private void FillWorld(JSONNode data)
+        {
+            foreach (JSONNode child in data["worldLocations"].Children)
+            {
+                var location = new WorldLocationData(child);
+                WorldLocations[location.Point] = location;
+            }
+            if (data["cityPhantom"] != null)
+            {
+                CityPhantom = new CityPhantomData(data["cityPhantom"]);
+            }
+        }
+
+        public readonly Dictionary<int, MaterialData> Materials = new Dictionary<int, MaterialData>();
+        public VipStatusData VipStatusData { get; set; }
+
+        /// <summary>
+        /// The day of the login bonus waiting to be taken, -1 when there is none.
+        /// </summary>
+        public int DailyLoginBonusId { get; set; }
+
+        private void FillItemsAndRewards(JSONNode data)
+        {
+            foreach (JSONNode child in data["materials"].Children)
+            {
+                var material = new MaterialData(child);
+                Materials[material.Id] = material;
+            }
+            VipStatusData = new VipStatusData(data["vip"]);
+            DailyLoginBonusId = data["dailyLoginBonus"] != null ? data["dailyLoginBonus"].AsInt : -1;
+        }
+    
+        public AllianceCity AllianceCity { get; set; }
+
+        private void FillAllianceCity(JSONNode data)
+        {
+            if (data["allianceCity"] != null)
+            {
+                AllianceCity = new AllianceCity(data["allianceCity"]);
             }
         }
     }

@@ -9,6 +9,6 @@ namespace DictionaryInfo
         Food,
         Academy,
         Forge,
-        Stronghold
+        AllianceCityCenter
     }
 }
