@@ -2,11 +2,12 @@ using DictionaryInfo;
 
 /// <summary>
 /// What a standing building's panel shows: tabs over the building's information and, for the
-/// barracks, the troops it trains.
+/// barracks, the troops it trains; the academy opens on its researches.
 /// </summary>
 public class BuildingContent : DynamicControl
 {
 	private readonly TabControl _tabs;
+	private readonly int _firstTab;
 
 	public BuildingContent(BuildingType type)
 		: base("BuildingContent")
@@ -17,6 +18,11 @@ public class BuildingContent : DynamicControl
 		{
 			_tabs.AddTab(Language.Common.Units, new BarrackUnitListContent());
 		}
+		if (type == BuildingType.Academy)
+		{
+			_tabs.AddTab(Language.Researches_Dialog.Tab_Research, IoCSetup.Resolve<ResearchContent>(_tabs));
+			_firstTab = 1;
+		}
 		AddChild(_tabs);
 	}
 
@@ -24,6 +30,15 @@ public class BuildingContent : DynamicControl
 	{
 		_layoutType = LayoutType.Vertical;
 		base.CreateControls();
-		_tabs.Select(0);
+		_tabs.Select(_firstTab);
+	}
+
+	/// <summary>
+	/// The shown content takes the step back when it has an inner level left.
+	/// </summary>
+	public bool Back()
+	{
+		var content = _tabs.SelectedContent as CaptionBuildingContentControl;
+		return content != null && content.Back();
 	}
 }

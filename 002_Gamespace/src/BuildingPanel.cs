@@ -54,4 +54,13 @@ public class BuildingPanel : CaptionPanel
 	{
 		Caption = _building.Type.ToString();
 	}
+
+	/// <summary>
+	/// The content takes the step back while it has an inner level left; then the panel closes.
+	/// </summary>
+	public override bool Back()
+	{
+		var content = FindChild<BuildingContent>();
+		return content != null && content.Back();
+	}
 }

@@ -296,4 +296,56 @@ public static class DataHelper
 	{
 		return research.IsAllianceResearch ? "alliance_research_" + (int)research.AllianceResearchType : "research_" + (int)research.Type;
 	}
+
+	public static int GetAllianceCityResearchLevel(AllianceResearchType type)
+	{
+		int level;
+		return User.AllianceCity != null && User.AllianceCity.Researches.TryGetValue(type, out level) ? level : 0;
+	}
+
+	public static DictionaryInfo.Research GetResearch(AllianceResearchType type)
+	{
+		DictionaryInfo.Research research;
+		return CoreBase.Game.Dictionary.AllianceResearches.TryGetValue(type, out research) ? research : null;
+	}
+
+	/// <summary>
+	/// What the alliance city still lacks for a level of an alliance research: the prices its
+	/// resources or items don't cover, and the levels its centre hasn't reached. Null when the
+	/// research has no such level or the user's alliance has no city.
+	/// </summary>
+	public static DictionaryInfo.Condition GetUpgradeProblems(AllianceResearchType type, int level)
+	{
+		var research = GetResearch(type);
+		var city = User.AllianceCity;
+		DictionaryInfo.ResearchLevel researchLevel;
+		if (research == null || city == null || !research.Levels.TryGetValue(level, out researchLevel))
+		{
+			return null;
+		}
+		var problems = new DictionaryInfo.Condition();
+		foreach (DictionaryInfo.Price price in researchLevel.Obtains.Virtual.Prices)
+		{
+			var itemPrice = price as DictionaryInfo.ItemPrice;
+			var resourcePrice = price as DictionaryInfo.ResourcePrice;
+			ItemData item;
+			CityResourceData resource;
+			if (itemPrice != null && (!city.Items.TryGetValue(itemPrice.ItemId, out item) || item.Count < itemPrice.Value))
+			{
+				problems.Prices.Add(price);
+			}
+			else if (resourcePrice != null && (!city.Resources.TryGetValue(resourcePrice.ResourceType, out resource) || resource.Value < resourcePrice.Value))
+			{
+				problems.Prices.Add(price);
+			}
+		}
+		foreach (DictionaryInfo.Requirement requirement in researchLevel.Obtains.Virtual.Requirements)
+		{
+			if (city.Center == null || city.Center.Building.Type != requirement.BuildingType || city.Center.Level < requirement.Level)
+			{
+				problems.Requirements.Add(requirement);
+			}
+		}
+		return problems;
+	}
 }

@@ -15,7 +15,7 @@ public abstract class InfoBlock : DynamicControl
 		base.CreateControls();
 
 		CoreBase.Game.ResearchManager.QueueChanged += ResearchQueueChangedHandler;
-		CoreBase.Game.ResearchManager.ResearchChanged += ResearchQueueChangedHandler;
+		CoreBase.Game.ResearchManager.ResearchChanged += ResearchChangedHandler;
 		CoreBase.Game.AllianceResearchManager.ExplorationChanged += AllianceResearchChangedHandler;
 		CoreBase.Game.BuildingManager.Changed += BuildingsChangedHandler;
 
@@ -26,7 +26,7 @@ public abstract class InfoBlock : DynamicControl
 	public override void Clean()
 	{
 		CoreBase.Game.ResearchManager.QueueChanged -= ResearchQueueChangedHandler;
-		CoreBase.Game.ResearchManager.ResearchChanged -= ResearchQueueChangedHandler;
+		CoreBase.Game.ResearchManager.ResearchChanged -= ResearchChangedHandler;
 		CoreBase.Game.AllianceResearchManager.ExplorationChanged -= AllianceResearchChangedHandler;
 		CoreBase.Game.BuildingManager.Changed -= BuildingsChangedHandler;
 
@@ -42,6 +42,11 @@ public abstract class InfoBlock : DynamicControl
 	}
 
 	private void ResearchQueueChangedHandler(UpdateTypes type, List<string> keys)
+	{
+		ResearchUpdated();
+	}
+
+	private void ResearchChangedHandler(UpdateTypes type, List<Braredex.Vikings.Server.API.Dictionary.ResearchType> list)
 	{
 		ResearchUpdated();
 	}

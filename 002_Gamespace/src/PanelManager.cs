@@ -293,4 +293,136 @@ public class PanelManager : MonoBehaviour
 	{
 		OpenAlertDialog(Language.ClanCity.Scrolls, Language.ClanCity.YouCanGetMoreScrollsFollowingWays);
 	}
+
+	/// <summary>
+	/// The academy of the city, on the page of the research (the class list for None).
+	/// </summary>
+	public static void OpenResearches(int cityId, Braredex.Vikings.Server.API.Dictionary.ResearchType researchType)
+	{
+		var city = CoreBase.Game.User.GetCity(cityId);
+		Data.BuildingData academy = null;
+		if (city != null)
+		{
+			foreach (Data.BuildingData building in city.Buildings.Values)
+			{
+				if (building.Building.Type == DictionaryInfo.BuildingType.Academy)
+				{
+					academy = building;
+				}
+			}
+		}
+		if (academy == null)
+		{
+			OpenAlertDialog(Language.Researches_Dialog.Window_Name, Language.Researches_Dialog.Window_Name, Back, Language.Common.Close);
+			return;
+		}
+		var data = new PanelData();
+		data.Set("buildingData", academy);
+		data.ResearchType = researchType;
+		Instance.Open(IoCSetup.Resolve<BuildingPanel>(academy.Building, academy), data);
+	}
+
+	public static void ShowResearchSpeedup(string queueKey)
+	{
+		Instance.Open(IoCSetup.Resolve<SpeedupPanel>(queueKey, false));
+	}
+
+	public static void ShowAllianceResearchSpeedup(string queueKey)
+	{
+		Instance.Open(IoCSetup.Resolve<SpeedupPanel>(queueKey, true));
+	}
+
+	/// <summary>
+	/// Asks before the research under way is given up; yes sends the cancel.
+	/// </summary>
+	public static void ShowCancelResearch(string queueKey)
+	{
+		OpenAlertDialog(Language.Researches_Dialog.ResearchCancel, Language.Researches_Dialog.ResearchCancel, () =>
+		{
+			Back();
+			CoreBase.Server.Research.Cancel(queueKey);
+		}, Language.Common.Yes);
+	}
+
+	public static void OpenResearchIsInProcessDialog()
+	{
+		Instance.Open(IoCSetup.Resolve<ResearchIsInProcessPanel>());
+	}
+
+	public static void OpenAllianceResearchIsInProgressDialog()
+	{
+		Instance.Open(new AllianceResearchIsInProgressDialog());
+	}
+
+	/// <summary>
+	/// Tells that the gold falls short; it only shows the message, the purchase check stays.
+	/// </summary>
+	public static void OpenNotEnoughtMoneyDialog(string text, System.Action closed, long price)
+	{
+		OpenAlertDialog(Language.Message.Attention, text ?? Language.Message.CantResearchByDonateNotEnoughMoney, () =>
+		{
+			Back();
+			if (closed != null)
+			{
+				closed();
+			}
+		}, Language.Common.Close);
+	}
+
+	/// <summary>
+	/// Lists what the city lacks of the resources the obtains ask (count times, scaled by the bonus).
+	/// </summary>
+	public static void OpenResourceBuyPanel(int cityId, DictionaryInfo.Obtains obtains, int count, float bonus)
+	{
+		var city = CoreBase.Game.User.GetCity(cityId);
+		var missing = new System.Text.StringBuilder();
+		if (obtains != null && city != null)
+		{
+			foreach (DictionaryInfo.Price price in obtains.Virtual.Prices)
+			{
+				var resourcePrice = price as DictionaryInfo.ResourcePrice;
+				if (resourcePrice == null)
+				{
+					continue;
+				}
+				Data.CityResourceData resource;
+				double have = city.Resources.TryGetValue(resourcePrice.ResourceType, out resource) ? resource.Value : 0;
+				long need = (long)(resourcePrice.Value * count * bonus);
+				if (need > have)
+				{
+					missing.AppendFormat("{0}{1} {2}", missing.Length > 0 ? ", " : "", resourcePrice.ResourceType, Helper.FormatNumberWithSeparator(need - have));
+				}
+			}
+		}
+		OpenAlertDialog(Language.Message.Attention, missing.ToString(), Back, Language.Common.Close);
+	}
+
+	public static void OpenItemProblemInfoDialog(Braredex.Vikings.Server.API.Dictionary.ItemType itemType)
+	{
+		OpenAlertDialog(Language.Message.Attention, itemType.ToString(), Back, Language.Common.Close);
+	}
+
+	public static void OpenRequirementItemShop(DictionaryInfo.ItemPrice itemPrice)
+	{
+		OpenAlertDialog(Language.Message.Attention, "#" + itemPrice.ItemId + " x" + itemPrice.Value, Back, Language.Common.Close);
+	}
+
+	/// <summary>
+	/// A question: its button runs ok (closing the dialog first when closeOnOk); the dialog's Back
+	/// is the other answer.
+	/// </summary>
+	public static void OpenAlertDialog(string caption, string text, System.Action ok, string okText, System.Action cancel, string cancelText, bool closeOnOk)
+	{
+		OpenAlertDialog(caption, text, () =>
+		{
+			if (closeOnOk)
+			{
+				Back();
+			}
+			if (ok != null)
+			{
+				ok();
+			}
+		}, okText);
+	}
 }

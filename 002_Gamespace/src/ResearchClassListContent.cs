@@ -1,9 +1,10 @@
+using System.Collections.Generic;
 using System.Linq;
 using Braredex.Vikings.Server.API.Dictionary;
 
 /// <summary>
 /// The research classes of the dictionary, personal or the alliance's, in a scroll; a tap on one
-/// raises Clicked with its class.
+/// raises Clicked with its class. The personal list starts with a row for each research under way.
 /// </summary>
 public class ResearchClassListContent : DynamicControl
 {
@@ -15,14 +16,22 @@ public class ResearchClassListContent : DynamicControl
 
 	public bool IsAllianceResearches { get; set; }
 
+	private readonly Dictionary<string, ResearchQueueItem> _queueItems = new Dictionary<string, ResearchQueueItem>();
+	private Scroll _scroll;
+
 	protected override void CreateControls()
 	{
 		base.CreateControls();
 
 		IsFlexibleHeight = IsFlexibleWidth = true;
 
-		var scroll = AddChild<Scroll>();
-		var researches = CoreBase.Game.Dictionary.Research.Values.Where(r => r.IsAllianceResearch == IsAllianceResearches);
+		var scroll = _scroll = AddChild<Scroll>();
+		if (!IsAllianceResearches)
+		{
+			UpdateQueueItems();
+			CoreBase.Game.ResearchManager.QueueChanged += QueueChangedHandler;
+		}
+		var researches = IsAllianceResearches ? CoreBase.Game.Dictionary.AllianceResearches.Values.ToList() : CoreBase.Game.Dictionary.Research.Values.ToList();
 
 		foreach (var group in researches.GroupBy(r => r.Class).OrderBy(g => g.Key))
 		{
@@ -40,6 +49,36 @@ public class ResearchClassListContent : DynamicControl
 		if (Clicked != null)
 		{
 			Clicked(researchClass);
+		}
+	}
+
+	public override void Clean()
+	{
+		CoreBase.Game.ResearchManager.QueueChanged -= QueueChangedHandler;
+		_queueItems.Clear();
+
+		base.Clean();
+	}
+
+	private void QueueChangedHandler(UpdateTypes type, List<string> keys)
+	{
+		UpdateQueueItems();
+	}
+
+	/// <summary>
+	/// Rows of researches that left the queue go; a new one gets its row on top.
+	/// </summary>
+	private void UpdateQueueItems()
+	{
+		var queue = CoreBase.Game.User.ResearchQueue;
+		foreach (var key in _queueItems.Keys.Where(k => !queue.ContainsKey(k)).ToList())
+		{
+			_scroll.RemoveChild(_queueItems[key]);
+			_queueItems.Remove(key);
+		}
+		foreach (var research in queue.Values.Where(r => !_queueItems.ContainsKey(r.QueueKey)).ToList())
+		{
+			_queueItems[research.QueueKey] = _scroll.AddChild(new ResearchQueueItem(research), 0);
 		}
 	}
 }

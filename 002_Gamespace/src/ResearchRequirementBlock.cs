@@ -40,7 +40,7 @@ public class ResearchRequirementBlock : RequirementBlock
 
 		var isAllianceResearch = allianceResearchType != AllianceResearchType.None;
 
-		var queueResearch = isAllianceResearch ? AllianceResearchManager.FindExplorationQueueByType(allianceResearchType) : ResearchManager.FindResearchQueueByType(researchType);
+		var queueResearch = isAllianceResearch ? (object)AllianceResearchManager.FindExplorationQueueByType(allianceResearchType) : ResearchManager.FindResearchQueueByType(researchType);
 		if (queueResearch != null)
 		{
 			Visible = false;

@@ -75,19 +75,36 @@ public class SpeedupPanel : CaptionPanel
 	private Data.ResearchData FindResearch()
 	{
 		Data.ResearchData research;
-		if (_isAllianceResearch)
-		{
-			var allianceCity = CoreBase.Game.User.AllianceCity;
-			return allianceCity == null ? null : allianceCity.ExplorationsQueue.Values.FirstOrDefault(r => r.QueueKey == _queueKey);
-		}
-
 		return CoreBase.Game.User.ResearchQueue.TryGetValue(_queueKey, out research) ? research : null;
+	}
+
+	private Research.Data.AllianceResearchData FindExploration()
+	{
+		var allianceCity = CoreBase.Game.User.AllianceCity;
+		Research.Data.AllianceResearchData exploration;
+		return allianceCity != null && allianceCity.ExplorationsQueue.TryGetValue(_queueKey, out exploration) ? exploration : null;
 	}
 
 	private void UpdateValues()
 	{
 		if (IsCleaning)
 		{
+			return;
+		}
+
+		if (_isAllianceResearch)
+		{
+			var exploration = FindExploration();
+			if (exploration == null)
+			{
+				PanelManager.Close(this);
+				return;
+			}
+
+			Title = string.Format(Language.SpeedUpProcess_Dialog.ResearchIsImprovedUpToLevel, Language.ClanCity.Research_Name[(int)exploration.Type], exploration.Level);
+			TimeText = Helper.SecondsToString(exploration.RemainingTime, " ");
+			ScrollValue = (exploration.TotalTime - exploration.RemainingTime) / exploration.TotalTime;
+			FreeBoostEnabled = false;
 			return;
 		}
 
@@ -98,8 +115,7 @@ public class SpeedupPanel : CaptionPanel
 			return;
 		}
 
-		Title = string.Format(Language.SpeedUpProcess_Dialog.ResearchIsImprovedUpToLevel,
-			_isAllianceResearch ? Language.ClanCity.Research_Name[(int)research.Research.AllianceResearchType] : Language.Researches.Name[(int)research.Research.Type], research.Level);
+		Title = string.Format(Language.SpeedUpProcess_Dialog.ResearchIsImprovedUpToLevel, Language.Researches.Name[(int)research.Research.Type], research.Level);
 		TimeText = Helper.SecondsToString(research.RemainingTime, " ");
 		ScrollValue = (research.TotalTime - research.RemainingTime) / research.TotalTime;
 		FreeBoostEnabled = !research.FreeAccelerateDisabled();
