@@ -227,4 +227,64 @@ public class ResearchScreenTests : GameFixture
         PlayerLoop.RunFrames(30);
         Assert.IsType<BuildingPanel>(PanelManager.Instance.ActivePanel);
     }
+
+    private static void AddAllianceResearches()
+    {
+        foreach (int type in new[] { 1, 2 })
+            CoreBase.Game.Dictionary.AllianceResearches[(AllianceResearchType)type] = new DictionaryInfo.Research(Json("{'allianceType': " + type
+                + ", 'class': 1, 'levels': [{'level': 1, 'value': 10, 'power': 50, 'time': 120, 'obtains': {'virtual': {'prices': [{'type': 2, 'resource': 1, 'value': 500}]}}}]}"));
+    }
+
+    private static void OpenAllianceResearch(AllianceResearchType type)
+    {
+        PanelManager.Instance.OpenPanel(new AllianceCityCenterPanel(), new PanelData());
+        PlayerLoop.RunFrames(5);
+        Shown<TabButton>()[2].Click();
+        PlayerLoop.RunFrames(5);
+        Shown<ResearchClassListItem>().Single().OnClick();
+        PlayerLoop.RunFrames(5);
+        Shown<ResearchTreeItem<AllianceResearchType>>().Single().Click(type);
+        PlayerLoop.RunFrames(5);
+    }
+
+    [Fact]
+    public void StrongholdStepsFromTheAllianceClassListToTheTreeToTheItemAndBack()
+    {
+        AddAllianceResearches();
+        OpenAllianceResearch((AllianceResearchType)2);
+        var panel = (AllianceCityCenterPanel)PanelManager.Instance.ActivePanel;
+        Assert.Equal((AllianceResearchType)2, Shown<Gamespace.ResearchItemContent>().Single().AllianceResearchType);
+        Assert.Equal("Wood conversion speed", Shown<ResearchDescriptionBlock>().Single().Name);
+        Assert.Equal("Economy", panel.Caption);
+
+        PanelManager.Back();
+        Assert.Single(Shown<Gamespace.AllianceResearchTreeContent>());
+        PanelManager.Back();
+        Assert.Equal("0/2", Shown<ResearchClassListItem>().Single().Progress);
+    }
+
+    [Fact]
+    public void StartingAnAllianceResearchWhileOneIsExploredShowsTheExploration()
+    {
+        AddAllianceResearches();
+        ServerEvent(CoreBase.Server.AllianceCity, "explorations", "{'type': 'Add', 'list': [{'queueKey': 'e1', 'type': 1, 'level': 1, 'time': 120, 'remaining': 60}]}");
+        OpenAllianceResearch((AllianceResearchType)2);
+
+        Shown<AllianceCityResearchImproveBlock>().Single().ImproveClick();
+        PlayerLoop.RunFrames(15);
+        var dialog = Assert.IsType<AllianceResearchIsInProgressDialog>(PanelManager.Instance.ActivePanel);
+        var content = Shown<AllianceResearchIsInProgressContent>().Single();
+        Assert.Equal("Food conversion speed is being raised to level 1", content.Title);
+
+        content.OnSpeedupClick();
+        PlayerLoop.RunFrames(15);
+        Assert.IsType<SpeedupPanel>(PanelManager.Instance.ActivePanel);
+
+        ServerEvent(CoreBase.Server.AllianceCity, "explorations", "{'type': 'Remove', 'list': [{'queueKey': 'e1', 'type': 1, 'level': 1}]}");
+        PlayerLoop.RunFrames(30);
+        Assert.Same(dialog, PanelManager.Instance.ActivePanel);
+        content.OnCloseClick();
+        PlayerLoop.RunFrames(30);
+        Assert.IsType<AllianceCityCenterPanel>(PanelManager.Instance.ActivePanel);
+    }
 }

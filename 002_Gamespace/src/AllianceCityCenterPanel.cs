@@ -1,7 +1,8 @@
 using Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.AllianceCity.Center.Statistics;
 
 /// <summary>
-/// The building panel of the clan city centre: the city's profile and its statistics, in two tabs.
+/// The building panel of the clan city centre: the city's profile, its statistics and its researches,
+/// in three tabs.
 /// </summary>
 public class AllianceCityCenterPanel : BuildingPanel
 {
@@ -18,6 +19,7 @@ public class AllianceCityCenterPanel : BuildingPanel
 		_tabControl = AddChild(new TabControl());
 		_tabControl.AddTab(Language.Stronghold_Dialog.Tab_Profile, IoCSetup.Resolve<AllianceCityProfileContent>());
 		_tabControl.AddTab(Language.Stronghold_Dialog.Tab_Statistics, IoCSetup.Resolve<CenterStatisticsContent>(_tabControl));
+		_tabControl.AddTab(Language.Researches_Dialog.Tab_Research, IoCSetup.Resolve<AllianceCityResearchContent>(_tabControl));
 		_tabControl.Select(0);
 	}
 
@@ -27,6 +29,7 @@ public class AllianceCityCenterPanel : BuildingPanel
 	public override bool Back()
 	{
 		var content = _tabControl.SelectedContent as BuildingContentControl;
-		return content != null && content.Back();
+		var researches = _tabControl.SelectedContent as CaptionBuildingContentControl;
+		return content != null ? content.Back() : researches != null && researches.Back();
 	}
 }

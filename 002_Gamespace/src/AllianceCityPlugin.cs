@@ -69,4 +69,12 @@ public class AllianceCityPlugin : BasePlugin
 	{
 		return data["list"].Children.Select(child => new AllianceResearchData(child)).ToArray();
 	}
+
+	/// <summary>
+	/// Starts the next level of an alliance research, paid from the alliance city's stock.
+	/// </summary>
+	public void LearnResearch(Braredex.Vikings.Server.API.Dictionary.AllianceResearchType type)
+	{
+		Send("learnResearch", new JsonObject { ["type"] = (int)type });
+	}
 }

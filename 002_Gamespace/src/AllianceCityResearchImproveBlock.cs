@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Braredex.Vikings.Server.API.Dictionary;
 
 /// <summary>
@@ -63,8 +65,20 @@ public class AllianceCityResearchImproveBlock : ResearchImproveBlock
 		Visible = true;
 		CanImprove = conditions.Prices.Count == 0;
 		ImproveTime = Helper.SecondsToString(research.Levels[nextLevel].Time);
+		var prices = research.Levels[nextLevel].Obtains.Virtual.Prices.OfType<DictionaryInfo.ResourcePrice>().ToList();
+		PriceHolder.SetPrices(Sum(prices, ResourceType.Food), Sum(prices, ResourceType.Wood), Sum(prices, ResourceType.Iron), Sum(prices, ResourceType.Stone), Sum(prices, ResourceType.Silver), null, 0, 0, 0, 0, 0);
 		ImproveText = string.Format(Language.Researches_Dialog.CostOfResearch, nextLevel);
 		LeftText = Language.Researches_Dialog.LearnForResources;
 		ImproveButtonText = Language.Common.Explore;
+	}
+
+	protected override void Learn(ObtainType obtainType)
+	{
+		CoreBase.Server.AllianceCity.LearnResearch(_allianceResearchType);
+	}
+
+	private static long Sum(List<DictionaryInfo.ResourcePrice> prices, ResourceType type)
+	{
+		return prices.Where(p => p.ResourceType == type).Sum(p => p.Value);
 	}
 }

@@ -83,6 +83,7 @@ public class GameServer : MonoBehaviour
     private void Update()
     {
         FinishResearches();
+        FinishExplorations();
         FinishCompetitions();
         foreach (var done in _building.Where(b => b.end <= Time.time).ToList())
         {
@@ -158,6 +159,8 @@ public class GameServer : MonoBehaviour
             return ChatMessage(client, (int)request["roomType"], (string)request["text"]);
         if (plugin == UserPlugin && command == "getDailyLoginBonus")
             return DailyLoginBonus(client);
+        if (plugin == AllianceCityPlugin && command == "learnResearch")
+            return LearnAllianceResearch(client, (int)request["type"]);
         if (plugin == AllianceCityPlugin)
             return AllianceCityCommand(client, command, request);
         return UnknownCommand;
@@ -477,4 +480,66 @@ public class GameServer : MonoBehaviour
 
     // The second researcher: while this boost runs, two researches may be under way.
     private const int ResearchQueueBoost = 151;
+
+    private readonly List<(Server client, string queueKey, float end)> _exploring = new List<(Server, string, float)>();
+
+    // Starts the next level of an alliance research while the alliance city explores nothing else,
+    // once the city's resources and items cover its price; it joins the city's researches after
+    // its time.
+    private int LearnAllianceResearch(Server client, int type)
+    {
+        var city = _state["user"]["allianceCity"];
+        var research = List(_state["dictionary"], "researches").FirstOrDefault(r => r["allianceType"] != null && (int)r["allianceType"] == type);
+        var known = List(city, "researches").FirstOrDefault(r => (int)r["type"] == type);
+        int level = (known == null ? 0 : (int)known["level"]) + 1;
+        var next = research == null ? null : List(research, "levels").FirstOrDefault(l => (int)l["level"] == level);
+        if (city == null || next == null || List(city, "explorationsQueue").Any())
+            return NotAllowed;
+        var prices = List(next["obtains"]?["virtual"], "prices").ToList();
+        Func<JsonObject, JsonObject> stock = p => (int)p["type"] == ItemPrice
+            ? List(city, "items").FirstOrDefault(i => (int)i["id"] == (int)p["itemId"])
+            : List(city, "resources").FirstOrDefault(r => (int)r["type"] == (int)p["resource"]);
+        if (prices.Any(p => stock(p) == null || Number(stock(p), (int)p["type"] == ItemPrice ? "count" : "value") < (double)p["value"]))
+            return NotAllowed;
+        foreach (var price in prices)
+        {
+            string key = (int)price["type"] == ItemPrice ? "count" : "value";
+            stock(price)[key] = Number(stock(price), key) - (double)price["value"];
+        }
+        double time = (double)next["time"];
+        _nextKey++;
+        var entry = new JsonObject { ["queueKey"] = "e" + _nextKey, ["type"] = type, ["level"] = level, ["time"] = time, ["remaining"] = time };
+        if (city["explorationsQueue"] == null)
+            city["explorationsQueue"] = new JsonArray();
+        city["explorationsQueue"].AsArray().Add(entry);
+        _exploring.Add((client, "e" + _nextKey, Time.time + (float)time));
+        Event(client, AllianceCityPlugin, "allianceCity", new JsonObject { ["type"] = "Update", ["city"] = city.DeepClone() });
+        Event(client, AllianceCityPlugin, "explorations", new JsonObject { ["type"] = "Add", ["list"] = new JsonArray(entry.DeepClone()) });
+        return 0;
+    }
+
+    private void FinishExplorations()
+    {
+        var city = _state["user"]["allianceCity"];
+        foreach (var done in _exploring.Where(e => e.end <= Time.time).ToList())
+        {
+            _exploring.Remove(done);
+            var entry = List(city, "explorationsQueue").FirstOrDefault(q => (string)q["queueKey"] == done.queueKey);
+            if (entry == null)
+                continue;
+            city["explorationsQueue"].AsArray().Remove(entry);
+            var known = List(city, "researches").FirstOrDefault(r => (int)r["type"] == (int)entry["type"]);
+            if (known == null)
+            {
+                if (city["researches"] == null)
+                    city["researches"] = new JsonArray();
+                known = new JsonObject { ["type"] = (int)entry["type"] };
+                city["researches"].AsArray().Add(known);
+            }
+            known["level"] = (int)entry["level"];
+            entry["remaining"] = 0;
+            Event(done.client, AllianceCityPlugin, "explorations", new JsonObject { ["type"] = "Remove", ["list"] = new JsonArray(entry.DeepClone()) });
+            Event(done.client, AllianceCityPlugin, "researches", new JsonObject { ["type"] = "Update", ["list"] = new JsonArray(known.DeepClone()) });
+        }
+    }
 }

@@ -81,7 +81,10 @@ public static class Program
     private static void Tap(string target, string[] args)
     {
         int dot = target.LastIndexOf('.');
-        DynamicControl control = OpenControls().FirstOrDefault(c => c.GetType().Name.Split('`')[0] == target.Substring(0, dot));
+        // "Name#n" taps the n-th open control of that class (from 1), as the player picks one of a row.
+        string[] name = target.Substring(0, dot).Split('#');
+        int nth = name.Length > 1 ? int.Parse(name[1]) : 1;
+        DynamicControl control = OpenControls().Where(c => c.GetType().Name.Split('`')[0] == name[0]).Skip(nth - 1).FirstOrDefault();
         Delegate command = control == null ? null : control.FindCommand(target.Substring(dot + 1), null);
         if (command == null)
         {
