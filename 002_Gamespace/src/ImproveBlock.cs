@@ -1,4 +1,5 @@
 using EZData;
+using UnityEngine;
 using Braredex.Vikings.Server.API.Dictionary;
 
 /// <summary>
@@ -92,5 +93,24 @@ public abstract class ImproveBlock : InfoBlock
 		}
 
 		return "[ff0000]" + text + "[-]";
+	}
+
+	/// <summary>
+	/// The start-for-resources button of the prefab, that an advisor points at.
+	/// </summary>
+	public GameObject ImproveButtonGameObject { get; private set; }
+
+	protected override void CreateControls()
+	{
+		base.CreateControls();
+
+		Transform button = Find("ImproveButton");
+		if (button == null)
+		{
+			button = new GameObject("ImproveButton").transform;
+			button.SetParent(Instance.transform);
+			button.gameObject.AddComponent<UIWidget>();
+		}
+		ImproveButtonGameObject = button.gameObject;
 	}
 }
