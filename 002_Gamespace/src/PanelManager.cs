@@ -337,11 +337,11 @@ public class PanelManager : MonoBehaviour
 	/// </summary>
 	public static void ShowCancelResearch(string queueKey)
 	{
-		OpenAlertDialog(Language.Researches_Dialog.ResearchCancel, Language.Researches_Dialog.ResearchCancel, () =>
+		OpenAlertDialog(Language.Message.Attention, Language.Researches_Dialog.ResearchCancel, () =>
 		{
 			Back();
 			CoreBase.Server.Research.Cancel(queueKey);
-		}, Language.Common.Yes);
+		}, Language.Common.Yes, Back, Language.Common.Close);
 	}
 
 	public static void OpenResearchIsInProcessDialog()
@@ -408,8 +408,7 @@ public class PanelManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// A question: its button runs ok (closing the dialog first when closeOnOk); the dialog's Back
-	/// is the other answer.
+	/// A question with two answers; ok closes the dialog first when closeOnOk.
 	/// </summary>
 	public static void OpenAlertDialog(string caption, string text, System.Action ok, string okText, System.Action cancel, string cancelText, bool closeOnOk)
 	{
@@ -423,6 +422,6 @@ public class PanelManager : MonoBehaviour
 			{
 				ok();
 			}
-		}, okText);
+		}, okText, cancel, cancelText);
 	}
 }
