@@ -66,5 +66,10 @@ namespace UnityEngine
         {
             return Math.Abs(f);
         }
+
+        public static int Min(int a, int b)
+        {
+            return a < b ? a : b;
+        }
     }
 }
