@@ -187,6 +187,27 @@ public class HeroPanelTests : PlayerLoopFixture
     }
 
     [Fact]
+    public void SkillTreeNodesShowLearntAndBlockedSkillsAndATapOpensTheDetails()
+    {
+        OpenHeroPanel().SkillsClick();
+        PlayerLoop.RunFrames(3);
+        var tree = (Gamespace.HeroSkillTreePanel)PanelManager.Instance.ActivePanel;
+        var nodes = tree.ContentTransform.GetComponentsInChildren<Gamespace.SkillContextBinding>();
+        Assert.Equal(new[] { ResearchAnimatorBehaviour.StateType.Learned, ResearchAnimatorBehaviour.StateType.Blocked },
+            nodes.Select(n => n.ResearchAnimatorBehaviour.State));
+        Assert.Equal(new[] { "2/5", "0/3" }, nodes.Select(n => n.Level.text));
+        Assert.Equal("ArrowsDisabled", nodes[1].transform.Find("Arrows").GetComponent<MeshRenderer>().material.name);
+
+        HeroEvent("{'cityId': 10, 'level': 2, 'skinId': 1, 'skills': [{'type': 1, 'level': 3}]}");
+        PlayerLoop.RunFrames(1);
+        Assert.Equal(ResearchAnimatorBehaviour.StateType.CanBeLearned, nodes[1].ResearchAnimatorBehaviour.State);
+        Assert.Equal("3/5", nodes[0].Level.text);
+
+        tree.SkillClick(2);
+        Assert.Equal(2, Shown<Gamespace.HeroSkillDescriptionBlock>().SkillId);
+    }
+
+    [Fact]
     public void HeroCharacteristicsInventoryWarningAndRename()
     {
         var hero = OpenHeroPanel();

@@ -45,6 +45,11 @@ public class HeroPanel : CaptionPanel
 		PanelManager.ShowHeroChangeName(CoreBase.Game.User.CurrentCityId);
 	}
 
+	public void SkillsClick()
+	{
+		PanelManager.Instance.OpenPanel(IoCSetup.ResolveType<Gamespace.HeroSkillTreePanel>());
+	}
+
 	public void SkillClick(int skillId)
 	{
 		PanelManager.ShowHeroSkillDetails(skillId);

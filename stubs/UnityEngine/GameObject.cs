@@ -106,6 +106,11 @@ namespace UnityEngine
             return transform.GetComponentsInChildren<T>(includeInactive);
         }
 
+        public GameObject gameObject
+        {
+            get { return this; }
+        }
+
         public int layer { get; set; }
 
         // Calls the method of that name, without arguments, on each script of the object.
