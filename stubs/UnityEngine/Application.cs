@@ -4,15 +4,6 @@ using System.IO;
 // Stand-in for the Unity engine (not rebuilt): the player's paths and its log stream.
 namespace UnityEngine
 {
-    public enum LogType
-    {
-        Error,
-        Assert,
-        Warning,
-        Log,
-        Exception
-    }
-
     public static class Application
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);

@@ -1,12 +1,8 @@
 using System.Collections;
 
-// Stand-in for the Unity engine (not rebuilt): what the player loop waits on between coroutine steps.
+// Stand-in for the Unity engine (not rebuilt): a running coroutine, which another coroutine can wait on.
 namespace UnityEngine
 {
-    public class YieldInstruction
-    {
-    }
-
     public sealed class Coroutine : YieldInstruction
     {
         internal readonly MonoBehaviour owner;
@@ -19,20 +15,5 @@ namespace UnityEngine
             this.owner = owner;
             this.routine = routine;
         }
-    }
-
-    public sealed class WaitForSeconds : YieldInstruction
-    {
-        internal readonly float seconds;
-        internal float until = -1;
-
-        public WaitForSeconds(float seconds)
-        {
-            this.seconds = seconds;
-        }
-    }
-
-    public sealed class WaitForEndOfFrame : YieldInstruction
-    {
     }
 }

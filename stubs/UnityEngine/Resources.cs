@@ -24,19 +24,4 @@ namespace UnityEngine
             return Load(path) as T;
         }
     }
-
-    public class TextAsset : Object
-    {
-        public TextAsset(byte[] bytes)
-        {
-            this.bytes = bytes;
-        }
-
-        public byte[] bytes { get; private set; }
-
-        public string text
-        {
-            get { return System.Text.Encoding.UTF8.GetString(bytes); }
-        }
-    }
 }
