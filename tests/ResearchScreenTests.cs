@@ -60,6 +60,7 @@ public class ResearchScreenTests : GameFixture
     {
         PanelManager.OpenBuildingPanel(_academy);
         PlayerLoop.RunFrames(5);
+        PanelManager.Instance.ActivePanel.FindChild<BuildingContent>().FindChild<TabControl>().GetTabButton(1).Click();
     }
 
     private static List<T> Shown<T>(DynamicControl root = null) where T : DynamicControl

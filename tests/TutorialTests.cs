@@ -153,3 +153,47 @@ public class TrainAdvisorTests : TutorialFixture
         Assert.False(advisor.IsActive);
     }
 }
+
+public class ResearchAdvisorTests : GameFixture
+{
+    // The fixture's city with an academy (building 3) on spot 3; its research in the economy class.
+    public ResearchAdvisorTests()
+        : base(State.Replace("{'id': 3, 'type': 0", "{'id': 3, 'type': 2")
+            .Replace("'buildings': [{'key': 'b0'", "'buildings': [{'key': 'a1', 'buildingId': 3, 'placementId': 3, 'level': 1}, {'key': 'b0'")
+            .Replace("'researches': [{'type': 1,", "'researches': [{'type': 1, 'class': 1,"))
+    {
+        PlayerLoop.RunFrames(2);
+    }
+
+    [Fact]
+    public void ResearchAdvisorLeadsFromTheAcademyToTheImproveButtonAndStopsWhenTheResearchStarts()
+    {
+        var advisor = new ResearchAdvisor { Research = CoreBase.Game.Dictionary.Research[(ResearchType)1] };
+        advisor.Start();
+        PlayerLoop.RunFrames(2);
+        Assert.Equal("a1", advisor.TargetView.Building.Key);
+
+        CoreBase.Game.CityManager.BuildingClicked(advisor.TargetView);
+        PlayerLoop.RunFrames(15);
+        var tabs = PanelManager.Instance.ActivePanel.FindChild<BuildingContent>().FindChild<TabControl>();
+        Assert.Same(tabs.GetTabButton(1).UIWidget, advisor.TargetWidget);
+
+        tabs.GetTabButton(1).Click();
+        var research = tabs.FindChild<ResearchContent>();
+        var item = research.FindChild<ResearchClassListContent>().FindChild<Scroll>().GetChilds<ResearchClassListItem>().Single();
+        Assert.Same(item.UIWidget, advisor.TargetWidget);
+
+        item.OnClick();
+        PlayerLoop.RunFrames(5);
+        Assert.Equal((ResearchType)1, advisor.TargetWidget.GetComponent<ResearchContextBinding>().ResearchType);
+
+        research.FindChild<Gamespace.ResearchTreeContent>().FindChild<ResearchTreeItem<ResearchType>>().Click((ResearchType)1);
+        PlayerLoop.RunFrames(5);
+        var improve = research.FindChild<Gamespace.ResearchItemContent>().FindChild<Scroll>().FindChild<ResearchImproveBlock>();
+        Assert.Same(improve.ImproveButtonGameObject, advisor.TargetWidget.gameObject);
+
+        improve.ImproveClick();
+        PlayerLoop.RunFrames(5);
+        Assert.False(advisor.IsActive);
+    }
+}

@@ -2,7 +2,8 @@ using DictionaryInfo;
 
 /// <summary>
 /// What a standing building's panel shows: tabs over the building's information and, for the
-/// barracks, the troops it trains; the academy opens on its researches.
+/// barracks, the troops it trains, for the academy its researches (second tab), on which it opens
+/// when the panel comes to show a research.
 /// </summary>
 public class BuildingContent : DynamicControl
 {
@@ -30,7 +31,7 @@ public class BuildingContent : DynamicControl
 	{
 		_layoutType = LayoutType.Vertical;
 		base.CreateControls();
-		_tabs.Select(_firstTab);
+		_tabs.Select(Data != null && Data.ResearchType != Braredex.Vikings.Server.API.Dictionary.ResearchType.None ? _firstTab : 0);
 	}
 
 	/// <summary>

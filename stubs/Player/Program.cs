@@ -88,11 +88,31 @@ public static class Program
         Delegate command = control == null ? null : control.FindCommand(target.Substring(dot + 1), null);
         if (command == null)
         {
+            // Not an open control: an object of the scene (a city spot or building) by its name, to
+            // which NGUI sends the tap's message.
+            Transform scene = control == null && CoreBase.Instance != null ? SceneObject(CoreBase.Instance.transform, name[0]) : null;
+            if (scene != null)
+            {
+                scene.gameObject.SendMessage(target.Substring(dot + 1));
+                return;
+            }
             Console.WriteLine("nothing open to tap: " + target);
             return;
         }
         var parameters = command.Method.GetParameters();
         command.DynamicInvoke(parameters.Select((p, i) => Arg(args[i], p.ParameterType, control.GetType())).ToArray());
+    }
+
+    private static Transform SceneObject(Transform parent, string name)
+    {
+        for (int i = 0; i < parent.childCount; i++)
+        {
+            Transform child = parent.GetChild(i);
+            Transform found = child.gameObject.name == name ? child : SceneObject(child, name);
+            if (found != null)
+                return found;
+        }
+        return null;
     }
 
     private static void Show()
