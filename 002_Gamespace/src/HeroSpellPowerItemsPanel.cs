@@ -5,44 +5,19 @@ using Braredex.Vikings.Server.API.Dictionary;
 /// The items that restore the hero's energy, with the energy bar above them. Using one while the
 /// energy is full opens the refill alert instead.
 /// </summary>
-public class HeroSpellPowerItemsPanel : CaptionPanel
+public class HeroSpellPowerItemsPanel : HeroItemsPanel
 {
-	protected Scroll _scroll;
-	protected List<DictionaryInfo.Item> _itemList;
 	private HeroSpellPowerBarControl _bar;
 
 	protected override void CreateControls()
 	{
 		base.CreateControls();
 		Caption = Language.PalaceWarrior_Dialog.EnergyOfHero;
-		AddTopSpacing();
+	}
+
+	protected override void AddBar()
+	{
 		_bar = AddChild<HeroSpellPowerBarControl>();
-		AddSpacing();
-		_scroll = AddChild(new Scroll());
-		AddBottomSpacing();
-		FillList();
-		CoreBase.Game.ItemManager.ItemsChanged += ItemsChangedHandler;
-		CoreBase.Server.Hero.HeroChanged += HeroChangedHandler;
-	}
-
-	protected virtual void AddTopSpacing()
-	{
-		AddChild(new SpacingControl(0, 20));
-	}
-
-	protected virtual void AddSpacing()
-	{
-		AddChild(new SpacingControl(0, 10));
-	}
-
-	protected virtual void AddBottomSpacing()
-	{
-		AddChild(new SpacingControl(0, 20));
-	}
-
-	protected virtual void AddBetweenItemsSpacing()
-	{
-		_scroll.AddChild(new SpacingControl(0, 5));
 	}
 
 	protected List<DictionaryInfo.Item> GetSpellPowerItems()
@@ -50,51 +25,23 @@ public class HeroSpellPowerItemsPanel : CaptionPanel
 		return DataHelper.GetItemsOfType(ItemType.HeroSpellPower);
 	}
 
-	/// <summary>
-	/// One row per energy item, in dictionary order.
-	/// </summary>
-	protected virtual void FillList()
+	protected override List<DictionaryInfo.Item> GetItems()
 	{
-		_itemList = GetSpellPowerItems();
-		_scroll.CleanChilds();
-		foreach (var record in _itemList)
-		{
-			var item = IoCSetup.Resolve<Gamespace.ResourceItem>();
-			item.SetItem(record);
-			item.UseClick += ItemOnUseClick;
-			_scroll.AddChild(item);
-			AddBetweenItemsSpacing();
-			item.LoadImage();
-		}
+		return GetSpellPowerItems();
 	}
 
-	protected void ItemOnUseClick(DictionaryInfo.Item item)
+	protected override bool IsBarFull()
 	{
-		if (CoreBase.Game.User.CurrentCity.Hero.SpellPower >= DataHelper.GetHeroMaxSpellPower())
-		{
-			PanelManager.Instance.OpenPanel(IoCSetup.ResolveType<HeroFillEnergyAlertDialog>());
-			return;
-		}
-		CoreBase.Server.Item.UseItem(CoreBase.Game.User.CurrentCityId, item.Id, 1);
+		return CoreBase.Game.User.CurrentCity.Hero.SpellPower >= DataHelper.GetHeroMaxSpellPower();
 	}
 
-	private void ItemsChangedHandler(UpdateTypes type, List<int> ids)
+	protected override void OpenFullAlert()
 	{
-		foreach (var item in _scroll.GetChilds<Gamespace.ResourceItem>())
-		{
-			item.UpdateCount();
-		}
+		PanelManager.Instance.OpenPanel(IoCSetup.ResolveType<HeroFillEnergyAlertDialog>());
 	}
 
-	private void HeroChangedHandler(Data.HeroData hero)
+	protected override void UpdateBar()
 	{
 		_bar.UpdateValues();
-	}
-
-	public override void Clean()
-	{
-		CoreBase.Game.ItemManager.ItemsChanged -= ItemsChangedHandler;
-		CoreBase.Server.Hero.HeroChanged -= HeroChangedHandler;
-		base.Clean();
 	}
 }

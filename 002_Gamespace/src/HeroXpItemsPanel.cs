@@ -5,10 +5,8 @@ using Braredex.Vikings.Server.API.Dictionary;
 /// The items that give the hero experience, with the hero's experience bar above them. Using an
 /// item at the last level opens the max-level alert instead.
 /// </summary>
-public class HeroXpItemsPanel : CaptionPanel
+public class HeroXpItemsPanel : HeroItemsPanel
 {
-	protected Scroll _scroll;
-	protected List<DictionaryInfo.Item> _itemList;
 	protected DictionaryInfo.Item _suitableItem;
 	private HeroExpBarControl _bar;
 
@@ -16,34 +14,11 @@ public class HeroXpItemsPanel : CaptionPanel
 	{
 		base.CreateControls();
 		Caption = Language.PalaceWarrior_BuyHeroExperience_Screen.Win_Name;
-		AddTopSpacing();
+	}
+
+	protected override void AddBar()
+	{
 		_bar = AddChild<HeroExpBarControl>();
-		AddSpacing();
-		_scroll = AddChild(new Scroll());
-		AddBottomSpacing();
-		FillList();
-		CoreBase.Game.ItemManager.ItemsChanged += ItemsChangedHandler;
-		CoreBase.Server.Hero.HeroChanged += HeroChangedHandler;
-	}
-
-	protected virtual void AddTopSpacing()
-	{
-		AddChild(new SpacingControl(0, 20));
-	}
-
-	protected virtual void AddSpacing()
-	{
-		AddChild(new SpacingControl(0, 10));
-	}
-
-	protected virtual void AddBottomSpacing()
-	{
-		AddChild(new SpacingControl(0, 20));
-	}
-
-	protected virtual void AddBetweenItemsSpacing()
-	{
-		_scroll.AddChild(new SpacingControl(0, 5));
 	}
 
 	protected List<DictionaryInfo.Item> GetXpItems()
@@ -51,53 +26,24 @@ public class HeroXpItemsPanel : CaptionPanel
 		return DataHelper.GetItemsOfType(ItemType.HeroXp);
 	}
 
-	/// <summary>
-	/// One row per experience item, in dictionary order.
-	/// </summary>
-	protected virtual void FillList()
+	protected override List<DictionaryInfo.Item> GetItems()
 	{
-		_itemList = GetXpItems();
-		_scroll.CleanChilds();
-		foreach (var record in _itemList)
-		{
-			var item = IoCSetup.Resolve<Gamespace.ResourceItem>();
-			item.SetItem(record);
-			item.UseClick += ItemOnUseClick;
-			_scroll.AddChild(item);
-			AddBetweenItemsSpacing();
-			item.LoadImage();
-		}
+		return GetXpItems();
 	}
 
-	protected void ItemOnUseClick(DictionaryInfo.Item item)
+	protected override bool IsBarFull()
 	{
-		var hero = CoreBase.Game.User.CurrentCity.Hero;
-		if (hero.Level >= CoreBase.Game.Dictionary.HeroLevels.Count)
-		{
-			PanelManager.Instance.OpenPanel(IoCSetup.ResolveType<HeroAddExpAlertDialog>());
-			return;
-		}
-		CoreBase.Server.Item.UseItem(CoreBase.Game.User.CurrentCityId, item.Id, 1);
+		return CoreBase.Game.User.CurrentCity.Hero.Level >= CoreBase.Game.Dictionary.HeroLevels.Count;
 	}
 
-	private void ItemsChangedHandler(UpdateTypes type, List<int> ids)
+	protected override void OpenFullAlert()
 	{
-		foreach (var item in _scroll.GetChilds<Gamespace.ResourceItem>())
-		{
-			item.UpdateCount();
-		}
+		PanelManager.Instance.OpenPanel(IoCSetup.ResolveType<HeroAddExpAlertDialog>());
 	}
 
-	private void HeroChangedHandler(Data.HeroData hero)
+	protected override void UpdateBar()
 	{
 		_bar.UpdateValues();
 		FillList();
-	}
-
-	public override void Clean()
-	{
-		CoreBase.Game.ItemManager.ItemsChanged -= ItemsChangedHandler;
-		CoreBase.Server.Hero.HeroChanged -= HeroChangedHandler;
-		base.Clean();
 	}
 }
