@@ -4,28 +4,24 @@ using Braredex.Vikings.Server.API.Dictionary;
 /// <summary>
 /// The items that add points for opening the hero's set slots, with the points bar above them.
 /// </summary>
-public class HeroSetsAddPointsPanel : CaptionPanel
+public class HeroSetsAddPointsPanel : HeroItemsPanel
 {
-	private Scroll _scroll;
 	private HeroPointsForSetBarControl _bar;
 
 	protected override void CreateControls()
 	{
 		base.CreateControls();
 		Caption = Language.SetHero.SavingPoints;
-		AddTopSpacing();
-		_bar = AddChild<HeroPointsForSetBarControl>();
-		AddSmallSpacing();
-		_scroll = AddChild(new Scroll());
-		AddBottomSpacing();
-		FillList();
-		CoreBase.Game.ItemManager.ItemsChanged += ItemsChangedHandler;
-		CoreBase.Server.Hero.HeroChanged += HeroChangedHandler;
 	}
 
-	protected virtual void AddTopSpacing()
+	protected override void AddBar()
 	{
-		AddChild(new SpacingControl(0, 20));
+		_bar = AddChild<HeroPointsForSetBarControl>();
+	}
+
+	protected sealed override void AddSpacing()
+	{
+		AddSmallSpacing();
 	}
 
 	protected virtual void AddSmallSpacing()
@@ -33,9 +29,9 @@ public class HeroSetsAddPointsPanel : CaptionPanel
 		AddChild(new SpacingControl(0, 10));
 	}
 
-	protected virtual void AddBottomSpacing()
+	protected sealed override void AddBetweenItemsSpacing()
 	{
-		AddChild(new SpacingControl(0, 20));
+		AddScrollSpacing();
 	}
 
 	protected virtual void AddScrollSpacing()
@@ -43,42 +39,25 @@ public class HeroSetsAddPointsPanel : CaptionPanel
 		_scroll.AddChild(new SpacingControl(0, 5));
 	}
 
-	private void FillList()
+	protected override List<DictionaryInfo.Item> GetItems()
 	{
-		_scroll.CleanChilds();
-		foreach (var record in DataHelper.GetItemsOfType(ItemType.HeroSetPoints))
-		{
-			var item = IoCSetup.Resolve<Gamespace.ResourceItem>();
-			item.SetItem(record);
-			item.UseClick += ItemOnUseClick;
-			_scroll.AddChild(item);
-			AddScrollSpacing();
-			item.LoadImage();
-		}
+		return DataHelper.GetItemsOfType(ItemType.HeroSetPoints);
 	}
 
-	private void ItemOnUseClick(DictionaryInfo.Item item)
+	/// <summary>
+	/// Set points have no upper bound, so an item is always used.
+	/// </summary>
+	protected override bool IsBarFull()
 	{
-		CoreBase.Server.Item.UseItem(CoreBase.Game.User.CurrentCityId, item.Id, 1);
+		return false;
 	}
 
-	private void ItemsChangedHandler(UpdateTypes type, List<int> ids)
+	protected override void OpenFullAlert()
 	{
-		foreach (var item in _scroll.GetChilds<Gamespace.ResourceItem>())
-		{
-			item.UpdateCount();
-		}
 	}
 
-	private void HeroChangedHandler(Data.HeroData hero)
+	protected override void UpdateBar()
 	{
 		_bar.UpdateValues();
-	}
-
-	public override void Clean()
-	{
-		CoreBase.Game.ItemManager.ItemsChanged -= ItemsChangedHandler;
-		CoreBase.Server.Hero.HeroChanged -= HeroChangedHandler;
-		base.Clean();
 	}
 }
