@@ -49,6 +49,7 @@ public class ChatTests : GameFixture
         Message(1, "clan");
         for (int i = 0; i < 55; i++)
             Message(0, "m" + i);
+        Message(0, "spam", 13);
         string[] rows = Rows(panel);
         Assert.Equal(50, rows.Length);
         Assert.Equal("m5", rows[0]);

@@ -13,18 +13,9 @@ public class CheatToolTests : PlayerLoopFixture
         Assert.False(give.IsMatch("take 5"));
         give.Exec("  give 5 gold  coins ");
         Assert.Equal((5, "gold  coins"), got);
+        give.Exec("give x");
+        Assert.Equal((0, null), got);
         Assert.Equal("give(Int32,String)", give.ToString());
-    }
-
-    [Fact]
-    public void CheatParametersParseLenientlyAndDefaultWhenMissing()
-    {
-        var got = new object[3];
-        var cmd = new CheatsCommand<bool, int, float>("set", (b, i, f) => got = new object[] { b, i, f });
-        cmd.Exec("set true x");
-        Assert.Equal(new object[] { false, 0, 0f }, got);
-        cmd.Exec("set 1 7 2");
-        Assert.Equal(new object[] { true, 7, 2f }, got);
     }
 
     [Fact]

@@ -18,20 +18,6 @@ public class GameCoreTests : GameFixture
     }
 
     [Fact]
-    public void ChatKeepsFiftyMessagesARoomAndDropsBlacklistedSenders()
-    {
-        var chat = CoreBase.Game.ChatManager;
-        for (int i = 0; i < 60; i++)
-            ServerEvent(CoreBase.Server.Chat, "message", "{'userId': 2, 'roomType': 1, 'text': 'm" + i + "'}");
-        ServerEvent(CoreBase.Server.Chat, "message", "{'userId': 13, 'roomType': 1, 'text': 'spam'}");
-        var messages = chat.GetMessages(ChatRoomType.Alliance);
-        Assert.Equal(ChatManager.MAX_MESSAGES_PER_ROOM, messages.Count);
-        Assert.Equal("m10", messages[0].Text);
-        Assert.Equal("m59", messages[49].Text);
-        Assert.Single(chat.GetMessages(ChatRoomType.Global));
-    }
-
-    [Fact]
     public void ChatRenamesSendersAndClearsTheAllianceRoomWhenTheAllianceGoes()
     {
         var chat = CoreBase.Game.ChatManager;

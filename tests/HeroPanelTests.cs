@@ -261,7 +261,7 @@ public class HeroPanelTests : PlayerLoopFixture
     [Fact]
     public void AnUnlockedAchievementIsToastedByNameForAFewSeconds()
     {
-        Gamespace.GoogleAchievementManager.AchievementUnlocked(GPGSIds.achievement_mentor_lvl_2, 1);
+        PanelManager.Instance.OpenPanel(new AchievementUnlockedDialog(GPGSIds.achievement_mentor_lvl_2, 1), new PanelData());
         var toast = Shown<AchievementUnlockedContent>();
         Assert.Equal("[ae9f86]You got the achievement \n[de920f]Mentor II[-][-]", toast.Title);
         PlayerLoop.RunFrames(120);

@@ -100,7 +100,7 @@ public class ResearchScreenTests : GameFixture
         Assert.Single(Shown<Gamespace.ResearchTreeContent>());
         Assert.Equal("Economy", panel.Caption);
 
-        Shown<ResearchTreeItem<ResearchType>>().Single().Click((ResearchType)1);
+        Shown<ResearchTreeItem<ResearchType>>().Single().Find("AcceleratorOfNotFastBoost").GetComponent<ResearchContextBinding>().OnClick();
         PlayerLoop.RunFrames(5);
         Assert.Equal((ResearchType)1, Shown<Gamespace.ResearchItemContent>().Single().ResearchType);
 
@@ -112,20 +112,6 @@ public class ResearchScreenTests : GameFixture
         PanelManager.Back();
         PlayerLoop.RunFrames(30);
         Assert.Null(PanelManager.Instance.ActivePanel);
-    }
-
-    [Fact]
-    public void TappingANodeOfTheTreeOpensItsResearch()
-    {
-        OpenAcademy();
-        Shown<ResearchClassListItem>().Single().OnClick();
-        PlayerLoop.RunFrames(5);
-
-        var tree = Shown<ResearchTreeItem<ResearchType>>().Single();
-        tree.Find("AcceleratorOfNotFastBoost").GetComponent<ResearchContextBinding>().OnClick();
-        PlayerLoop.RunFrames(5);
-
-        Assert.Equal((ResearchType)1, Shown<Gamespace.ResearchItemContent>().Single().ResearchType);
     }
 
     [Fact]

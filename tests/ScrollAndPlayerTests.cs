@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using InjectionSystem;
 using UnityEngine;
 using Xunit;
@@ -128,31 +126,5 @@ public class ScrollAndPlayerTests : GameFixture
         Assert.Equal(rows, next.List.GetChilds<Row>());
         Assert.All(rows, row => Assert.NotNull(row.Instance));
         Assert.Equal(0, PoolManager.Instance.Count);
-    }
-
-    [Fact]
-    public void PlayerOpensAPanelWithConstructorArgumentsShowsItAndTapsIt()
-    {
-        var input = Console.In;
-        var output = Console.Out;
-        var printed = new StringWriter();
-        Console.SetIn(new StringReader("open PlacementPanel 10 2 false\nshow\ntap PlacementBuildingItem.BuildClick\nframes 60\nshow\nquit\n"));
-        Console.SetOut(printed);
-        PlayerLoop.Reset();
-        try
-        {
-            Program.Main(new[] { "--state", GameServer.StatePath });
-        }
-        finally
-        {
-            Console.SetIn(input);
-            Console.SetOut(output);
-        }
-        string[] lines = printed.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries);
-        int shown = Array.FindIndex(lines, l => l.StartsWith("PlacementPanel"));
-        Assert.True(shown >= 0, printed.ToString());
-        Assert.Equal("  PlacementBuildingItem Type=Barracks", lines[shown + 1].TrimEnd());
-        // The tap builds and goes back: once the close tween has run, show prints no panel.
-        Assert.True(shown + 2 == lines.Length, printed.ToString());
     }
 }

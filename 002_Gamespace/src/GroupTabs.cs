@@ -16,11 +16,6 @@ public class GroupTabs : DynamicControl
 
 	public event ParameterHandler<int> SelectedTabChanged;
 
-	public int TabCount
-	{
-		get { return _tabs.Count; }
-	}
-
 	public int SelectedTab
 	{
 		get { return _selectedTab; }

@@ -44,11 +44,6 @@ public class HintControl
 		get { return _instance != null && _instance.activeSelf; }
 	}
 
-	public IList<Target> Targets
-	{
-		get { return _targets.AsReadOnly(); }
-	}
-
 	public Target AddTarget(DynamicControl control, DynamicControl scroll, EmptyHandler click, EmptyHandler closed, float showTime = 5f, int id = 0)
 	{
 		var target = new Target { Id = id, Control = control, Scroll = scroll, Click = click, Closed = closed, ShowTime = showTime };

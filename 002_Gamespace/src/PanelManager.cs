@@ -292,11 +292,6 @@ public class PanelManager : MonoBehaviour
 		Instance.Open(IoCSetup.Resolve<HeroInventoryWarning>(type));
 	}
 
-	public static void ShowAchievementUnlocked(string achievement, int steps)
-	{
-		Instance.Open(IoCSetup.Resolve<AchievementUnlockedDialog>(achievement, steps));
-	}
-
 	private static void ShowHeroContent(string caption, DynamicControl content, string key, int value)
 	{
 		var data = new PanelData();

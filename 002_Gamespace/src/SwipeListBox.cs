@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// Items side by side of which one is shown at a time; a swipe moves to the next or previous one.
+/// Items side by side of which one is shown at a time.
 /// The shown item and its neighbours count as visible.
 /// </summary>
 public class SwipeListBox : DynamicControl
@@ -54,19 +54,5 @@ public class SwipeListBox : DynamicControl
 		{
 			ItemSelected(index);
 		}
-	}
-
-	/// <summary>
-	/// The swipe gesture: direction 1 shows the next item, -1 the previous one. Past either end a
-	/// cyclic list goes round to the other end and any other list stays.
-	/// </summary>
-	public void Swipe(int direction)
-	{
-		var index = _selected + Math.Sign(direction);
-		if (IsCyclic && ChildCount > 0)
-		{
-			index = (index + ChildCount) % ChildCount;
-		}
-		SelectItem(index);
 	}
 }

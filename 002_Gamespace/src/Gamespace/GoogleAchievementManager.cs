@@ -4,7 +4,7 @@ using GooglePlayGames;
 namespace Gamespace
 {
     /// <summary>
-    /// The game's achievements: their order in the texts, and the toast shown when one is unlocked.
+    /// The game's achievements: their order in the texts.
     /// </summary>
     public static class GoogleAchievementManager
     {
@@ -122,14 +122,6 @@ namespace Gamespace
         {
             var index = Array.IndexOf(Achievements, achievement);
             return index >= 0 ? index : Achievements.Length;
-        }
-
-        /// <summary>
-        /// The sign-in service stand-in answers "not signed in", so the unlock is only shown in the game.
-        /// </summary>
-        public static void AchievementUnlocked(string achievement, int steps)
-        {
-            PanelManager.ShowAchievementUnlocked(achievement, steps);
         }
     }
 }
