@@ -79,6 +79,31 @@ public class GameCoreTests : GameFixture
     }
 
     [Fact]
+    public void BuildButtonOpensTheBusyDialogWhileTheQueueHoldsABuilding()
+    {
+        CoreBase.Server.Building.Build(10, 2, 2);
+        PanelManager.OpenPlacementPanel(10, 3);
+        PlayerLoop.RunFrames(12);
+        PanelManager.Instance.ActivePanel.FindChild<PlacementBuildingItem>().BuildClick();
+        Assert.IsType<AlertDialog>(PanelManager.Instance.ActivePanel);
+        PlayerLoop.RunFrames(2);
+        Assert.Single(CoreBase.Game.User.CurrentCity.BuildingsQueue);
+    }
+
+    [Fact]
+    public void ABuildingBuiltThisSessionGetsAViewThatOpensItsPanelUntilItIsRemoved()
+    {
+        CoreBase.Server.Building.Build(10, 2, 2);
+        PlayerLoop.RunFrames(40);
+        var view = CityView_v2.Instance.GetComponentsInChildren<BuildingView>(false).Single(v => v.Building.Key == "b1");
+        CoreBase.Game.CityManager.BuildingClicked(view);
+        PlayerLoop.RunFrames(12);
+        Assert.Same(view.Building, ((BuildingPanel)PanelManager.Instance.ActivePanel).BuildingData);
+        ServerEvent(CoreBase.Server.Building, "buildings", "{'type': 'Remove', 'cityId': 10, 'list': [{'key': 'b1'}]}");
+        Assert.DoesNotContain(CityView_v2.Instance.GetComponentsInChildren<BuildingView>(false), v => v.Building.Key == "b1");
+    }
+
+    [Fact]
     public void CityAppliesServerChangesAndTicksResourcesUpToCapacity()
     {
         var city = CoreBase.Game.User.CurrentCity;

@@ -43,7 +43,7 @@ public class BuildingPanel : CaptionPanel
 	/// </summary>
 	public void BuildClick()
 	{
-		if (BuildingData == null)
+		if (BuildingData == null && CoreBase.Game.BuildingManager.CheckBuildingTask(_cityId))
 		{
 			CoreBase.Server.Building.Build(_cityId, _building.Id, _placementId);
 			PanelManager.Back();

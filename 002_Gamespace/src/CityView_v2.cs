@@ -36,10 +36,38 @@ public class CityView_v2 : MonoBehaviour
 		}
 		foreach (BuildingData building in city.Buildings.Values)
 		{
-			BuildingView view = new GameObject("Building" + building.Key).AddComponent<BuildingView>();
-			view.transform.SetParent(transform);
-			view.Building = building;
-			_buildings.Add(view);
+			AddBuildingView(building);
+		}
+		CoreBase.Game.BuildingManager.Changed += BuildingsChangedHandler;
+	}
+
+	private void AddBuildingView(BuildingData building)
+	{
+		BuildingView view = new GameObject("Building" + building.Key).AddComponent<BuildingView>();
+		view.transform.SetParent(transform);
+		view.Building = building;
+		_buildings.Add(view);
+	}
+
+	/// <summary>
+	/// Keeps a view for each building of the current city as buildings are added, updated and removed.
+	/// </summary>
+	private void BuildingsChangedHandler(UpdateTypes type, int cityId, List<string> keys)
+	{
+		CityData city = CoreBase.Game.User.CurrentCity;
+		if (cityId != city.Id) return;
+		foreach (string key in keys)
+		{
+			BuildingView view = _buildings.FirstOrDefault(v => v.Building.Key == key);
+			if (view != null && !city.Buildings.ContainsKey(key))
+			{
+				_buildings.Remove(view);
+				Destroy(view.gameObject);
+			}
+			else if (view == null && city.Buildings.ContainsKey(key))
+			{
+				AddBuildingView(city.Buildings[key]);
+			}
 		}
 	}
 

@@ -27,6 +27,7 @@ public class PlacementBuildingItem : DynamicControl
 
 	public void BuildClick()
 	{
+		if (!CoreBase.Game.BuildingManager.CheckBuildingTask(_panel.CityId)) return;
 		CoreBase.Server.Building.Build(_panel.CityId, _building.Id, _panel.PlacementId);
 		PanelManager.Back();
 	}
