@@ -229,6 +229,15 @@ public class ResearchScreenTests : GameFixture
         Assert.IsType<BuildingPanel>(PanelManager.Instance.ActivePanel);
     }
 
+    [Fact]
+    public void EveryResearchTheScreensIndexHasItsNameDescriptionAndBonusText()
+    {
+        foreach (int type in System.Enum.GetValues(typeof(ResearchType)).Cast<int>().Where(t => t > 0))
+            Assert.All(new[] { Language.Researches.Name, Language.Researches.Description_tech, Language.Researches_Dialog.BonusesFromResearches }, texts => Assert.NotNull((string)texts[type]));
+        foreach (int type in System.Enum.GetValues(typeof(AllianceResearchType)).Cast<int>().Where(t => t > 0 && t < Language.ClanCity.Research_Name.Count))
+            Assert.All(new[] { Language.ClanCity.Research_Name, Language.ClanCity.Research_Description, Language.ClanCity.BonusesFromResearches }, texts => Assert.NotNull((string)texts[type]));
+    }
+
     private static void AddAllianceResearches()
     {
         foreach (int type in new[] { 1, 2 })

@@ -21,7 +21,7 @@ public class ItemsPanel : CaptionPanel
         {
             Data.CityId = CoreBase.Game.User.CurrentCityId;
         }
-        Caption = Language.Items_Store_Dialog.Tab_Treasure;
+        Caption = Language.Items_Store_Dialog.WindowName;
         _tabs = AddChild<ItemTabsContainer>();
         _content = AddChild<ItemShopContent>();
         _tabs.SelectedTabChanged += index => _content.RebuildItems(_isInventory, TabGroups[index]);
