@@ -28,7 +28,7 @@ public class ItemsRewardsHelpTests : GameFixture
         user["dailyLoginBonus"] = 1;
         var dictionary = state["dictionary"];
         dictionary["items"] = JsonNode.Parse(@"[
-            {""id"": 1, ""type"": 17, ""group"": 4, ""value"": 60, ""sortId"": 1},
+            {""id"": 1, ""type"": 17, ""group"": 4, ""value"": 60, ""sortId"": 1, ""icon"": ""items/1""},
             {""id"": 2, ""type"": 9, ""group"": 4, ""value"": 5, ""sortId"": 2},
             {""id"": 3, ""type"": 2, ""group"": 4, ""value"": 1, ""sortId"": 3},
             {""id"": 4, ""type"": 14, ""group"": 4, ""value"": 1, ""sortId"": 4},
@@ -72,12 +72,24 @@ public class ItemsRewardsHelpTests : GameFixture
 
         Row<InventoryItem>(panel, 1).UseButtonClick();
         PlayerLoop.RunFrames(3);
-        Assert.Equal(2, CoreBase.Game.User.Items[1].Count);
+        Assert.Equal("x2", Row<InventoryItem>(panel, 1).Count);
 
         Row<InventoryItem>(panel, 3).UseButtonClick();
         PlayerLoop.RunFrames(3);
         Assert.IsType<ChangePlayerNamePanel>(PanelManager.Instance.ActivePanel);
         Assert.Equal(1, CoreBase.Game.User.Items[3].Count);
+    }
+
+    [Fact]
+    public void RowsInViewShowTheIconOfTheirItem()
+    {
+        var panel = OpenInventoryBonusTab();
+        var row = Row<InventoryItem>(panel, 1);
+        Assert.Equal("items/1", row.IconTexture.name);
+        panel.FindChild<GroupTabs>().SelectTab(2);
+        PlayerLoop.RunFrames(3);
+        Assert.Same(row, Row<InventoryItem>(panel, 7));
+        Assert.Null(row.IconTexture);
     }
 
     [Fact]

@@ -100,8 +100,8 @@ public class ScrollAndPlayerTests : GameFixture
         var panel = (ListPanel)PanelManager.Instance.OpenPanel(typeof(ListPanel));
         PlayerLoop.RunFrames(5);
         ViewList list = panel.List;
-        // 10 of spacing and 6 rows of 100 in a view 300 high: the last three start out of view.
-        Assert.Equal(new[] { "Row-", "Row-", "Row-" }, panel.Changes);
+        // 10 of spacing and 6 rows of 100 in a view 300 high: each is reported as first seen.
+        Assert.Equal(new[] { "VBorderSpacingControl+", "Row+", "Row+", "Row+", "Row-", "Row-", "Row-" }, panel.Changes);
         Assert.Equal(100, list.GetChild(1).Instance.transform.localPosition.x);
         Assert.False(list.GetChild(6).Instance.activeSelf);
 

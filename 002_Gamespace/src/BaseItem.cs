@@ -103,6 +103,12 @@ public class BaseItem : DynamicControl
         Name = Language.Items.Name[item.Id];
         Description = Language.Items.Description_tech[item.Id];
         UpdateData();
+        // A reused row already in view is not reported again, so it shows its new item's icon here.
+        var scroll = Parent as Scroll;
+        if (scroll != null && scroll.IsInView(this))
+        {
+            LoadImage();
+        }
     }
 
     /// <summary>

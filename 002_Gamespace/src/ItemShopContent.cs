@@ -169,11 +169,15 @@ public class ItemShopContent : VerticalDynamicContent
     }
 
     /// <summary>
-    /// Only the empty-category message is refreshed here; the item controls themselves are not
-    /// rebuilt.
+    /// The rows' counts and the empty-category message are refreshed here; the item controls
+    /// themselves are not rebuilt.
     /// </summary>
     protected virtual void ItemsChangedHandler(UpdateTypes type, List<int> list)
     {
+        foreach (var itemControl in _list.GetChilds<BaseItem>())
+        {
+            itemControl.UpdateData();
+        }
         if (!_isInventory)
         {
             return;

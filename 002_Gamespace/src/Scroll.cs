@@ -111,8 +111,7 @@ public class Scroll : DynamicControl
 	}
 
 	/// <summary>
-	/// A child seen for the first time counts as in view before, so only one that starts out of
-	/// view is reported.
+	/// A child seen for the first time is reported, in view or out of it; after that only a change.
 	/// </summary>
 	private void UpdateItemsInView()
 	{
@@ -128,12 +127,8 @@ public class Scroll : DynamicControl
 				now = childTop + child.PreferableSize.Y > top && childTop < top + ViewHeight;
 			}
 			bool before;
-			if (!_inView.TryGetValue(child, out before))
-			{
-				before = true;
-			}
 			inView[child] = now;
-			if (before != now)
+			if (!_inView.TryGetValue(child, out before) || before != now)
 			{
 				ItemInViewChanged(child, now);
 			}
