@@ -121,3 +121,22 @@ public class GameCoreTests : GameFixture
         Assert.False(cell.IsClickAnimating);
     }
 }
+
+public class SignInQueueTests : GameFixture
+{
+    public SignInQueueTests() : base(State.Replace("'buildingsQueue': []", "'buildingsQueue': [{'key': 'b5', 'queueKey': 's1', 'buildingId': 2, 'placementId': 2, 'level': 1, 'remaining': 1}]")
+        .Replace("'boosts': []", "'boosts': [], 'researchQueue': [{'queueKey': 's2', 'type': 1, 'level': 1, 'remaining': 1}]"))
+    {
+    }
+
+    [Fact]
+    public void QueuesHeldInTheStateFileFinishAfterTheirRemainingTime()
+    {
+        var city = CoreBase.Game.User.CurrentCity;
+        Assert.Single(city.BuildingsQueue);
+        PlayerLoop.RunFrames(35);
+        Assert.Empty(city.BuildingsQueue);
+        Assert.Equal(2, city.Buildings["b5"].BuildingId);
+        Assert.Equal(1, DataHelper.GetUserResearchLevel((ResearchType)1));
+    }
+}

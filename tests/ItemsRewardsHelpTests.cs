@@ -34,7 +34,7 @@ public class ItemsRewardsHelpTests : GameFixture
             {""id"": 4, ""type"": 14, ""group"": 4, ""value"": 1, ""sortId"": 4},
             {""id"": 5, ""type"": 10, ""group"": 4, ""value"": 1, ""sortId"": 5},
             {""id"": 6, ""type"": 7, ""group"": 4, ""value"": 1, ""sortId"": 6},
-            {""id"": 7, ""type"": 1, ""group"": 3, ""value"": 2, ""sortId"": 7, ""boostType"": 55, ""boostValue"": 10, ""time"": 100}]");
+            {""id"": 7, ""type"": 1, ""group"": 3, ""value"": 2, ""sortId"": 7, ""boostType"": 55, ""boostValue"": 10, ""time"": 2}]");
         dictionary["boostTypes"] = JsonNode.Parse("[{\"type\": 134, \"icon\": \"boosts/army\"}]");
         dictionary["materials"] = JsonNode.Parse("[{\"id\": 1, \"icon\": \"materials/iron\"}]");
         dictionary["loginAwards"] = JsonNode.Parse(@"[
@@ -105,6 +105,7 @@ public class ItemsRewardsHelpTests : GameFixture
         ((AlertDialog)PanelManager.Instance.ActivePanel).OkClick();
         PlayerLoop.RunFrames(3);
         Assert.Equal(6, CoreBase.Game.User.CurrentCity.Hero.SkillPoints);
+        Assert.False(CoreBase.Game.User.Items.ContainsKey(6));
         Assert.Same(panel, PanelManager.Instance.ActivePanel);
     }
 
@@ -137,6 +138,9 @@ public class ItemsRewardsHelpTests : GameFixture
         var active = Assert.IsType<ActiveSkinBoostItem>(scroll.GetChild(0));
         Assert.Equal("Construction speed +10%", active.Description);
         Assert.Equal("x0", scroll.FindChild<BuyableBoostItem>().Count);
+
+        PlayerLoop.RunFrames(60);
+        Assert.Null(city.BoostSkin);
     }
 
     [Fact]

@@ -161,7 +161,7 @@ public class ResearchScreenTests : GameFixture
         Shown<ResearchImproveBlock>().Single().ImproveClick();
         PlayerLoop.RunFrames(5);
         Assert.Equal((ResearchType)1, CoreBase.Game.User.ResearchQueue.Values.Single().Type);
-        Assert.Equal(40, CoreBase.Game.User.CurrentCity.Resources[(ResourceType)1].Value);
+        Assert.Equal(50, CoreBase.Game.User.CurrentCity.Resources[(ResourceType)1].Value);
         Assert.Single(Shown<ResearchProgressBlock>());
     }
 

@@ -91,7 +91,7 @@ public class ServerRequestTests : GameFixture
         Assert.Equal("Tester", game.User.AllianceMembers.List.Single().User.Name);
         Assert.Equal(7, statistics.Values[Data.AllianceCityStatistics.PeriodType.Current][(Braredex.Vikings.Server.API.AllianceCityStatisticsType)1]);
         Assert.Equal("Ann", history.Alliances.Single().User.Name);
-        Assert.Equal(6, game.User.CurrentCity.Hero.SkillPoints);
-        Assert.Empty(game.User.CurrentCity.Hero.Skills);
+        Assert.Equal(1, game.User.CurrentCity.Hero.SkillPoints);
+        Assert.Equal(2, game.User.CurrentCity.Hero.Skills.Count);
     }
 }

@@ -19,7 +19,7 @@ public class GameServer : MonoBehaviour
     public static string StatePath = Path.Combine(AppContext.BaseDirectory, "GameServer", "state.json");
 
     private readonly Queue<KeyValuePair<Server, SendData>> _outbox = new Queue<KeyValuePair<Server, SendData>>();
-    private readonly List<(Server client, int cityId, string queueKey, float end)> _building = new List<(Server, int, string, float)>();
+    private readonly List<(Server client, string key, float end, Action<Server, string> finish)> _timers = new List<(Server, string, float, Action<Server, string>)>();
     private JsonObject _state;
     private int _nextKey;
 
@@ -39,6 +39,7 @@ public class GameServer : MonoBehaviour
         var request = JsonNode.Parse(Encoding.UTF8.GetString(data.Data)).AsObject();
         string command = (string)request["cmd"];
         int error = 0;
+        Grow();
         if (data.PluginID == UserPlugin && command == "login")
             Login(client);
         else if (data.PluginID == BuildingPlugin && command == "build")
@@ -56,7 +57,58 @@ public class GameServer : MonoBehaviour
             Event(client, CityPlugin, "cityResources", new JsonObject { ["cityId"] = city["id"].DeepClone(), ["resources"] = city["resources"].DeepClone() });
         foreach (var message in _state["chat"].AsArray())
             Event(client, ChatPlugin, "message", message.DeepClone());
-        WatchCompetitions(client);
+        WatchQueues(client);
+    }
+
+    // Times what the state already holds: queued buildings, researches and explorations, boosts and competitions.
+    private void WatchQueues(Server client)
+    {
+        var user = _state["user"];
+        foreach (var city in Cities())
+        {
+            Watch(client, List(city, "buildingsQueue"), FinishBuilding);
+            int cityId = (int)city["id"];
+            if (city["boostSkin"] != null)
+                After(client, "skin" + cityId, Number(city["boostSkin"], "remaining"), (c, key) => EndSkinBoost(c, cityId));
+        }
+        Watch(client, List(user, "researchQueue"), FinishResearch);
+        Watch(client, List(user["allianceCity"], "explorationsQueue"), FinishExploration);
+        foreach (var boost in List(user, "boosts"))
+            After(client, "boost" + boost["type"], Number(boost, "remaining"), (c, key) => user["boosts"].AsArray().Remove(boost));
+        foreach (var competition in List(user, "competitions").Where(c => c["timeLeft"] != null))
+        {
+            int id = (int)competition["id"];
+            After(client, "c" + id, Number(competition, "timeLeft"), (c, key) => FinishCompetition(c, id));
+        }
+    }
+
+    private void Watch(Server client, IEnumerable<JsonObject> queue, Action<Server, string> finish)
+    {
+        foreach (var entry in queue)
+            After(client, (string)entry["queueKey"], Number(entry, "remaining"), finish);
+    }
+
+    // Finishes the timed thing of the key after the seconds.
+    private void After(Server client, string key, double seconds, Action<Server, string> finish)
+    {
+        _timers.Add((client, key, Time.time + (float)seconds, finish));
+    }
+
+    private float _grownAt;
+
+    // Adds each resource's gain for every whole second gone, as the client's CityManager does each second.
+    private void Grow()
+    {
+        int seconds = (int)(Time.time - _grownAt);
+        _grownAt += seconds;
+        foreach (var resource in Cities().SelectMany(c => List(c, "resources")))
+        {
+            double value = Number(resource, "value"), capacity = Number(resource, "capacity"), gain = Number(resource, "gain");
+            if (value > capacity && gain > 0)
+                continue;
+            value = Math.Max(value + seconds * gain, 0);
+            resource["value"] = value > capacity && gain > 0 ? capacity : value;
+        }
     }
 
     // Puts a building of the dictionary on a free spot of the city: it stands in the build queue
@@ -75,33 +127,35 @@ public class GameServer : MonoBehaviour
             ["level"] = 1, ["time"] = time, ["remaining"] = time
         };
         city["buildingsQueue"].AsArray().Add(entry);
-        _building.Add((client, cityId, "q" + _nextKey, Time.time + (float)time));
+        After(client, "q" + _nextKey, time, FinishBuilding);
         Event(client, BuildingPlugin, "buildQueue", Update("Add", cityId, entry));
         return 0;
     }
 
     private void Update()
     {
-        FinishResearches();
-        FinishExplorations();
-        FinishCompetitions();
-        foreach (var done in _building.Where(b => b.end <= Time.time).ToList())
+        foreach (var done in _timers.Where(t => t.end <= Time.time).ToList())
         {
-            _building.Remove(done);
-            var city = Cities().First(c => (int)c["id"] == done.cityId);
-            var queue = city["buildingsQueue"].AsArray();
-            var entry = queue.First(b => (string)b["queueKey"] == done.queueKey).AsObject();
-            queue.Remove(entry);
-            entry["remaining"] = 0;
-            city["buildings"].AsArray().Add(entry);
-            Event(done.client, BuildingPlugin, "buildQueue", Update("Remove", done.cityId, entry));
-            Event(done.client, BuildingPlugin, "buildings", Update("Add", done.cityId, entry));
+            _timers.Remove(done);
+            done.finish(done.client, done.key);
         }
         while (_outbox.Count > 0)
         {
             var answer = _outbox.Dequeue();
             answer.Key.Receive(answer.Value);
         }
+    }
+
+    private void FinishBuilding(Server client, string queueKey)
+    {
+        var city = Cities().First(c => List(c, "buildingsQueue").Any(b => (string)b["queueKey"] == queueKey));
+        var queue = city["buildingsQueue"].AsArray();
+        var entry = queue.First(b => (string)b["queueKey"] == queueKey).AsObject();
+        queue.Remove(entry);
+        entry["remaining"] = 0;
+        city["buildings"].AsArray().Add(entry);
+        Event(client, BuildingPlugin, "buildQueue", Update("Remove", (int)city["id"], entry));
+        Event(client, BuildingPlugin, "buildings", Update("Add", (int)city["id"], entry));
     }
 
     private IEnumerable<JsonObject> Cities()
@@ -131,8 +185,6 @@ public class GameServer : MonoBehaviour
 
     private const byte AlliancePlugin = 5, ItemPlugin = 6, ResearchPlugin = 7, AllianceCityPlugin = 8, HeroPlugin = 9;
     private const int CityUnitRegularInventory = 9, Money = 1, Donate = 2, ItemPrice = 1, HelpResearch = 4, FreeSpeedupSeconds = 2;
-
-    private readonly List<(Server client, string queueKey, float end)> _researching = new List<(Server, string, float)>();
 
     // The commands of the item, research, alliance, alliance city and hero plug-ins.
     private int Answer(Server client, byte plugin, string command, JsonObject request)
@@ -224,7 +276,7 @@ public class GameServer : MonoBehaviour
         if (user["researchQueue"] == null)
             user["researchQueue"] = new JsonArray();
         user["researchQueue"].AsArray().Add(entry);
-        _researching.Add((client, "r" + _nextKey, Time.time + (float)time));
+        After(client, "r" + _nextKey, time, FinishResearch);
         Event(client, ResearchPlugin, "researchQueue", new JsonObject { ["type"] = "Add", ["list"] = new JsonArray(entry.DeepClone()) });
         return 0;
     }
@@ -259,35 +311,43 @@ public class GameServer : MonoBehaviour
     {
         var entry = List(_state["user"], "researchQueue").FirstOrDefault(q => (string)q["queueKey"] == queueKey);
         var free = List(_state["dictionary"], "commons").FirstOrDefault(c => (int)c["key"] == FreeSpeedupSeconds);
-        int index = _researching.FindIndex(r => r.queueKey == queueKey);
-        if (entry == null || index < 0 || _researching[index].end - Time.time > (free == null ? 0 : (double)free["value"]))
+        int index = _timers.FindIndex(r => r.key == queueKey);
+        if (entry == null || index < 0 || _timers[index].end - Time.time > (free == null ? 0 : (double)free["value"]))
             return NotAllowed;
-        _researching[index] = (client, queueKey, Time.time);
-        FinishResearches();
+        _timers.RemoveAt(index);
+        FinishResearch(client, queueKey);
         return 0;
     }
 
-    private void FinishResearches()
+    private void FinishResearch(Server client, string queueKey)
     {
-        var user = _state["user"];
-        foreach (var done in _researching.Where(r => r.end <= Time.time).ToList())
+        Learnt(client, _state["user"], "researchQueue", queueKey, ResearchPlugin, "researchQueue");
+    }
+
+    private void FinishExploration(Server client, string queueKey)
+    {
+        Learnt(client, _state["user"]["allianceCity"], "explorationsQueue", queueKey, AllianceCityPlugin, "explorations");
+    }
+
+    // A queued research of the user or of the alliance city leaves its queue, and its level is learnt.
+    private void Learnt(Server client, JsonNode owner, string queue, string queueKey, byte plugin, string queueEvent)
+    {
+        var entry = List(owner, queue).FirstOrDefault(q => (string)q["queueKey"] == queueKey);
+        if (entry == null)
+            return;
+        owner[queue].AsArray().Remove(entry);
+        var known = List(owner, "researches").FirstOrDefault(r => (int)r["type"] == (int)entry["type"]);
+        if (known == null)
         {
-            _researching.Remove(done);
-            var entry = List(user, "researchQueue").First(q => (string)q["queueKey"] == done.queueKey);
-            user["researchQueue"].AsArray().Remove(entry);
-            var known = List(user, "researches").FirstOrDefault(r => (int)r["type"] == (int)entry["type"]);
-            if (known == null)
-            {
-                if (user["researches"] == null)
-                    user["researches"] = new JsonArray();
-                known = new JsonObject { ["type"] = (int)entry["type"] };
-                user["researches"].AsArray().Add(known);
-            }
-            known["level"] = (int)entry["level"];
-            entry["remaining"] = 0;
-            Event(done.client, ResearchPlugin, "researchQueue", new JsonObject { ["type"] = "Remove", ["list"] = new JsonArray(entry.DeepClone()) });
-            Event(done.client, ResearchPlugin, "researches", new JsonObject { ["type"] = "Update", ["list"] = new JsonArray(known.DeepClone()) });
+            if (owner["researches"] == null)
+                owner["researches"] = new JsonArray();
+            known = new JsonObject { ["type"] = (int)entry["type"] };
+            owner["researches"].AsArray().Add(known);
         }
+        known["level"] = (int)entry["level"];
+        entry["remaining"] = 0;
+        Event(client, plugin, queueEvent, new JsonObject { ["type"] = "Remove", ["list"] = new JsonArray(entry.DeepClone()) });
+        Event(client, plugin, "researches", new JsonObject { ["type"] = "Update", ["list"] = new JsonArray(known.DeepClone()) });
     }
 
     private int AllianceInfo(Server client, int allianceId)
@@ -333,12 +393,13 @@ public class GameServer : MonoBehaviour
         return 0;
     }
 
-    // Gives back the points spent on the hero's skills.
+    // Gives back the points spent on the hero's skills for one reset item.
     private int ResetSkills(Server client, int cityId)
     {
         var city = Cities().FirstOrDefault(c => (int)c["id"] == cityId);
         var hero = city?["hero"];
-        if (hero == null)
+        var item = List(_state["dictionary"], "items").FirstOrDefault(i => (int)i["type"] == ClearHeroSkillPoints);
+        if (hero == null || item == null || UseItem(client, cityId, (int)item["id"], 1) != 0)
             return NotAllowed;
         hero["skillPoints"] = Number(hero, "skillPoints") + List(hero, "skills").Sum(s => (int)s["level"]);
         hero["skills"] = new JsonArray();
@@ -372,25 +433,12 @@ public class GameServer : MonoBehaviour
         return 0;
     }
 
-    private readonly List<(Server client, int id, float end)> _competitions = new List<(Server, int, float)>();
-
-    // A competition of the state that has time left ends when it is up.
-    private void WatchCompetitions(Server client)
-    {
-        foreach (var competition in List(_state["user"], "competitions").Where(c => c["timeLeft"] != null))
-            _competitions.Add((client, (int)competition["id"], Time.time + (float)Number(competition, "timeLeft")));
-    }
-
     // An ended competition leaves the state, and the client is told it is deleted.
-    private void FinishCompetitions()
+    private void FinishCompetition(Server client, int id)
     {
-        foreach (var done in _competitions.Where(c => c.end <= Time.time).ToList())
-        {
-            _competitions.Remove(done);
-            var list = _state["user"]["competitions"].AsArray();
-            list.Remove(list.First(c => (int)c["id"] == done.id));
-            Event(done.client, CompetitionPlugin, "deleted", new JsonObject { ["id"] = done.id });
-        }
+        var list = _state["user"]["competitions"].AsArray();
+        list.Remove(list.First(c => (int)c["id"] == id));
+        Event(client, CompetitionPlugin, "deleted", new JsonObject { ["id"] = id });
     }
     private const int CitySkinBoost = 1, ResourcePrice = 2;
 
@@ -409,6 +457,15 @@ public class GameServer : MonoBehaviour
         city["skinId"] = (int)item["value"];
         Event(client, CityPlugin, "citySkin", new JsonObject { ["cityId"] = cityId, ["skinId"] = (int)item["value"] });
         Event(client, CityPlugin, "cityBoostSkin", new JsonObject { ["cityId"] = cityId, ["boost"] = boost.DeepClone() });
+        _timers.RemoveAll(t => t.key == "skin" + cityId);
+        After(client, "skin" + cityId, time, (c, key) => EndSkinBoost(c, cityId));
+    }
+
+    // A skin boost whose time is up leaves the city, and the client is told the city has none.
+    private void EndSkinBoost(Server client, int cityId)
+    {
+        Cities().First(c => (int)c["id"] == cityId).Remove("boostSkin");
+        Event(client, CityPlugin, "cityBoostSkin", new JsonObject { ["cityId"] = cityId });
     }
 
     // Gives the user the awards of the login day waiting for them (a day past the table gets its
@@ -480,15 +537,13 @@ public class GameServer : MonoBehaviour
         if (entry == null)
             return NotAllowed;
         user["researchQueue"].AsArray().Remove(entry);
-        _researching.RemoveAll(r => r.queueKey == queueKey);
+        _timers.RemoveAll(r => r.key == queueKey);
         Event(client, ResearchPlugin, "researchQueue", new JsonObject { ["type"] = "Remove", ["list"] = new JsonArray(entry.DeepClone()) });
         return 0;
     }
 
     // The second researcher: while this boost runs, two researches may be under way.
     private const int ResearchQueueBoost = 151;
-
-    private readonly List<(Server client, string queueKey, float end)> _exploring = new List<(Server, string, float)>();
 
     // Starts the next level of an alliance research while the alliance city explores nothing else,
     // once the city's resources and items cover its price; it joins the city's researches after
@@ -519,35 +574,10 @@ public class GameServer : MonoBehaviour
         if (city["explorationsQueue"] == null)
             city["explorationsQueue"] = new JsonArray();
         city["explorationsQueue"].AsArray().Add(entry);
-        _exploring.Add((client, "e" + _nextKey, Time.time + (float)time));
+        After(client, "e" + _nextKey, time, FinishExploration);
         Event(client, AllianceCityPlugin, "allianceCity", new JsonObject { ["type"] = "Update", ["city"] = city.DeepClone() });
         Event(client, AllianceCityPlugin, "explorations", new JsonObject { ["type"] = "Add", ["list"] = new JsonArray(entry.DeepClone()) });
         return 0;
-    }
-
-    private void FinishExplorations()
-    {
-        var city = _state["user"]["allianceCity"];
-        foreach (var done in _exploring.Where(e => e.end <= Time.time).ToList())
-        {
-            _exploring.Remove(done);
-            var entry = List(city, "explorationsQueue").FirstOrDefault(q => (string)q["queueKey"] == done.queueKey);
-            if (entry == null)
-                continue;
-            city["explorationsQueue"].AsArray().Remove(entry);
-            var known = List(city, "researches").FirstOrDefault(r => (int)r["type"] == (int)entry["type"]);
-            if (known == null)
-            {
-                if (city["researches"] == null)
-                    city["researches"] = new JsonArray();
-                known = new JsonObject { ["type"] = (int)entry["type"] };
-                city["researches"].AsArray().Add(known);
-            }
-            known["level"] = (int)entry["level"];
-            entry["remaining"] = 0;
-            Event(done.client, AllianceCityPlugin, "explorations", new JsonObject { ["type"] = "Remove", ["list"] = new JsonArray(entry.DeepClone()) });
-            Event(done.client, AllianceCityPlugin, "researches", new JsonObject { ["type"] = "Update", ["list"] = new JsonArray(known.DeepClone()) });
-        }
     }
 
     private const int ChangeHeroName = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeHeroName,
@@ -556,7 +586,8 @@ public class GameServer : MonoBehaviour
         HeroSetPoints = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.HeroSetPoints,
         MaxSpellPower = (int)Braredex.Vikings.Server.API.Dictionary.CommonConstants.HeroSpellPower,
         ChangeCityFraction = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeCityFraction,
-        HeroSkinItem = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeHeroSkin;
+        HeroSkinItem = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ChangeHeroSkin,
+        ClearHeroSkillPoints = (int)Braredex.Vikings.Server.API.Dictionary.ItemType.ClearHeroSkillPoints;
 
     // An experience, energy or set-points item adds its value to the city's hero: experience raises
     // the level past each level's total, energy stops at the maximum.
