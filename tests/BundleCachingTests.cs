@@ -12,12 +12,11 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Each test runs in a temp working folder (so the cache lies in its persistentData) with the game's
-/// Core started, and serves bundle files from a folder or from a server on 127.0.0.1 that it stops.
+/// Each test starts on an empty cache with the game's Core started, and serves bundle files from a
+/// folder or from a server on 127.0.0.1 that it stops.
 /// </summary>
 public class BundleCachingTests : PlayerLoopFixture, IDisposable
 {
-    private readonly string _cwd = Environment.CurrentDirectory;
     private readonly string _dir = Directory.CreateTempSubdirectory("bundles").FullName;
     private readonly string _resources = Path.Combine(AppContext.BaseDirectory, "Resources");
     private readonly List<string> _resourceFiles = new List<string>();
@@ -27,7 +26,10 @@ public class BundleCachingTests : PlayerLoopFixture, IDisposable
 
     public BundleCachingTests()
     {
-        Environment.CurrentDirectory = _dir;
+        if (BundleCache.HasInstance)
+            UnityEngine.Object.Destroy(BundleCache.Instance);
+        if (Directory.Exists(Path.Combine(Application.persistentDataPath, "bundleCache")))
+            Directory.Delete(Path.Combine(Application.persistentDataPath, "bundleCache"), true);
         new GameObject("Core").AddComponent<Core>();
     }
 
@@ -166,7 +168,6 @@ public class BundleCachingTests : PlayerLoopFixture, IDisposable
         _server?.Stop();
         _clients.ForEach(c => c.Close());
         _resourceFiles.ForEach(File.Delete);
-        Environment.CurrentDirectory = _cwd;
         Directory.Delete(_dir, true);
         base.Dispose();
     }

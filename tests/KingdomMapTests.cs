@@ -31,6 +31,9 @@ public class KingdomMapTests : PlayerLoopFixture
         string maps = Path.Combine(dir, "resources", "world_maps");
         CopyFolder(Path.Combine(AppContext.BaseDirectory, "bundles", "resources", "world_maps"), maps);
         File.WriteAllBytes(Path.Combine(maps, "3.unity3d"), Map());
+        File.WriteAllText(Path.Combine(maps, "config_atlases.unity3d"), "{\"0\": {\"texture\": \"resources/world_maps/atlases/2\", \"w\": 0.125, \"h\": 0.125}}");
+        File.WriteAllBytes(Path.Combine(maps, "atlas_sizes.unity3d"), new byte[16]);
+        File.Copy(Path.Combine(maps, "atlases", "1.unity3d"), Path.Combine(maps, "atlases", "2.unity3d"));
         GameServer.StatePath = Path.GetTempFileName();
         File.WriteAllText(GameServer.StatePath, State.Replace('\'', '"'));
         new GameObject("Core").AddComponent<Core>();
@@ -75,6 +78,22 @@ public class KingdomMapTests : PlayerLoopFixture
         Assert.False(city.Decor.gameObject.activeSelf);
         Assert.True(corner.Location.IsBookmarked);
         Assert.False(city.Location.IsBookmarked);
+    }
+
+    [Fact]
+    public void TheTilesTakeTheAtlasAndScaleThatTheBundleNames()
+    {
+        Material ground = Material(KingdomView_v2.Instance.GetComponentsInChildren<KingdomBlock>()[0].BgTile);
+        Assert.Same(KingdomHelper.preloadedTextures["resources/world_maps/atlases/2"], ground.mainTexture);
+        Assert.Equal(0.125f, ground.mainTextureScale.x);
+    }
+
+    [Fact]
+    public void TheLoadedBundlesAreInTheIndexAtTheNextStart()
+    {
+        UnityEngine.Object.Destroy(BundleCache.Instance);
+        RunUntil(() => BundleCache.Instance.IsReady);
+        Assert.True(BundleCache.Instance.IsCached("resources/world_maps/3.unity3d"));
     }
 
     [Fact]

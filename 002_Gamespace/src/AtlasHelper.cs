@@ -3,8 +3,9 @@ using SimpleJson;
 using UnityEngine;
 
 /// <summary>
-/// Where each map tile type sits in its texture atlas, read from Resources/Kingdom/Atlas: an object
-/// with one entry per tile type, {"texture", "x", "y", "w", "h", "sizeX", "sizeY", "scale"}.
+/// Where each map tile type sits in its texture atlas, read from the atlas config that KingdomHelper
+/// preloaded: an object with one entry per tile type, {"texture", "x", "y", "w", "h", "sizeX",
+/// "sizeY", "scale"}, the texture being one of the atlases it preloaded.
 /// </summary>
 public static class AtlasHelper
 {
@@ -23,10 +24,9 @@ public static class AtlasHelper
 		public float Scale;
 	}
 
-	private const string AtlasPath = "Kingdom/Atlas";
-
 	private static readonly Dictionary<int, TextureInfo> _infos = new Dictionary<int, TextureInfo>();
 	private static JSONNode _atlas;
+	private static TextAsset _atlasAsset;
 
 	/// <summary>
 	/// The atlas place of tileType, or null when the atlas has none.
@@ -34,22 +34,26 @@ public static class AtlasHelper
 	public static TextureInfo LoadInfo(int tileType)
 	{
 		TextureInfo info;
+		TextAsset asset;
+		KingdomHelper.preloadedConfigs.TryGetValue(KingdomHelper.ATLAS_CONFIG, out asset);
+		if (asset != _atlasAsset || _atlas == null)
+		{
+			_atlasAsset = asset;
+			_atlas = asset == null ? new JSONObject() : JSON.Parse(asset.text);
+			_infos.Clear();
+		}
 		if (_infos.TryGetValue(tileType, out info))
 		{
 			return info;
 		}
-		if (_atlas == null)
-		{
-			TextAsset asset = Resources.Load<TextAsset>(AtlasPath);
-			_atlas = asset == null ? new JSONObject() : JSON.Parse(asset.text);
-		}
 		JSONNode node = _atlas[tileType.ToString()];
 		if (node != null)
 		{
-			string texture = node["texture"];
+			Texture2D texture;
+			KingdomHelper.preloadedTextures.TryGetValue(node["texture"], out texture);
 			info = new TextureInfo
 			{
-				Texture = Resources.Load<Texture2D>(texture) ?? new Texture2D(0, 0) { name = texture },
+				Texture = texture,
 				offsetX = node["x"].AsFloat,
 				offsetY = node["y"].AsFloat,
 				Width = node["w"].AsFloat,

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using BundleCaching;
 using Data;
 using UnityEngine;
 
@@ -70,6 +71,8 @@ public class KingdomView_v2 : MonoBehaviour
 	{
 		_loading = true;
 		yield return KingdomHelper.PreloadResources();
+		// The loaded bundles reach the cache's index, so that the next start finds them on disk.
+		BundleCache.Instance.Flush();
 		_loading = false;
 		IsLoaded = true;
 		CoreBase.Log("Kingdom maps loaded: {0}", KingdomHelper.preloadedConfigs.Count);

@@ -34,7 +34,7 @@ namespace UnityEngine
         {
             get
             {
-                string path = Path.Combine(Environment.CurrentDirectory, "persistentData");
+                string path = Path.Combine(AppContext.BaseDirectory, "persistentData");
                 Directory.CreateDirectory(path);
                 return path;
             }
