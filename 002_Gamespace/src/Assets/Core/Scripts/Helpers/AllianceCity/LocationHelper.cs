@@ -7,8 +7,6 @@ using DictionaryInfo;
 
 using Braredex.Vikings.Server.API.Dictionary;
 
-// using Point = Data.Point; (there is no Data.Point: the global map Point is meant)
-
 namespace Assets.Core.Scripts.Helpers.AllianceCity
 {
     /// <summary>
