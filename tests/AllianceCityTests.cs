@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Assets.Core.Scripts.Helpers.AllianceCity;
 using Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.AllianceCity.CityName;
@@ -142,6 +144,19 @@ public class AllianceCityTests : GameFixture
         Assert.True(content.Back());
         Assert.True(Find<StatisticTabsContainer>(content).Visible);
         Assert.False(content.Back());
+    }
+
+    [Fact]
+    public void PlayerTapsAResourceButtonWithATypedEnumMember()
+    {
+        var output = Console.Out;
+        var printed = new StringWriter();
+        Console.SetIn(new StringReader("open AllianceCityCenterPanel\ntap TabButton#2.Click\ntap TabButton#5.Click\ntap EconomyDetailButtons.ResourceClick ResourceType.Food\nshow\nquit\n"));
+        Console.SetOut(printed);
+        PlayerLoop.Reset();
+        Program.Main(new[] { "--state", GameServer.StatePath });
+        Console.SetOut(output);
+        Assert.Contains("Caption=In stock, Value=640", printed.ToString());
     }
 
     [Fact]

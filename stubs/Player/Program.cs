@@ -45,6 +45,9 @@ public static class Program
                     case "show":
                         Show();
                         break;
+                    case "back":
+                        PanelManager.Back();
+                        break;
                     default:
                         Console.WriteLine("unknown command: " + line);
                         break;
@@ -127,6 +130,13 @@ public static class Program
                 .Select(p => p.Name.Substring(0, p.Name.Length - 8) + "=" + p.PropertyType.GetMethod("GetValue").Invoke(p.GetValue(control), null));
             Console.WriteLine(new string(' ', depth * 2) + control.GetType().Name + " " + string.Join(", ", values));
         }
+        // The world map while it is shown: each block with the atlas texture and scale of its ground tile.
+        if (KingdomView_v2.Instance != null && KingdomView_v2.Instance.gameObject.activeInHierarchy)
+            foreach (KingdomBlock block in KingdomView_v2.Instance.GetComponentsInChildren<KingdomBlock>())
+            {
+                Material ground = block.BgTile.GetComponent<Renderer>().sharedMaterial;
+                Console.WriteLine(block.gameObject.name + " " + (ground == null || ground.mainTexture == null ? "" : ground.mainTexture.name + "@" + ground.mainTextureScale.x));
+            }
     }
 
     private static IEnumerable<DynamicControl> OpenControls()
@@ -147,11 +157,16 @@ public static class Program
     }
 
     // A typed word as the parameter wants it: an enum by name or number, a building of the current
-    // city by its key, an untyped argument of a generic control as its type argument.
+    // city by its key, an untyped argument of a generic control as its type argument, else as the
+    // enum member it names (ResourceType.Food).
     private static object Arg(string word, Type type, Type owner)
     {
         if (type == typeof(object) && owner.IsGenericType)
             return Arg(word, owner.GetGenericArguments()[0], owner);
+        Type named = type != typeof(object) ? null : typeof(Core).Assembly.GetTypes().Concat(typeof(Braredex.Vikings.Server.API.Dictionary.ResourceType).Assembly.GetTypes())
+            .FirstOrDefault(t => t.IsEnum && word.StartsWith(t.Name + "."));
+        if (named != null)
+            return Enum.Parse(named, word.Substring(named.Name.Length + 1));
         if (type.IsEnum)
             return Enum.Parse(type, word);
         if (type == typeof(Data.BuildingData) || type == typeof(DictionaryInfo.Building))
