@@ -40,7 +40,7 @@ public class ResearchScreenTests : GameFixture
 {
     private readonly Data.BuildingData _academy;
 
-    public ResearchScreenTests()
+    public ResearchScreenTests() : base(State.Replace("}]}}}]}]", "}]}}}]}, {'allianceType': 1, 'class': 1, 'levels': [{'obtains': {'virtual': {}}}]}]"))
     {
         // The fixture's research, as the academy's economy tree shows it, and a standing academy.
         CoreBase.Game.Dictionary.Research[(ResearchType)1] = new DictionaryInfo.Research(Json(@"{'type': 1, 'class': 1, 'levels': [
@@ -112,6 +112,16 @@ public class ResearchScreenTests : GameFixture
         PanelManager.Back();
         PlayerLoop.RunFrames(30);
         Assert.Null(PanelManager.Instance.ActivePanel);
+    }
+
+    [Fact]
+    public void ClassListCountsOnlyPersonalResearchesAndFollowsTheirLevels()
+    {
+        OpenAcademy();
+        var item = Shown<ResearchClassListItem>().Single();
+        Assert.Equal("0/1", item.Progress);
+        ServerEvent(CoreBase.Server.Research, "researches", "{'type': 'Update', 'list': [{'type': 1, 'level': 1}]}");
+        Assert.Equal("1/1", item.Progress);
     }
 
     [Fact]
@@ -287,5 +297,28 @@ public class ResearchScreenTests : GameFixture
         content.OnCloseClick();
         PlayerLoop.RunFrames(30);
         Assert.IsType<AllianceCityCenterPanel>(PanelManager.Instance.ActivePanel);
+    }
+
+    [Fact]
+    public void AllianceResearchPageShowsTheLevelItsExplorationReached()
+    {
+        AddAllianceResearches();
+        OpenAllianceResearch((AllianceResearchType)1);
+        ServerEvent(CoreBase.Server.AllianceCity, "researches", "{'type': 'Update', 'list': [{'type': 1, 'level': 1}]}");
+        Assert.Equal("Level: 1/1", Shown<ResearchDescriptionBlock>().Single().AdditionalInfo);
+    }
+
+    [Fact]
+    public void AllianceResearchPricesAreHeldAgainstTheClanCitysStock()
+    {
+        AddAllianceResearches();
+        CoreBase.Game.User.CurrentCity.Resources[(ResourceType)1].Value = 1000;
+        CoreBase.Game.User.AllianceCity.Resources[(ResourceType)1].Value = 100;
+        OpenAllianceResearch((AllianceResearchType)2);
+        Assert.False(Shown<ImproveBlockPriceHolder>().Single().Enough);
+
+        Shown<AllianceCityResearchImproveBlock>().Single().ImproveClick();
+        PlayerLoop.RunFrames(15);
+        Assert.Equal("Food 400", Assert.IsType<AlertDialog>(PanelManager.Instance.ActivePanel).Text);
     }
 }

@@ -66,10 +66,16 @@ public class AllianceCityResearchImproveBlock : ResearchImproveBlock
 		CanImprove = conditions.Prices.Count == 0;
 		ImproveTime = Helper.SecondsToString(research.Levels[nextLevel].Time);
 		var prices = research.Levels[nextLevel].Obtains.Virtual.Prices.OfType<DictionaryInfo.ResourcePrice>().ToList();
-		PriceHolder.SetPrices(Sum(prices, ResourceType.Food), Sum(prices, ResourceType.Wood), Sum(prices, ResourceType.Iron), Sum(prices, ResourceType.Stone), Sum(prices, ResourceType.Silver), null, 0, 0, 0, 0, 0);
+		PriceHolder.SetPrices(Sum(prices, ResourceType.Food), Sum(prices, ResourceType.Wood), Sum(prices, ResourceType.Iron), Sum(prices, ResourceType.Stone), Sum(prices, ResourceType.Silver),
+			CoreBase.Game.User.AllianceCity.Resources.ToDictionary(r => r.Key, r => r.Value.Value), 0, 0, 0, 0, 0);
 		ImproveText = string.Format(Language.Researches_Dialog.CostOfResearch, nextLevel);
 		LeftText = Language.Researches_Dialog.LearnForResources;
 		ImproveButtonText = Language.Common.Explore;
+	}
+
+	protected override void OpenResourceBuyPanel(int level)
+	{
+		PanelManager.OpenResourceBuyPanel(CoreBase.Game.User.AllianceCity.Resources, GetUpgradeObtains(level), 1, 1);
 	}
 
 	protected override void Learn(ObtainType obtainType)

@@ -37,7 +37,7 @@ public class GameDictionary
 	public readonly Dictionary<int, Stone> Runes = new Dictionary<int, Stone>();
 
 	/// <summary>
-	/// Reads the items, researches, tuning values and stones of the dictionary.
+	/// Reads the items, personal researches, tuning values and stones of the dictionary.
 	/// </summary>
 	private void FillCore(JSONNode data)
 	{
@@ -49,7 +49,10 @@ public class GameDictionary
 		foreach (JSONNode child in data["researches"].Children)
 		{
 			var research = new DictionaryInfo.Research(child);
-			Research[research.Type] = research;
+			if (!research.IsAllianceResearch)
+			{
+				Research[research.Type] = research;
+			}
 		}
 		foreach (JSONNode child in data["commons"].Children)
 		{

@@ -17,6 +17,7 @@ public abstract class InfoBlock : DynamicControl
 		CoreBase.Game.ResearchManager.QueueChanged += ResearchQueueChangedHandler;
 		CoreBase.Game.ResearchManager.ResearchChanged += ResearchChangedHandler;
 		CoreBase.Game.AllianceResearchManager.ExplorationChanged += AllianceResearchChangedHandler;
+		CoreBase.Game.AllianceResearchManager.ResearchChanged += AllianceResearchLevelChangedHandler;
 		CoreBase.Game.BuildingManager.Changed += BuildingsChangedHandler;
 
 		ResearchUpdated();
@@ -28,6 +29,7 @@ public abstract class InfoBlock : DynamicControl
 		CoreBase.Game.ResearchManager.QueueChanged -= ResearchQueueChangedHandler;
 		CoreBase.Game.ResearchManager.ResearchChanged -= ResearchChangedHandler;
 		CoreBase.Game.AllianceResearchManager.ExplorationChanged -= AllianceResearchChangedHandler;
+		CoreBase.Game.AllianceResearchManager.ResearchChanged -= AllianceResearchLevelChangedHandler;
 		CoreBase.Game.BuildingManager.Changed -= BuildingsChangedHandler;
 
 		base.Clean();
@@ -52,6 +54,11 @@ public abstract class InfoBlock : DynamicControl
 	}
 
 	private void AllianceResearchChangedHandler(Research.Data.AllianceResearchData data, UpdateTypes type)
+	{
+		ResearchUpdated();
+	}
+
+	private void AllianceResearchLevelChangedHandler(Braredex.Vikings.Server.API.Dictionary.AllianceResearchType researchType, UpdateTypes type)
 	{
 		ResearchUpdated();
 	}

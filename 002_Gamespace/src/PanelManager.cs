@@ -397,14 +397,20 @@ public class PanelManager : MonoBehaviour
 		}, Language.Common.Close);
 	}
 
-	/// <summary>
-	/// Lists what the city lacks of the resources the obtains ask (count times, scaled by the bonus).
-	/// </summary>
 	public static void OpenResourceBuyPanel(int cityId, DictionaryInfo.Obtains obtains, int count, float bonus)
 	{
 		var city = CoreBase.Game.User.GetCity(cityId);
+		OpenResourceBuyPanel(city != null ? city.Resources : null, obtains, count, bonus);
+	}
+
+	/// <summary>
+	/// Lists what a stock (a city's resources) lacks of the resources the obtains ask (count times,
+	/// scaled by the bonus).
+	/// </summary>
+	public static void OpenResourceBuyPanel(Dictionary<Braredex.Vikings.Server.API.Dictionary.ResourceType, Data.CityResourceData> resources, DictionaryInfo.Obtains obtains, int count, float bonus)
+	{
 		var missing = new System.Text.StringBuilder();
-		if (obtains != null && city != null)
+		if (obtains != null && resources != null)
 		{
 			foreach (DictionaryInfo.Price price in obtains.Virtual.Prices)
 			{
@@ -414,7 +420,7 @@ public class PanelManager : MonoBehaviour
 					continue;
 				}
 				Data.CityResourceData resource;
-				double have = city.Resources.TryGetValue(resourcePrice.ResourceType, out resource) ? resource.Value : 0;
+				double have = resources.TryGetValue(resourcePrice.ResourceType, out resource) ? resource.Value : 0;
 				long need = (long)(resourcePrice.Value * count * bonus);
 				if (need > have)
 				{

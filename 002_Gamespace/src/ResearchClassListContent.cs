@@ -17,6 +17,7 @@ public class ResearchClassListContent : DynamicControl
 	public bool IsAllianceResearches { get; set; }
 
 	private readonly Dictionary<string, ResearchQueueItem> _queueItems = new Dictionary<string, ResearchQueueItem>();
+	private readonly List<ResearchClassListItem> _classItems = new List<ResearchClassListItem>();
 	private Scroll _scroll;
 
 	protected override void CreateControls()
@@ -30,6 +31,7 @@ public class ResearchClassListContent : DynamicControl
 		{
 			UpdateQueueItems();
 			CoreBase.Game.ResearchManager.QueueChanged += QueueChangedHandler;
+			CoreBase.Game.ResearchManager.ResearchChanged += ResearchChangedHandler;
 		}
 		var researches = IsAllianceResearches ? CoreBase.Game.Dictionary.AllianceResearches.Values.ToList() : CoreBase.Game.Dictionary.Research.Values.ToList();
 
@@ -40,7 +42,7 @@ public class ResearchClassListContent : DynamicControl
 
 			var item = new ResearchClassListItem(group.Key, learned, total);
 			item.Clicked += ItemClickedHandler;
-			scroll.AddChild(item);
+			_classItems.Add(scroll.AddChild(item));
 		}
 	}
 
@@ -55,7 +57,9 @@ public class ResearchClassListContent : DynamicControl
 	public override void Clean()
 	{
 		CoreBase.Game.ResearchManager.QueueChanged -= QueueChangedHandler;
+		CoreBase.Game.ResearchManager.ResearchChanged -= ResearchChangedHandler;
 		_queueItems.Clear();
+		_classItems.Clear();
 
 		base.Clean();
 	}
@@ -63,6 +67,15 @@ public class ResearchClassListContent : DynamicControl
 	private void QueueChangedHandler(UpdateTypes type, List<string> keys)
 	{
 		UpdateQueueItems();
+	}
+
+	private void ResearchChangedHandler(UpdateTypes type, List<ResearchType> list)
+	{
+		foreach (var item in _classItems)
+		{
+			var group = CoreBase.Game.Dictionary.Research.Values.Where(r => r.Class == item.Class).ToList();
+			item.Progress = group.Sum(r => DataHelper.GetUserResearchLevel(r.Type)) + "/" + group.Sum(r => r.MaxLevel);
+		}
 	}
 
 	/// <summary>

@@ -515,7 +515,7 @@ public class ResearchImproveBlock : ImproveBlock
 		ImproveTime = Helper.SecondsToString(_competitionUpgradeTime);
 	}
 
-	private void OpenResourceBuyPanel(int level)
+	protected virtual void OpenResourceBuyPanel(int level)
 	{
 		PanelManager.OpenResourceBuyPanel(Data.CityId, GetUpgradeObtains(level), 1, DataHelper.GetResearchCostBonus());
 	}
