@@ -33,16 +33,31 @@ public class ResearchClassListContent : DynamicControl
 			CoreBase.Game.ResearchManager.QueueChanged += QueueChangedHandler;
 			CoreBase.Game.ResearchManager.ResearchChanged += ResearchChangedHandler;
 		}
-		var researches = IsAllianceResearches ? CoreBase.Game.Dictionary.AllianceResearches.Values.ToList() : CoreBase.Game.Dictionary.Research.Values.ToList();
-
-		foreach (var group in researches.GroupBy(r => r.Class).OrderBy(g => g.Key))
+		foreach (var researchClass in Researches().Select(r => r.Class).Distinct().OrderBy(c => c))
 		{
-			int learned = group.Sum(r => IsAllianceResearches ? DataHelper.GetAllianceCityResearchLevel(r.AllianceResearchType) : DataHelper.GetUserResearchLevel(r.Type));
-			int total = group.Sum(r => r.MaxLevel);
-
-			var item = new ResearchClassListItem(group.Key, learned, total);
+			var item = new ResearchClassListItem(researchClass);
 			item.Clicked += ItemClickedHandler;
 			_classItems.Add(scroll.AddChild(item));
+		}
+		UpdateProgress();
+	}
+
+	private List<DictionaryInfo.Research> Researches()
+	{
+		return IsAllianceResearches ? CoreBase.Game.Dictionary.AllianceResearches.Values.ToList() : CoreBase.Game.Dictionary.Research.Values.ToList();
+	}
+
+	/// <summary>
+	/// Each class row counts the levels learned of its researches against their maximum levels.
+	/// </summary>
+	private void UpdateProgress()
+	{
+		var researches = Researches();
+		foreach (var item in _classItems)
+		{
+			var group = researches.Where(r => r.Class == item.Class).ToList();
+			int learned = group.Sum(r => IsAllianceResearches ? DataHelper.GetAllianceCityResearchLevel(r.AllianceResearchType) : DataHelper.GetUserResearchLevel(r.Type));
+			item.Progress = learned + "/" + group.Sum(r => r.MaxLevel);
 		}
 	}
 
@@ -71,11 +86,7 @@ public class ResearchClassListContent : DynamicControl
 
 	private void ResearchChangedHandler(UpdateTypes type, List<ResearchType> list)
 	{
-		foreach (var item in _classItems)
-		{
-			var group = CoreBase.Game.Dictionary.Research.Values.Where(r => r.Class == item.Class).ToList();
-			item.Progress = group.Sum(r => DataHelper.GetUserResearchLevel(r.Type)) + "/" + group.Sum(r => r.MaxLevel);
-		}
+		UpdateProgress();
 	}
 
 	/// <summary>

@@ -8,12 +8,11 @@ public class ResearchClassListItem : DynamicControl
 {
 	public event ParameterHandler<ResearchClass> Clicked;
 
-	public ResearchClassListItem(ResearchClass researchClass, int learned, int total) : base("Research/ResearchClassListItem")
+	public ResearchClassListItem(ResearchClass researchClass) : base("Research/ResearchClassListItem")
 	{
 		Class = researchClass;
 		Name = Language.Researches_Dialog.ResearchClassName[(int)researchClass];
 		Description = Language.Researches_Dialog.ResearchClassDescription[(int)researchClass];
-		Progress = learned + "/" + total;
 	}
 
 	public ResearchClass Class { get; private set; }

@@ -28,7 +28,7 @@ namespace Gamespace
 				return;
 			}
 
-			foreach (var research in CoreBase.Game.Dictionary.Research.Values.Where(r => r.Class == ResearchClass && !r.IsAllianceResearch))
+			foreach (var research in CoreBase.Game.Dictionary.Research.Values.Where(r => r.Class == ResearchClass))
 			{
 				if (_researchContent.Find(research.Type.ToString()) != null)
 				{
