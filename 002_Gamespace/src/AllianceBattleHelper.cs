@@ -62,7 +62,7 @@ public class AllianceBattleHelper {
 		}
 
 		// Being a member also requires an enemy kingdom id other than 0.
-		return IsAllianceBattle(data, statuses) && GetEnemyKingdomId(data) != 0;
+		return IsAllianceBattle(data, statuses) && data.InfoPair != null && GetEnemyKingdomId(data) != 0;
 	}
 
 	public static int CompetitionId {
