@@ -314,16 +314,17 @@ namespace BundleCaching
 
 		private void FireLoadCallbacks()
 		{
-			for (int i = 0; i < _loadCallbacks.Count; i++)
+			var callbacks = new List<LoadCallback>(_loadCallbacks);
+			// Clearing before firing answers each queued Load once, and keeps Loads queued by a callback.
+			_loadCallbacks.Clear();
+			for (int i = 0; i < callbacks.Count; i++)
 			{
-				var callback = _loadCallbacks[i].Callback;
+				var callback = callbacks[i].Callback;
 				if (callback != null)
 				{
 					callback(this);
 				}
 			}
-			// Clearing after firing answers each queued Load once.
-			_loadCallbacks.Clear();
 		}
 
 		/// <summary>
@@ -352,6 +353,7 @@ namespace BundleCaching
 			// read into memory.
 			if (IsOnlyPrealod())
 			{
+				State = BundleState.Loaded;
 				FireLoadCallbacks();
 				return true;
 			}
@@ -522,6 +524,7 @@ namespace BundleCaching
 			yield return request;
 			Asset = request.assetBundle;
 			State = ((Asset == null) ? BundleState.Error : BundleState.Created);
+			_loadLocalCoroutine = null;
 			FireLoadCallbacks();
 			yield break;
 		}
