@@ -265,6 +265,7 @@ namespace BundleCaching
 			}
 			// The index file is read in a worker job. Until _isReady is set, Get returns null and
 			// Flush writes nothing.
+			List<Bundle> loaded = new List<Bundle>();
 			ThreadHelper.WaitJob(delegate
 			{
 				if (!File.Exists(InfoFile))
@@ -276,12 +277,18 @@ namespace BundleCaching
 				JSONArray arr = jsonnode["bundles"].AsArray;
 				foreach (JSONNode node in arr)
 				{
-					Bundle bundle = Bundle.FromJson(node);
-					_bundleTags[bundle.Tag] = bundle;
-					_bundleUrls[bundle.Url] = bundle;
+					loaded.Add(Bundle.FromJson(node));
 				}
 			}, delegate
 			{
+				if (File.Exists(InfoFile))
+				{
+					foreach (Bundle bundle in loaded)
+					{
+						_bundleTags[bundle.Tag] = bundle;
+						_bundleUrls[bundle.Url] = bundle;
+					}
+				}
 				_isReady = true;
 			});
 			// The built-in list is read on the calling thread while the index job may still be
