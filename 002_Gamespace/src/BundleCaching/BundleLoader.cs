@@ -47,6 +47,8 @@ namespace BundleCaching
 			if (_updateCoroutine != null)
 				BundleCache.Instance.StopCoroutine(_updateCoroutine);
 			_updateCoroutine = null;
+			if (_www != null)
+				_www.Dispose();
 			_www = null;
 		}
 
