@@ -99,7 +99,7 @@ public class CompetitionChatTab : BaseChatTab
 		}
 		if (value.CompetitionStatus != CompetitionStatus.Finished)
 		{
-			_chatHeader.UpdateCompetitionData(value);
+			_chatHeader?.UpdateCompetitionData(value);
 			return;
 		}
 		// For a finished competition the tab is rebuilt. The headers and spacing are removed, the
