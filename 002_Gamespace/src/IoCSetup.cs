@@ -29,7 +29,7 @@ public class IoCSetup {
 		Type type = typeof(T);
 		// Drops the leading "I" of the last name segment, so "Units.IArcher" looks up
 		// "Units.Archer".
-		if(type.IsInterface && typeName.StartsWith("I")) {
+		if(type.IsInterface && typeName.Substring(typeName.LastIndexOf('.') + 1).StartsWith("I")) {
 			if (!typeName.Contains("."))
 				typeName = typeName.Substring(1);
 			else {
