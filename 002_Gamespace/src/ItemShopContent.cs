@@ -190,7 +190,11 @@ public class ItemShopContent : VerticalDynamicContent
         var count = 0;
         foreach (var item in CoreBase.Game.User.Items)
         {
-            // This indexer lookup has no ContainsKey guard, unlike FillMyItems.
+            // Ids missing from the dictionary are skipped, as in FillMyItems.
+            if (!CoreBase.Game.Dictionary.Items.ContainsKey(item.Key))
+            {
+                continue;
+            }
             var itemData = CoreBase.Game.Dictionary.Items[item.Key];
             if (itemData.ItemGroup != _group)
             {
@@ -267,6 +271,8 @@ public class ItemShopContent : VerticalDynamicContent
             _shopItems[i].Visible = false;
             _shopItems[i].SetItem(null);
         }
+        // Read again so ShopHintClick can index controls that were added in this pass.
+        _shopItems = _list.GetChilds<ShopItem>();
 
         // Only one pre-fill runs at a time; a running one is not restarted.
         if (_fillShopCoroutine != null)
@@ -421,6 +427,11 @@ public class ItemShopContent : VerticalDynamicContent
         _list.AllowScroll = !(countForTab == 0);
         if (countForTab == 0)
         {
+            foreach (var inventoryItem in _inventoryItems)
+            {
+                inventoryItem.Visible = false;
+                inventoryItem.SetItem(null);
+            }
             return;
         }
 
