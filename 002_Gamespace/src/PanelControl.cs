@@ -57,9 +57,12 @@ public class PanelControl : Control
 
     private static void UpdateBlocks()
     {
-        // With no current panel, IsInputControllerBlocked keeps its last value.
+        // With no current panel, input controller is not blocked.
         if (CurrentPanel == null)
+        {
+            IsInputControllerBlocked = false;
             return;
+        }
         IsInputControllerBlocked = CurrentPanel.BlockInputController;
     }
 }
