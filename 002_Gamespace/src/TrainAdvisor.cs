@@ -152,6 +152,7 @@ public class TrainAdvisor : Advisor
         var list = scroll.GetChilds<BarrackUnitListItem>();
         // The blocker's target object is cleared before a list item is chosen.
         Ngui.gui.InputBlockerPanel.TargetObject = null;
+        TargetWidget = null;
         foreach (var unitListItem in list)
         {
             if (unitListItem.Unit.Id == Unit)
