@@ -393,7 +393,7 @@ public static class UIStringHangul
 			return 1;
 
 		// Final found
-		if (!SearchPair(symbols, x))
+		if (!SearchPair(symbols, x) || !IsFinal(CombinePair(sym1.Character, sym2.Character)))
 			return 1;
 
 		int x3 = GetNextSymbol(symbols, x2 + 1);
