@@ -154,6 +154,7 @@ public class ResearchAdvisor : Advisor
         var classListControl = researchContentControl.FindChild<ResearchClassListContent>();
         var scroll = classListControl.FindChild<Scroll>();
         var classesList = scroll.GetChilds<ResearchClassListItem>();
+        TargetWidget = null;
         foreach (var researchClass in classesList)
         {
             if (researchClass.Class == Research.Class)
