@@ -42,6 +42,9 @@ public class BundleCachingTests : PlayerLoopFixture, IDisposable
         Bundle bundle = Get("maps/a.unity3d");
         bundle.Load(true);
         RunUntil(() => bundle.IsLoaded);
+        bundle.Unload();
+        bundle.Load(true);
+        Assert.Equal(BundleState.Loaded, bundle.State);
         Assert.True(BundleCache.Instance.Flush());
         AddResource("android/cacheList.json", "{\"list\":[\"pack\"]}");
         UnityEngine.Object.Destroy(BundleCache.Instance);

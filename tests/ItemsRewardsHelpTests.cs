@@ -90,6 +90,9 @@ public class ItemsRewardsHelpTests : GameFixture
         PlayerLoop.RunFrames(3);
         Assert.Same(row, Row<InventoryItem>(panel, 7));
         Assert.Null(row.IconTexture);
+        panel.FindChild<GroupTabs>().SelectTab(1);
+        PlayerLoop.RunFrames(3);
+        Assert.Empty(Rows<InventoryItem>(panel));
     }
 
     [Fact]

@@ -144,6 +144,17 @@ public class TrainAdvisorTests : TutorialFixture
     }
 
     [Fact]
+    public void TrainAdvisorStopsWhenTheBarracksListHasNoRowForItsUnit()
+    {
+        var advisor = new TrainAdvisor { Unit = (UnitId)3 };
+        advisor.Start();
+        CoreBase.Game.CityManager.BuildingClicked(advisor.TargetView);
+        PlayerLoop.RunFrames(15);
+        PanelManager.Instance.ActivePanel.FindChild<TabControl>().GetTabButton(1).Click();
+        Assert.False(advisor.IsActive);
+    }
+
+    [Fact]
     public void TrainAdvisorStopsWhenAnotherBuildingsPanelOpens()
     {
         var advisor = new TrainAdvisor { Unit = (UnitId)1 };

@@ -129,6 +129,7 @@ public class UiFrameworkTests : PlayerLoopFixture
         Assert.True(PanelControl.IsInputControllerBlocked);
         PanelControl.CloseAllPanels();
         Assert.Null(PanelControl.CurrentPanel);
+        Assert.False(PanelControl.IsInputControllerBlocked);
     }
 
     [Fact]
