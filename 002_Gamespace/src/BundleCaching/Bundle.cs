@@ -185,27 +185,25 @@ namespace BundleCaching
 		private static string GetLocalFilePath(string tag, bool isUnityBundle, string url = null)
 		{
 			string shortTag = GetShortTag(tag);
-			string text = Path.Combine(Path.Combine(BundleCache.CacheDir, shortTag), tag).Replace('\\', '/');
+			string path = Path.Combine(Path.Combine(BundleCache.CacheDir, shortTag), tag).Replace('\\', '/');
 			if (isUnityBundle)
 			{
-				text += ".unity3d";
+				path += ".unity3d";
 			}
-			return text;
+			return path;
 		}
 
 		private static string GetValidTag()
 		{
-			string text;
-			string text2;
+			string tag;
 			// Retries until neither the ".unity3d" nor the plain file name is taken, so a new
 			// bundle never takes over another bundle's file.
 			do
 			{
-				text = Guid.NewGuid().ToString();
-				text2 = GetLocalFilePath(text, true, null);
+				tag = Guid.NewGuid().ToString();
 			}
-			while (File.Exists(text2) || File.Exists(GetLocalFilePath(text, false, null)));
-			return text;
+			while (File.Exists(GetLocalFilePath(tag, true, null)) || File.Exists(GetLocalFilePath(tag, false, null)));
+			return tag;
 		}
 
 		/// <summary>
@@ -502,8 +500,7 @@ namespace BundleCaching
 		{
 			string internalResourcePath = GetInternalResourcePath();
 			TextAsset textAsset = (Resources.Load(internalResourcePath) as TextAsset);
-			bool flag = textAsset != null;
-			if (!flag)
+			if (textAsset == null)
 			{
 				return false;
 			}
@@ -531,21 +528,21 @@ namespace BundleCaching
 
 		public string GetNaticeResourcePath()
 		{
-			string text = (Application.platform != RuntimePlatform.IPhonePlayer) ? "android" : "ios";
+			string path = (Application.platform != RuntimePlatform.IPhonePlayer) ? "android" : "ios";
 			// Example: Url "x/resources/a/b.unity3d" on Android gives "android/a/b". Returns null
 			// when there is no "/resources/".
-			int num = this.Url.IndexOf("/resources/");
-			if (num == -1)
+			int index = this.Url.IndexOf("/resources/");
+			if (index == -1)
 			{
 				return null;
 			}
-			text += this.Url.Substring(num + "/resources".Length);
-			num = text.LastIndexOf('.');
-			if (num != -1)
+			path += this.Url.Substring(index + "/resources".Length);
+			index = path.LastIndexOf('.');
+			if (index != -1)
 			{
-				text = text.Substring(0, num);
+				path = path.Substring(0, index);
 			}
-			return text;
+			return path;
 		}
 
 		/// <summary>
@@ -555,10 +552,10 @@ namespace BundleCaching
 		public string GetInternalResourcePath()
 		{
 			string url = this.Url;
-			int num = url.LastIndexOf('.');
-			if (num != -1)
+			int dot = url.LastIndexOf('.');
+			if (dot != -1)
 			{
-				url = url.Substring(0, num);
+				url = url.Substring(0, dot);
 			}
 			return url;
 		}

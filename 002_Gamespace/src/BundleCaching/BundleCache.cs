@@ -128,12 +128,12 @@ namespace BundleCaching
 			StringBuilder stringBuilder = new StringBuilder();
 			// Only _bundleTags is written, so both dictionaries must be kept in step.
 			stringBuilder.Append("{'bundles':[");
-			foreach (KeyValuePair<string, Bundle> keyValuePair in _bundleTags)
+			foreach (KeyValuePair<string, Bundle> tagBundle in _bundleTags)
 			{
 				stringBuilder.Append("{'tag':'");
-				stringBuilder.Append(keyValuePair.Key);
+				stringBuilder.Append(tagBundle.Key);
 				stringBuilder.Append("', 'url':'");
-				stringBuilder.Append(keyValuePair.Value.Url);
+				stringBuilder.Append(tagBundle.Value.Url);
 				stringBuilder.Append("'},\n");
 			}
 			stringBuilder.Append("]}");
@@ -168,8 +168,7 @@ namespace BundleCaching
 		public bool IsCached(string url)
 		{
 			Bundle bundle;
-			bool flag = !_bundleUrls.TryGetValue(url, out bundle);
-			return !flag && bundle.IsFileCached;
+			return _bundleUrls.TryGetValue(url, out bundle) && bundle.IsFileCached;
 		}
 
 		public static ulong GetDiskFreeSpace()
@@ -180,9 +179,9 @@ namespace BundleCaching
 			});
 			// Free bytes are block size times available blocks; for example, 4096 × 1000 gives
 			// 4,096,000. This goes through Android StatFs.
-			ulong num = (ulong)((long)androidJavaObject.Call<int>("getBlockSize", new object[0])) * (ulong)((long)androidJavaObject.Call<int>("getAvailableBlocks", new object[0]));
+			ulong freeSpace = (ulong)androidJavaObject.Call<int>("getBlockSize", new object[0]) * (ulong)androidJavaObject.Call<int>("getAvailableBlocks", new object[0]);
 			androidJavaObject.Dispose();
-			return num;
+			return freeSpace;
 		}
 
 		/// <summary>
@@ -300,12 +299,10 @@ namespace BundleCaching
 			{
 				return true;
 			}
-			byte[] bytes = textAsset.bytes;
-			JSONNode jsonnode2 = JSON.Parse(bytes);
-			JSONNode jsonnode3 = jsonnode2["list"];
-			foreach (JSONNode jsonnode4 in jsonnode3.AsArray)
+			JSONNode cacheList = JSON.Parse(textAsset.bytes);
+			foreach (JSONNode name in cacheList["list"].AsArray)
 			{
-				_nativeCache[jsonnode4.Value] = true;
+				_nativeCache[name.Value] = true;
 			}
 			return true;
 		}

@@ -101,7 +101,7 @@ namespace BundleCaching
 							continue;
 						}
 						double totalSeconds = (DateTime.Now - time).TotalSeconds;
-						if (totalSeconds >= 15.0)
+						if (totalSeconds >= PROGRESS_CHANGE_TIMEOUT)
 						{
 							isTimeout = true;
 							break;
@@ -111,9 +111,8 @@ namespace BundleCaching
 					{
 						// With 3 attempts, the first two failures wait 1 second and retry. The
 						// third reports "progressTimeout" or the WWW error.
-						int num = attempt - 1;
-						attempt = num;
-						if (num > 0)
+						attempt--;
+						if (attempt > 0)
 						{
 							yield return new WaitForSeconds(1f);
 							continue;
@@ -126,7 +125,7 @@ namespace BundleCaching
 					}
 					ulong diskFreeSpace = BundleCache.GetDiskFreeSpace();
 					// Free space must be strictly greater than the download size.
-					if (diskFreeSpace <= (ulong)((long)_www.bytes.Length))
+					if (diskFreeSpace <= (ulong)_www.bytes.Length)
 					{
 						if (Error != null)
 						{
@@ -154,8 +153,8 @@ namespace BundleCaching
 						{
 							// The low 16 bits of the HRESULT are compared with the two codes
 							// reported as "diskSpace".
-							int num = Marshal.GetHRForException(ex2) & 65535;
-							if (num == 39 || num == 112)
+							int errorCode = Marshal.GetHRForException(ex2) & 65535;
+							if (errorCode == 39 || errorCode == 112)
 							{
 								if (Error != null)
 								{
