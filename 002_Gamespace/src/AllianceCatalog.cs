@@ -107,18 +107,18 @@ public class AllianceCatalogContent : VerticalDynamicContent
 
     protected virtual void ItemsChangedHandler()
     {
-        int num = 0;
+        int count = 0;
         foreach (KeyValuePair<int, DictionaryInfo.Item> items in CoreBase.Game.Dictionary.Items)
         {
             if (!items.Value.IsInAllianceCatalog)
             {
                 continue;
             }
-            num++;
+            count++;
         }
-        this._messageSpacing.Visible = num == 0;
-        this._allianceMarketEmptyBlock.Visible = num == 0;
-        this._list.AllowScroll = num > 0;
+        this._messageSpacing.Visible = count == 0;
+        this._allianceMarketEmptyBlock.Visible = count == 0;
+        this._list.AllowScroll = count > 0;
         if (this._allianceMarketEmptyBlock.Visible)
         {
             this.RectChanged();

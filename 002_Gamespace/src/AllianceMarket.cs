@@ -27,18 +27,18 @@ public class AllianceMarketContent : AllianceCatalogContent
 
     protected override void ItemsChangedHandler()
     {
-        int num = 0;
+        int count = 0;
         foreach (KeyValuePair<int, Data.ItemData> allianceMarketItem in CoreBase.Game.User.AllianceMarketItems)
         {
             if (allianceMarketItem.Value.Count == 0)
             {
                 continue;
             }
-            num++;
+            count++;
         }
-        this._messageSpacing.Visible = num == 0;
-        this._allianceMarketEmptyBlock.Visible = num == 0;
-        this._list.AllowScroll = num > 0;
+        this._messageSpacing.Visible = count == 0;
+        this._allianceMarketEmptyBlock.Visible = count == 0;
+        this._list.AllowScroll = count > 0;
         if (this._allianceMarketEmptyBlock.Visible)
         {
             this.RectChanged();
@@ -75,8 +75,8 @@ public class AllianceMarketContent : AllianceCatalogContent
         }
         // Only the first id is checked, and the indexer requires that id to be in
         // AllianceMarketItems.
-        int num = list[0];
-        if (CoreBase.Game.User.AllianceMarketItems[num].Count == 0)
+        int itemId = list[0];
+        if (CoreBase.Game.User.AllianceMarketItems[itemId].Count == 0)
         {
             // The scroll position is saved, the list is rebuilt without the emptied item, and the
             // position is restored and then discarded.

@@ -102,13 +102,13 @@ public class AllianceMarketHistoryContent : VerticalDynamicContent
         }
         // Example with HistoryCount 200: the first call asks for 70 from index 130, the second 70
         // from index 60, the third 60 from index 0.
-        int num = messagesCount <= 0 ? Mathf.Min(70, this.HistoryCount - this._currentStartIndex) : messagesCount;
-        CoreBase.Server.Alliance.AllianceShopHistory((messagesCount <= 0 ? this.HistoryCount - this._currentStartIndex - num : start), num);
+        int count = messagesCount <= 0 ? Mathf.Min(70, this.HistoryCount - this._currentStartIndex) : messagesCount;
+        CoreBase.Server.Alliance.AllianceShopHistory((messagesCount <= 0 ? this.HistoryCount - this._currentStartIndex - count : start), count);
         // Only the paged call moves the index; an explicit count fetches a fixed range and leaves
         // it.
         if (messagesCount == 0)
         {
-            this._currentStartIndex += num;
+            this._currentStartIndex += count;
         }
         // The paged call passes false and keeps the button while rows remain; an explicit count
         // forces the button off.

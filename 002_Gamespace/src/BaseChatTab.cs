@@ -178,16 +178,16 @@ public abstract class BaseChatTab : DynamicControl
 
 	private void BookmarkSelectedHandler(Point bookmarkPosition)
 	{
-		string text = _chatFieldControl.CurrentText;
-		// For X=10, Y=20, Z=3 the prefix is "[mp=10:20:3]", followed by the UI coordinate text,
+		string current = _chatFieldControl.CurrentText;
+		// For X=10, Y=20, Z=3 the prefix is "[mp=10:20:3]", followed by the UI coordinate current,
 		// "[/mp]" and a trailing space.
-		string text2 = $"[mp={bookmarkPosition.X}:{bookmarkPosition.Y}:{bookmarkPosition.Z}]{Helper.CoordToUIString(bookmarkPosition)}[/mp] ";
+		string bookmark = $"[mp={bookmarkPosition.X}:{bookmarkPosition.Y}:{bookmarkPosition.Z}]{Helper.CoordToUIString(bookmarkPosition)}[/mp] ";
 		int characterLimit = _chatFieldControl.CharacterLimit;
 		// A limit of 0 means unlimited. If the bookmark would exceed the limit it is left out
 		// entirely rather than truncated.
-		if (characterLimit == 0 || text.Length + text2.Length <= characterLimit)
+		if (characterLimit == 0 || current.Length + bookmark.Length <= characterLimit)
 		{
-			_chatFieldControl.CurrentText = text + text2;
+			_chatFieldControl.CurrentText = current + bookmark;
 		}
 	}
 

@@ -43,75 +43,74 @@ public class DumpDelegates : MonoBehaviour
 		// Each object is visited at most once, which stops reference cycles from recursing
 		// forever.
 		processed.Add(Target);
-		string text = string.Empty;
+		string dump = string.Empty;
 		Type type = Target.GetType();
-		string text2 = string.Empty;
-		HashSet<FieldInfo> hashSet = new HashSet<FieldInfo>();
+		string nestedDump = string.Empty;
+		HashSet<FieldInfo> referenceFields = new HashSet<FieldInfo>();
 		// Walks up to object, collecting reference-type fields (instance and static, any
 		// visibility) and arrays of reference types. Value types and strings cannot hold
 		// subscriptions.
-		for (Type type2 = type; !type2.Equals(typeof(object)) && type2 != null; type2 = type2.BaseType)
+		for (Type declaringType = type; !declaringType.Equals(typeof(object)) && declaringType != null; declaringType = declaringType.BaseType)
 		{
-			FieldInfo[] fields = type2.GetFields(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+			FieldInfo[] fields = declaringType.GetFields(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 			foreach (FieldInfo fieldInfo in fields)
 			{
 				if (!fieldInfo.FieldType.IsPrimitive && !fieldInfo.FieldType.IsValueType && !fieldInfo.FieldType.Equals(typeof(string)))
 				{
 					if (!fieldInfo.FieldType.IsArray)
 					{
-						hashSet.Add(fieldInfo);
+						referenceFields.Add(fieldInfo);
 						continue;
 					}
 					Type elementType = fieldInfo.FieldType.GetElementType();
 					if (!elementType.IsPrimitive && !elementType.IsValueType && !elementType.Equals(typeof(string)))
 					{
-						hashSet.Add(fieldInfo);
+						referenceFields.Add(fieldInfo);
 					}
 				}
 			}
 		}
-		foreach (FieldInfo item2 in hashSet)
+		foreach (FieldInfo field in referenceFields)
 		{
-			object objA = item2.GetValue(Target);
-			if (processed.Contains(objA))
+			object value = field.GetValue(Target);
+			if (processed.Contains(value))
 			{
 				continue;
 			}
-			processed.Add(objA);
-			if (objA is Delegate)
+			processed.Add(value);
+			if (value is Delegate)
 			{
-				Delegate[] invocationList = (objA as Delegate).GetInvocationList();
+				Delegate[] invocationList = (value as Delegate).GetInvocationList();
 				if (invocationList.Length == 0)
 				{
 					continue;
 				}
 				// Header line, e.g. "Game.ChatManager::MessagesAdded (2):", then one
 				// "\t+Type::Method" line per subscriber.
-				text += $"{type.FullName}::{item2.Name} ({invocationList.Length}):{Environment.NewLine}";
-				Delegate[] array = invocationList;
-				foreach (Delegate @delegate in array)
+				dump += $"{type.FullName}::{field.Name} ({invocationList.Length}):{Environment.NewLine}";
+				foreach (Delegate @delegate in invocationList)
 				{
 					if (@delegate == null)
 					{
-						Debug.LogWarning("Something stange:" + item2.DeclaringType.FullName + "::" + item2.Name);
+						Debug.LogWarning("Something stange:" + field.DeclaringType.FullName + "::" + field.Name);
 						continue;
 					}
 					// Static handlers have no Target, so their declaring type is printed instead.
-					text = text + "\t+" + ((@delegate.Target == null) ? @delegate.Method.DeclaringType.FullName : @delegate.Target.GetType().FullName) + "::" + ((@delegate.Method == null) ? "null" : @delegate.Method.Name) + Environment.NewLine;
+					dump = dump + "\t+" + ((@delegate.Target == null) ? @delegate.Method.DeclaringType.FullName : @delegate.Target.GetType().FullName) + "::" + ((@delegate.Method == null) ? "null" : @delegate.Method.Name) + Environment.NewLine;
 				}
 			}
-			else if (objA != null)
+			else if (value != null)
 			{
-				text2 += DumpInternal(objA);
+				nestedDump += DumpInternal(value);
 			}
 		}
-		if (!string.IsNullOrEmpty(text))
+		if (!string.IsNullOrEmpty(dump))
 		{
 			// Only this object's own delegates are logged; nested results are appended after them
-			// in the returned text.
-			Debug.Log(text);
+			// in the returned dump.
+			Debug.Log(dump);
 		}
-		text += text2;
-		return text;
+		dump += nestedDump;
+		return dump;
 	}
 }

@@ -313,14 +313,13 @@ public class Language
 	{
 		// Splits on ',' only, with no trimming. "id1, id2" looks up " id2" with a leading space,
 		// and a trailing comma adds one more lookup for an empty key.
-		string[] array2 = v.Split(new char[]
+		string[] keys = v.Split(new char[]
 		{
 			','
 		});
-		string[] array3 = array2;
-		for (int i = 0; i < array3.Length; i++)
+		for (int i = 0; i < keys.Length; i++)
 		{
-			string aKey = array3[i];
+			string aKey = keys[i];
 			// There is no check that the key exists. Add is called once per key, found or not, so
 			// positions in the array follow positions in v.
 			array.Add(Language.listId[aKey]);
