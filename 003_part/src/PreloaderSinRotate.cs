@@ -20,16 +20,16 @@ public partial class PreloaderSinRotate : UnityEngine.MonoBehaviour
     {
         // Uses absolute Time.time, so objects with equal settings stay in phase. Offset shifts the
         // centre by a constant amount.
-        UnityEngine.Vector3 tmpVect3_1 = new UnityEngine.Vector3(Rotation_cX +
+        UnityEngine.Vector3 angles = new UnityEngine.Vector3(Rotation_cX +
                  Offset_XYZ.x + UnityEngine.Mathf.Sin(UnityEngine.Time.time *
                  Speed_XYZ.x) * Distance_XYZ.x, Rotation_cY + Offset_XYZ.y +
                  UnityEngine.Mathf.Sin(UnityEngine.Time.time * Speed_XYZ.y) *
                  Distance_XYZ.y, Rotation_cZ + Offset_XYZ.z + UnityEngine.Mathf.Sin(
                      UnityEngine.Time.time * Speed_XYZ.z) * Distance_XYZ.z);
-        UnityEngine.Quaternion tmpQ_1 = transform.localRotation;
+        UnityEngine.Quaternion rotation = transform.localRotation;
         // Replaces the whole rotation from the three Euler angles.
-        tmpQ_1.eulerAngles = tmpVect3_1;
-        transform.localRotation = tmpQ_1;
+        rotation.eulerAngles = angles;
+        transform.localRotation = rotation;
     }
     public virtual void Main()
     {

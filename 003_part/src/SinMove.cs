@@ -17,19 +17,19 @@ public partial class SinMove : UnityEngine.MonoBehaviour
     }
     public virtual void Update()
     {
-        UnityEngine.Vector3 tmpVect3_1 = transform.localPosition;
+        UnityEngine.Vector3 position = transform.localPosition;
         // Each axis swings between centre-Distance and centre+Distance. Distance 2 spans 4 units.
-        tmpVect3_1.x = Transform_cX + Offset_XYZ.x + UnityEngine.Mathf.Sin(
+        position.x = Transform_cX + Offset_XYZ.x + UnityEngine.Mathf.Sin(
                            UnityEngine.Time.time * Speed_XYZ.x) * Distance_XYZ.x;
-        transform.localPosition = tmpVect3_1;
-        tmpVect3_1 = transform.localPosition;
-        tmpVect3_1.y = Transform_cY + Offset_XYZ.y + UnityEngine.Mathf.Sin(
+        transform.localPosition = position;
+        position = transform.localPosition;
+        position.y = Transform_cY + Offset_XYZ.y + UnityEngine.Mathf.Sin(
                            UnityEngine.Time.time * Speed_XYZ.y) * Distance_XYZ.y;
-        transform.localPosition = tmpVect3_1;
-        tmpVect3_1 = transform.localPosition;
-        tmpVect3_1.z = Transform_cZ + Offset_XYZ.z + UnityEngine.Mathf.Sin(
+        transform.localPosition = position;
+        position = transform.localPosition;
+        position.z = Transform_cZ + Offset_XYZ.z + UnityEngine.Mathf.Sin(
                            UnityEngine.Time.time * Speed_XYZ.z) * Distance_XYZ.z;
-        transform.localPosition = tmpVect3_1;
+        transform.localPosition = position;
     }
     public virtual void Main()
     {

@@ -26,17 +26,17 @@ public partial class SinRotate : UnityEngine.MonoBehaviour
         distanceAllZ += rotSpeed_Z;
         startAngleZ = (startAngleZ + UnityEngine.Mathf.Sin(distanceAllZ) *
                        rotdAngle_Z) / 360;
-        UnityEngine.Quaternion tmpQuat2_1 = transform.localRotation;
+        UnityEngine.Quaternion rotation = transform.localRotation;
         // Each component is written and assigned back on its own, so every write starts from the
         // rotation the last one stored.
-        tmpQuat2_1.x = fixAngleX + startAngleX;
-        transform.localRotation = tmpQuat2_1;
-        tmpQuat2_1 = transform.localRotation;
-        tmpQuat2_1.y = fixAngleY + startAngleY;
-        transform.localRotation = tmpQuat2_1;
-        tmpQuat2_1 = transform.localRotation;
-        tmpQuat2_1.z = fixAngleZ + startAngleZ;
-        transform.localRotation = tmpQuat2_1;
+        rotation.x = fixAngleX + startAngleX;
+        transform.localRotation = rotation;
+        rotation = transform.localRotation;
+        rotation.y = fixAngleY + startAngleY;
+        transform.localRotation = rotation;
+        rotation = transform.localRotation;
+        rotation.z = fixAngleZ + startAngleZ;
+        transform.localRotation = rotation;
     }
     public virtual void Main()
     {

@@ -25,15 +25,15 @@ public partial class sinScale : UnityEngine.MonoBehaviour
         startScaleZ = (startScaleZ + UnityEngine.Mathf.Sin(distanceAllZ) *
                        scaleDelta_Z) / 100;
         // The axes are set one after another, each reading back the scale already stored.
-        UnityEngine.Vector3 tmpQuat2_1 = transform.localScale;
-        tmpQuat2_1.x = fixvol_X + startScaleX;
-        transform.localScale = tmpQuat2_1;
-        tmpQuat2_1 = transform.localScale;
-        tmpQuat2_1.y = fixvol_Y + startScaleY;
-        transform.localScale = tmpQuat2_1;
-        tmpQuat2_1 = transform.localScale;
-        tmpQuat2_1.z = fixvol_Z + startScaleZ;
-        transform.localScale = tmpQuat2_1;
+        UnityEngine.Vector3 scale = transform.localScale;
+        scale.x = fixvol_X + startScaleX;
+        transform.localScale = scale;
+        scale = transform.localScale;
+        scale.y = fixvol_Y + startScaleY;
+        transform.localScale = scale;
+        scale = transform.localScale;
+        scale.z = fixvol_Z + startScaleZ;
+        transform.localScale = scale;
     }
     public virtual void Main()
     {
