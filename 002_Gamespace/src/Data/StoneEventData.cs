@@ -1,28 +1,31 @@
+using System;
+using System.Collections.Generic;
 using SimpleJson;
 
-namespace Data {
-    /// <summary>
-    /// Jewels pass "jid" to the base constructor and look themselves up in the jewel catalogue by
-    /// Type.
-    /// </summary>
-    public class JewelData : StoneData {
-        public JewelData(JSONNode data) : base(data, "jid") { }
-        public override DictionaryInfo.Stone Stone {
-            get {
-                return CoreBase.Game.Dictionary.Jewels[Type];
-            }
-        }
+namespace Data
+{
+    public class StoneEventData<T> where T : StoneData
+    {
+        public readonly List<T> List = new List<T>();
     }
 
-    /// <summary>
-    /// Runes read their id from "rid" and resolve against the rune catalogue instead of the jewel
-    /// one.
-    /// </summary>
-    public class RuneData : StoneData {
-        public RuneData(JSONNode data) : base(data, "rid") { }
-        public override DictionaryInfo.Stone Stone {
-            get {
-                return CoreBase.Game.Dictionary.Runes[Type];
+    public class DignityInfoEventData : BaseData
+    {
+        public readonly List<DignityInfoData> List = new List<DignityInfoData>();
+
+        public DignityInfoEventData(JSONNode data, DateTime recieveTime) : base(data)
+        {
+            var array = data.AsArray;
+            // A node that is not an array leaves List empty rather than failing.
+            if (array == null)
+            {
+                return;
+            }
+
+            foreach (JSONNode child in array)
+            {
+                // Every entry gets the same receive time, taken once for the whole batch.
+                this.List.Add(new DignityInfoData(child, recieveTime));
             }
         }
     }
