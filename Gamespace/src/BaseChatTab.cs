@@ -179,7 +179,7 @@ public abstract class BaseChatTab : DynamicControl
 	private void BookmarkSelectedHandler(Point bookmarkPosition)
 	{
 		string current = _chatFieldControl.CurrentText;
-		// For X=10, Y=20, Z=3 the prefix is "[mp=10:20:3]", followed by the UI coordinate current,
+		// For X=10, Y=20, Z=3 the prefix is "[mp=10:20:3]", followed by the UI coordinate text,
 		// "[/mp]" and a trailing space.
 		string bookmark = $"[mp={bookmarkPosition.X}:{bookmarkPosition.Y}:{bookmarkPosition.Z}]{Helper.CoordToUIString(bookmarkPosition)}[/mp] ";
 		int characterLimit = _chatFieldControl.CharacterLimit;
