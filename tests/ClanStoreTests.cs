@@ -109,7 +109,10 @@ public class ClanStoreTests : PlayerLoopFixture, IDisposable
         Assert.Equal(Language.ClanStore_Dialog.InTheStore + " 3", row.Count);
         ServerEvent(CoreBase.Server.Alliance, "allianceItems", "{'list': [{'id': 1, 'count': 2}]}");
         Assert.Equal(Language.ClanStore_Dialog.InTheStore + " 2", row.Count);
-        ServerEvent(CoreBase.Server.Alliance, "allianceItems", "{'list': [{'id': 1, 'count': 0}]}");
+        // Item 3 is restocked from zero in the same message as a count change of the shown item 1.
+        ServerEvent(CoreBase.Server.Alliance, "allianceItems", "{'list': [{'id': 1, 'count': 2}, {'id': 3, 'count': 1}]}");
+        Assert.Equal(new[] { 3, 1 }, All<AllianceMarketItem>(store).Select(r => r.Item.Id));
+        ServerEvent(CoreBase.Server.Alliance, "allianceItems", "{'list': [{'id': 1, 'count': 0}, {'id': 3, 'count': 0}]}");
         Assert.Empty(All<AllianceMarketItem>(store));
 
         PanelManager.Back();

@@ -73,13 +73,12 @@ public class AllianceMarketContent : AllianceCatalogContent
         {
             return;
         }
-        // Only the first id is checked, and the indexer requires that id to be in
-        // AllianceMarketItems.
-        int itemId = list[0];
-        if (CoreBase.Game.User.AllianceMarketItems[itemId].Count == 0)
+        // Every id is checked, and the indexer requires each id to be in AllianceMarketItems.
+        if (list.Exists(itemId => CoreBase.Game.User.AllianceMarketItems[itemId].Count == 0
+            || !this._list.GetChilds<AllianceMarketItem>().Exists(row => row.Item.Id == itemId)))
         {
-            // The scroll position is saved, the list is rebuilt without the emptied item, and the
-            // position is restored and then discarded.
+            // An item emptied, or was stocked and has no row yet: the scroll position is saved, the
+            // list is rebuilt from the store, and the position is restored and then discarded.
             this._list.SavePosition(string.Empty);
             this._list.CleanChilds();
             this.FillShopItems();
